@@ -1,0 +1,8 @@
+namespace DotNETViewerComponent
+{
+    public enum ApplicationHighlight
+    {
+        Highlight = 0,
+        NoHighlight = 1
+    }
+}

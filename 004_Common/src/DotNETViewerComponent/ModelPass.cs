@@ -1,0 +1,8 @@
+namespace DotNETViewerComponent
+{
+    public enum ModelPass
+    {
+        ByValue = 1,
+        ByRef = 2
+    }
+}

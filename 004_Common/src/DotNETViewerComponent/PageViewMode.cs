@@ -1,0 +1,9 @@
+namespace DotNETViewerComponent
+{
+    public enum PageViewMode
+    {
+        continuousPage,
+        singlePage,
+        notApplicable
+    }
+}

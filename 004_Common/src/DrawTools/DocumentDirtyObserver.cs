@@ -1,0 +1,7 @@
+namespace DrawTools
+{
+    public interface DocumentDirtyObserver
+    {
+        void IsDirty(GraphicsList gList);
+    }
+}

@@ -1,0 +1,11 @@
+using DevExpress.XtraLayout;
+
+namespace ZENTANOR.Common.WinForms
+{
+    public class SimpleLabelItemEx : SimpleLabelItem, IZentanorSkin
+    {
+        public void LoadSkin(ZentanorSkins zentanorSkin)
+        {
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace Tasks
+{
+    internal delegate void TaskCallback(string taskId, object argument);
+}

@@ -1,0 +1,11 @@
+namespace ZENTANOR.Common.Caching
+{
+    public enum CacheItemPriority
+    {
+        None,
+        Low,
+        Normal,
+        High,
+        NotRemovable = 9
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZENTANOR.Common.Caching
+{
+    public interface ICacheItemExpiration
+    {
+        bool HasExpired();
+        void Initialize(CacheItem owningCacheItem);
+        void Notify();
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZENTANOR.Common.Caching
+{
+    using System.Collections;
+
+    public interface ICacheOperations
+    {
+        void RemoveItemFromCache(string key, CacheItemRemovedReason removalReason);
+
+        int Count { get; }
+
+        Hashtable CurrentCacheState { get; }
+    }
+}

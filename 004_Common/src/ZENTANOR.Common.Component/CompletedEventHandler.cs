@@ -1,0 +1,4 @@
+namespace ZENTANOR.Common.Component
+{
+    public delegate void CompletedEventHandler(object sender, CompletedEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace ZENTANOR.Common.Component
+{
+    public delegate void WorkingEventHandler(object sender, WorkingEventArgs e);
+}

@@ -1,0 +1,8 @@
+namespace ZENTANOR.Common.Configration
+{
+    public enum ConfigFileFormats
+    {
+        Xml,
+        Binary
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZENTANOR.Common.EventBrokers
+{
+    public enum PublicationScope
+    {
+        Global
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZENTANOR.Common.EventBrokers
+{
+    public enum ThreadOption
+    {
+        Publisher,
+        Background,
+        UserInterface
+    }
+}

@@ -1,0 +1,4 @@
+namespace ZENTANOR.Common.Logger
+{
+    public delegate void WriteHandler(string logFileName, string message);
+}

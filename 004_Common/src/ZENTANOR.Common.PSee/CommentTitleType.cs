@@ -1,0 +1,8 @@
+namespace ZENTANOR.Common.PSee
+{
+    public enum CommentTitleType
+    {
+        BuiltInTitle,
+        CustomTitle
+    }
+}

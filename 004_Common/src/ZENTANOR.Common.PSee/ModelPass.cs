@@ -1,0 +1,8 @@
+namespace ZENTANOR.Common.PSee
+{
+    public enum ModelPass
+    {
+        ByValue = 1,
+        ByRef = 2
+    }
+}

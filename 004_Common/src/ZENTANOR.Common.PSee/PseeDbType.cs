@@ -1,0 +1,9 @@
+namespace ZENTANOR.Common.PSee
+{
+    public enum PseeDbType
+    {
+        ConfigurationDatabase,
+        KnowledgeBase,
+        AnnotationDatabase
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZENTANOR.Common.PSee
+{
+    public enum SignType
+    {
+        File,
+        Simple,
+        Multi,
+        Project
+    }
+}

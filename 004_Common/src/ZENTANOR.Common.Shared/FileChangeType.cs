@@ -1,0 +1,13 @@
+namespace ZENTANOR.Common.Shared
+{
+    public enum FileChangeType
+    {
+        Unknow,
+        NewFolder,
+        NewFile,
+        Change,
+        Delete,
+        Rename,
+        FileContentModify
+    }
+}

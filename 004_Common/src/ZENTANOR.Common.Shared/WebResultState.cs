@@ -1,0 +1,11 @@
+namespace ZENTANOR.Common.Shared
+{
+    public enum WebResultState
+    {
+        Success,
+        Failed,
+        UnLogin,
+        NoPermission,
+        Other = 100
+    }
+}

@@ -1,0 +1,4 @@
+namespace ZENTANOR.Common.UndoLibrary
+{
+    public delegate void UndoRedoOperation<T>(T undoRedoData);
+}

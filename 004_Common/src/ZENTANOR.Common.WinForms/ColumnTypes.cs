@@ -1,0 +1,11 @@
+namespace ZENTANOR.Common.WinForms
+{
+    public enum ColumnTypes
+    {
+        Text,
+        Image,
+        List,
+        Link,
+        Check
+    }
+}

@@ -1,0 +1,4 @@
+namespace ZENTANOR.Common.WinForms
+{
+    public delegate void DTranEventHandler(OperateEventArgs e);
+}

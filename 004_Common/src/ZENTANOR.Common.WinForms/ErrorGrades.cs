@@ -1,0 +1,9 @@
+namespace ZENTANOR.Common.WinForms
+{
+    public enum ErrorGrades
+    {
+        Information,
+        Warning,
+        Error
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZENTANOR.Common.WinForms
+{
+    public enum FileOvvrideResults
+    {
+        Ovvride,
+        CopyAndRename,
+        Skip,
+        Cancel
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZENTANOR.Common.WinForms
+{
+    public interface IZentanorSkin
+    {
+        void LoadSkin(ZentanorSkins zentanorSkin);
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZENTANOR.Common.WinForms
+{
+    public enum InsertLocations
+    {
+        LeftTop,
+        RightTop,
+        RightBottom,
+        LeftBottom
+    }
+}

@@ -1,0 +1,4 @@
+namespace ZENTANOR.Common.WinForms
+{
+    public delegate void SelectedFolderChangedEventHandler(object sender, SelectedFolderChangedEventArgs e);
+}

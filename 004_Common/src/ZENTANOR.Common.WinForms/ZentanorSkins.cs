@@ -1,0 +1,8 @@
+namespace ZENTANOR.Common.WinForms
+{
+    public enum ZentanorSkins
+    {
+        Default,
+        Hight
+    }
+}

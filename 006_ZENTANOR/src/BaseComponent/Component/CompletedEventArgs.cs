@@ -1,0 +1,9 @@
+using System;
+
+namespace ZENTANOR.Common.Component
+{
+    /// <summary>
+    /// Delegate method which raised the Completed event.
+    /// </summary>
+    public delegate void CompletedEventHandler(object sender, CompletedEventArgs e);
+}

@@ -1,0 +1,7 @@
+namespace ZENTANOR.Common.Caching
+{
+    public interface ICacheScavenger
+    {
+        void StartScavenging();
+    }
+}

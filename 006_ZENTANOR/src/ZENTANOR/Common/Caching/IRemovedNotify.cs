@@ -1,0 +1,7 @@
+namespace ZENTANOR.Common.Caching
+{
+    public interface IRemovedNotify
+    {
+        void Notify(string removedKey, object expiredValue, CacheItemRemovedReason removalReason);
+    }
+}

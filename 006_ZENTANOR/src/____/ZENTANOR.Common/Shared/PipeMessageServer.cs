@@ -1,0 +1,292 @@
+using System;
+using System.Text;
+using System.Net;
+
+namespace ZENTANOR.Common.Shared
+{
+    /// <summary>
+    /// 进程间通过Tcp,创建消息管道--服务器
+    /// </summary>
+    public class PipeMessageServer : IDisposable
+    {
+        private System.Net.Sockets.TcpListener tcpServer;
+        private System.Net.Sockets.TcpClient tcpClinet;
+        /// <summary>
+        /// 本管道名
+        /// </summary>
+        public readonly string Name= Guid.NewGuid().ToString();
+        public PipeMessageServer()
+        {
+            tcpServer = null;
+            tcpClinet = null;
+        }
+        /// <summary>
+        /// 接受客户端的消息后触发
+        /// </summary>
+        public event EventHandler<PipeMessageEventArgs> MessageArrived;
+        /// <summary>
+        /// 接受客户端的消息后触发
+        /// </summary>
+        /// <param name="e"></param>
+        protected virtual void OnMessageArrived(PipeMessageEventArgs e)
+        {
+            if (this.MessageArrived != null)
+            {
+                this.MessageArrived(this, e);
+            }
+        }
+        /// <summary>
+        /// 获取第一个可用的IP4 IPAddress
+        /// </summary>
+        public IPAddress LocalIPAddress
+        {
+            get
+            {
+                IPAddress ipAddress = null;
+                IPHostEntry ipEntry = System.Net.Dns.GetHostEntry(System.Net.Dns.GetHostName());
+                foreach (var netAddress in ipEntry.AddressList)
+                {
+                    byte[] bytes = netAddress.GetAddressBytes();
+                    if (bytes != null && bytes.Length == 4)
+                    {
+                        ipAddress = netAddress;
+                        break;
+                    }
+                }
+
+                return ipAddress;
+            }
+        }
+        /// <summary>
+        /// 服务器端当前正在使用的端口
+        /// </summary>
+        public int Port { get; private set; }
+        /// <summary>
+        /// 启动Tcp服务
+        /// </summary>
+        /// <param name="port">端口号</param>
+        public bool Start(int port = 8006)
+        {
+            bool result=false;
+            try
+            {
+                if (tcpServer == null)
+                {
+                    this.Port = port;
+                    IPEndPoint ipEndPoint = new IPEndPoint(this.LocalIPAddress, port);
+                    tcpServer = new System.Net.Sockets.TcpListener(ipEndPoint);
+                    tcpServer.Start(1);
+                    tcpServer.BeginAcceptTcpClient(new AsyncCallback(AcceptCallback), tcpServer);
+                }
+                LastErrorMessage = null;
+                result = true;
+            }
+            catch(System.Exception exc)
+            {
+                LastErrorMessage = exc.Message;
+                result = false;
+            }
+            return result;
+        }
+        /// <summary>
+        /// 接受请求声明回调式
+        /// </summary>
+        /// <param name="ar"></param>
+        void AcceptCallback(IAsyncResult ar)
+        {
+            try
+            {
+                System.Net.Sockets.TcpListener listener = ar.AsyncState as System.Net.Sockets.TcpListener;
+                System.Net.Sockets.TcpClient client = listener.EndAcceptTcpClient(ar);
+                tcpClinet = client;
+                if (client.Connected)
+                {
+                    System.Net.Sockets.NetworkStream stream = client.GetStream();
+                    byte[] b = new Byte[4];
+                    stream.BeginRead(b, 0, b.Length, new AsyncCallback(ReadDataCallback), new ObjectState()
+                    {
+                        Buffer = b,
+                        IsMessageContext = false,
+                        TcpClinet = client
+                    });
+                }
+                //继续监听其他的请求
+                listener.BeginAcceptTcpClient(new AsyncCallback(AcceptCallback), listener);
+                LastErrorMessage = null;
+            }
+            catch (System.Exception exc)
+            {
+                LastErrorMessage = exc.Message;
+            }
+        }
+
+        /// <summary>
+        /// 读取数据回调式
+        /// </summary>
+        /// <param name="ar"></param>
+        void ReadDataCallback(IAsyncResult ar)
+        {
+            try
+            {
+                ObjectState state = ar.AsyncState as ObjectState;
+                System.Net.Sockets.TcpClient tcpClient = state.TcpClinet;
+                if (!tcpClient.Connected)
+                {
+                    return;
+                }
+                System.Net.Sockets.NetworkStream stream = state.TcpClinet.GetStream();
+                int bytesOfRead = 0; //读取数据的长度
+                try
+                {
+                     bytesOfRead = stream.EndRead(ar);
+                }
+                catch
+                {
+                    LastErrorMessage = "客户端强制关闭现有连接";
+                    return;
+                }
+                if (bytesOfRead == 0)//无数据
+                {
+                    return;
+                }
+                if (!state.IsMessageContext)//length
+                {
+                    byte[] content = new byte[System.BitConverter.ToInt32(state.Buffer, 0)];
+                    stream.BeginRead(content, 0, content.Length, new AsyncCallback(ReadDataCallback), new ObjectState()
+                    {
+                        Buffer = content,
+                        IsMessageContext = true,
+                        TcpClinet = tcpClient
+                    });
+                }
+                else//content
+                {
+                    byte[] buffer = state.Buffer;
+                    //取得消息类型的标识
+                    byte[] bytesOfFlag = new byte[] { buffer[0], buffer[1], buffer[2], buffer[3] };
+                    //取出过滤掉类型标识的消息
+                    byte[] bytesMessage = new byte[buffer.Length - 4];
+                    Array.Copy(buffer, 4, bytesMessage, 0, bytesMessage.Length);
+
+                    OnMessageArrived(new PipeMessageEventArgs()
+                    {
+                        Flag = System.BitConverter.ToInt32(bytesOfFlag, 0),
+                        Buffer = bytesMessage
+                    });
+
+                    //传入新建的字节数组，避免之前的字节数组被重写。
+                    byte[] bytes = new byte[4];
+                    stream.BeginRead(bytes, 0, bytes.Length, new AsyncCallback(ReadDataCallback), new ObjectState()
+                    {
+                        Buffer = bytes,
+                        IsMessageContext = false,
+                        TcpClinet = tcpClient
+                    });
+                }
+                LastErrorMessage = null;
+            }
+            catch (System.Exception exc)
+            {
+                LastErrorMessage = exc.Message;
+            }
+        }
+
+        /// <summary>
+        /// 向客户端发送消息
+        /// </summary>
+        /// <param name="intFlag">消息类型标识</param>
+        /// <param name="strMessage">正文</param>
+        public bool SendMessage(int intFlag, string strMessage)
+        {
+            byte[] bytes = System.Text.Encoding.Default.GetBytes(strMessage);
+            return SendMessage(intFlag, bytes);
+        }
+        /// <summary>
+        /// 最后一个客户端错误描述
+        /// </summary>
+        public string LastErrorMessage { get; private set; }
+        /// <summary>
+        /// 向客户端发送消息
+        /// </summary>
+        /// <param name="intFlag">消息类型标识</param>
+        /// <param name="message"></param>
+        public bool SendMessage(int intFlag, byte[] message)
+        {
+            try
+            {
+                if (tcpClinet == null || !(tcpClinet.Connected))
+                {
+                    LastErrorMessage = "客户端未连接或者连接已经关闭";
+                    return false;
+                }
+                //标识符字节数
+                byte[] bytesOfFlag = System.BitConverter.GetBytes(intFlag);
+                //标识符+消息体字节数组
+                byte[] bytesOfAll = new byte[bytesOfFlag.Length + message.Length];
+                Array.Copy(bytesOfFlag, 0, bytesOfAll, 0, 4);
+                Array.Copy(message, 0, bytesOfAll, 4, message.Length);
+                System.Net.Sockets.NetworkStream stream = tcpClinet.GetStream();
+                byte[] bytesOfPrefix = System.BitConverter.GetBytes(bytesOfAll.Length);
+                stream.Write(bytesOfPrefix, 0, bytesOfPrefix.Length);
+                stream.Flush();
+                stream.Write(bytesOfAll, 0, bytesOfAll.Length);
+                stream.Flush();
+                LastErrorMessage = null;
+                return true;
+            }
+            catch (System.Exception exc)
+            {
+                LastErrorMessage = exc.Message;
+                return false;
+            }
+        }
+        public void Dispose()
+        {
+            if (tcpServer != null)
+            {
+                try
+                {
+                    tcpServer.Stop();
+                }
+                catch (System.Exception exc)
+                {
+                    Logger.SystemLogger.Default.Write(exc);
+                }
+                tcpServer = null;
+            }
+
+            if (tcpClinet != null)
+            {
+                try
+                {
+                    if (tcpClinet.Client != null)
+                    {
+                        tcpClinet.Client.Close();
+                    }
+                }
+                catch (System.Exception exc)
+                {
+                    Logger.SystemLogger.Default.Write(exc);
+                }
+                try
+                {
+                    tcpClinet.Close();
+                }
+                catch (System.Exception exc)
+                {
+                    Logger.SystemLogger.Default.Write(exc);
+                }
+                tcpClinet = null;
+            }
+        }
+        private class ObjectState
+        {
+            public byte[] Buffer { get; set; }
+            /// <summary>
+            /// 内容是否为消息正文
+            /// </summary>
+            public bool IsMessageContext { get; set; }
+            public System.Net.Sockets.TcpClient TcpClinet { get; set; }
+        }
+    }
+}
