@@ -110,7 +110,7 @@ namespace pdfcpu
                 }
 
                 //使用字体
-                BaseFont basefont = BaseFont.CreateFont("C:\\WINDOWS\\Fonts\\SIMFANG.TTF", BaseFont.IDENTITY_H, true);
+                BaseFont basefont = BaseFont.CreateFont(Environment.GetEnvironmentVariable("PDFCPU_FONT") ?? "C:\\WINDOWS\\Fonts\\SIMFANG.TTF", BaseFont.IDENTITY_H, true);
                 PdfGState gs = new PdfGState();
                 for (int i = 1; i < total; i++)
                 {
