@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
@@ -71,7 +72,8 @@ namespace ZENTANOR.Tests
         static string MakePdf(string dir, string name, int pages, bool bookmarks)
         {
             var doc = new PdfDocument();
-            for (int i = 0; i < pages; i++) doc.AddPage();
+            // 页宽 101、102… 标出原页码，用来核对输出的页序
+            for (int i = 0; i < pages; i++) doc.AddPage().Width = PdfSharp.Drawing.XUnit.FromPoint(101 + i);
             if (bookmarks)
             {
                 // 第 1 页顶层，第 2、3 页嵌套；第 4 页无书签
@@ -97,7 +99,9 @@ namespace ZENTANOR.Tests
             return path;
         }
 
-        static int Pages(string path) => PdfReader.Open(path, PdfDocumentOpenMode.Import).PageCount;
+        /// <summary>输出文件各页的原页码</summary>
+        static string Pages(string path) =>
+            string.Join(",", PdfReader.Open(path, PdfDocumentOpenMode.Import).Pages.Cast<PdfPage>().Select(p => (int)p.Width.Point - 100));
 
         /// <summary>像用户那样：显示窗体，按「参照」选文件</summary>
         static MainForm OpenForm(Dialogs ui, string pdf)
@@ -105,9 +109,14 @@ namespace ZENTANOR.Tests
             var form = new MainForm(null);
             form.Show();
             Application.DoEvents();
+            if (pdf != null) Open(ui, form, pdf);
+            return form;
+        }
+
+        static void Open(Dialogs ui, MainForm form, string pdf)
+        {
             ui.OpenFile = pdf;
             C<Button>(form, "btnOpen").PerformClick();
-            return form;
         }
 
         static string[] Split(Dialogs ui, MainForm form, string folder)
@@ -151,12 +160,15 @@ namespace ZENTANOR.Tests
             string dir = ProgramRunner.Dir("split");
             string outDir = ProgramRunner.Dir("split-out");
             using (var ui = new Dialogs())
-            using (MainForm form = OpenForm(ui, MakePdf(dir, "five.pdf", 5, true)))
+            using (MainForm form = OpenForm(ui, null))
             {
+                // 还没选文件：分割什么也不做
+                Assert.Empty(Split(ui, form, outDir));
+                Open(ui, form, MakePdf(dir, "five.pdf", 5, true));
                 Assert.True(C<RadioButton>(form, "rbtnCustoms").Checked);
                 string[] files = Split(ui, form, outDir);
                 Assert.Equal(new[] { "Ch：1.pdf", "End.pdf", "five_2.pdf", "five_3.pdf", "five_4.pdf" }, files);
-                Assert.All(files, f => Assert.Equal(1, Pages(Path.Combine(outDir, f))));
+                Assert.Equal(new[] { "1", "5", "2", "3", "4" }, files.Select(f => Pages(Path.Combine(outDir, f))));
                 Assert.Equal("正常な分割", C<Label>(form, "lblError").Text);
                 Assert.Empty(ui.Messages);
             }
@@ -179,7 +191,7 @@ namespace ZENTANOR.Tests
                 size.Text = "2";
                 string[] files = Split(ui, form, outDir);
                 Assert.Equal(new[] { "five_1.pdf", "five_2.pdf", "five_3.pdf" }, files);
-                Assert.Equal(new[] { 2, 2, 1 }, files.Select(f => Pages(Path.Combine(outDir, f))));
+                Assert.Equal(new[] { "1,2", "3,4", "5" }, files.Select(f => Pages(Path.Combine(outDir, f))));
             }
         }
 
@@ -205,7 +217,7 @@ namespace ZENTANOR.Tests
                 C<Button>(form, "btnSplit").Focus();
                 string[] files = Split(ui, form, outDir);
                 Assert.Equal(new[] { "five_1.pdf", "five_2.pdf", "five_3.pdf" }, files);
-                Assert.Equal(new[] { 2, 2, 1 }, files.Select(f => Pages(Path.Combine(outDir, f))));
+                Assert.Equal(new[] { "1,2", "3,4", "5" }, files.Select(f => Pages(Path.Combine(outDir, f))));
             }
         }
 
@@ -238,6 +250,64 @@ namespace ZENTANOR.Tests
                     C<Button>(form, "btnSplit").Focus();
                     Assert.Equal(new[] { "1つファイルごとにコマ数を正確に入力してください。", "分割ページを正確に入力してください。" }, ui.Messages);
                 }
+            }
+        }
+
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
+        [DllImport("libX11.so.6")] static extern int XFlush(IntPtr display);
+        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
+
+        /// <summary>像用户那样按回车（X 测试扩展）</summary>
+        static void PressEnter()
+        {
+            IntPtr d = XOpenDisplay(IntPtr.Zero);
+            byte key = XKeysymToKeycode(d, (IntPtr)0xff0d);
+            XTestFakeKeyEvent(d, key, true, IntPtr.Zero);
+            XTestFakeKeyEvent(d, key, false, IntPtr.Zero);
+            XFlush(d);
+            XCloseDisplay(d);
+        }
+
+        [Fact]
+        public void Start_RefusesWithoutLicence_ShowsMessageAndExits()
+        {
+            // 用户的启动方式：mono ZENTANOR.PDFSplit.exe；mono 的 trace 记下 MessageBox.Show 的文字和是否建了 MainForm
+            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENTANOR.PDFSplit.exe") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            psi.EnvironmentVariables["MONO_ENV_OPTIONS"] = "--trace=M:System.Windows.Forms.MessageBox:Show,M:ZENTANOR.PDFSplit.MainForm:.ctor";
+            var trace = new System.Text.StringBuilder();
+            using (var p = Process.Start(psi))
+            {
+                p.OutputDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
+                p.ErrorDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
+                p.BeginOutputReadLine();
+                p.BeginErrorReadLine();
+                var clock = Stopwatch.StartNew();
+                while (!p.HasExited && clock.Elapsed < TimeSpan.FromSeconds(30))
+                {
+                    System.Threading.Thread.Sleep(500);
+                    lock (trace)
+                    {
+                        if (trace.ToString().Contains("ENTER: System.Windows.Forms.MessageBox:Show")) PressEnter();
+                    }
+                }
+                bool exited = p.WaitForExit(5000);
+                if (!exited) p.Kill();
+                p.WaitForExit();
+                string log;
+                lock (trace) log = trace.ToString();
+                Assert.True(exited, log);
+                Assert.Equal(0, p.ExitCode);
+                Assert.Contains("DllNotFoundException", log);
+                Assert.Contains("MessageBox:Show (string)([STRING:", log);
+                Assert.Contains(":Program failed to execute!])", log);
+                Assert.DoesNotContain("MainForm:.ctor", log);
             }
         }
     }
