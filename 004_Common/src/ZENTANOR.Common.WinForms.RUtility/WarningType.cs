@@ -2,6 +2,7 @@ namespace ZENTANOR.Common.WinForms.RUtility
 {
     public enum WarningType
     {
+        None = -1,
         NoWarning = 0,
         ClassNotFound = 1,
         WrongAssemblyPath = 2,

@@ -51,7 +51,7 @@ namespace ZENTANOR.Common.AutoCAD
         private List<string> GetInstalledAcadInfo()
 		{
 			List<string> slKey = new List<string>();
-			List<string> slKeysAll = RegistryHelper.GetAllSubKeys(RegistryKeyOption.HKEY_LOCAL_MACHINE, "SOFTWARE//Autodesk//AutoCAD", RegistryView.Default);
+			List<string> slKeysAll = new List<string>(RegistryHelper.GetAllSubKeys(RegistryKeyOption.HKEY_LOCAL_MACHINE, "SOFTWARE\\Autodesk\\AutoCAD", RegistryView.Default) ?? new string[0]);
 			foreach (string strKey in slKeysAll)
 			{
 				if (CADWinMethod.GetAcadLocation(strKey).Length > 0)

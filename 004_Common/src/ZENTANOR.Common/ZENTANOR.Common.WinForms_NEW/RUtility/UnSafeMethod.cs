@@ -82,6 +82,14 @@ namespace ZENTANOR.Common.WinForms.RUtility
             return LanguageType.Unknown;
         }
 
+        /// <summary>
+        /// 由区域标识(LCID)返回语言类型
+        /// </summary>
+        internal static LanguageType LCIDToLanguageType(int lcid)
+        {
+            return GetLanguageType(lcid);
+        }
+
         [DllImport("msi.dll", CharSet = CharSet.Unicode)]
         public static extern uint MsiEnumClients(string szComponent, uint iProductIndex, string lpProductBuf);
 
