@@ -85,7 +85,7 @@ namespace ZENTANOR.Common.WinForms.RUtility
                             }
                             using (System.IO.StreamWriter writer = new System.IO.StreamWriter(path, false, Encoding.UTF8))
                             {
-                                string content = FormatAddInContent("<RevitAddIns>\r\n    <AddIn Type=\"Command\">\r\n      <Assembly>{3}</Assembly>\r\n      <ClientId>{0}</ClientId>\r\n      <FullClassName>{2}</FullClassName>\r\n    </AddIn>\r\n</RevitAddIns>", addInId, data.Assembly, data.FullClassName, rProduct.Version);
+                                string content = FormatAddInContent("<RevitAddIns>\r\n    <AddIn Type=\"Command\">\r\n      <Assembly>{1}</Assembly>\r\n      <ClientId>{2}</ClientId>\r\n      <FullClassName>{3}</FullClassName>\r\n    </AddIn>\r\n</RevitAddIns>", addInId, data.Assembly, data.FullClassName, rProduct.Version);
                                 if ((content != null) && (content.Length > 0))
                                 {
                                     writer.Write(content);
