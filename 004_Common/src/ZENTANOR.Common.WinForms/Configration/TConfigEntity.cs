@@ -21,6 +21,24 @@ namespace ZENTANOR.Common.WinForms.Configration
         /// <summary>
         /// 构造方法
         /// </summary>
+        /// <param name="value">整数值</param>
+        public TConfigEntity(int value)
+            : this(value.ToString(), TStoreTypes.Integer)
+        {
+        }
+
+        /// <summary>
+        /// 构造方法
+        /// </summary>
+        /// <param name="value">双精度值</param>
+        public TConfigEntity(double value)
+            : this(value.ToString("R"), TStoreTypes.Double)
+        {
+        }
+
+        /// <summary>
+        /// 构造方法
+        /// </summary>
         /// <param name="value">值</param>
         /// <param name="storeType">储存类型</param>
         private TConfigEntity(string value, TStoreTypes storeType)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ZENTANOR.Common.Configration;
 using System.Windows.Forms;
-using ZENTANOR.Common.File;
 
 namespace ZENTANOR.Common.WinForms.Configration
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using ZENTANOR.Common.Helper;
 
 namespace ZENTANOR.Common.Shared
 {

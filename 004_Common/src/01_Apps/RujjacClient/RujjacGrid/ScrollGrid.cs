@@ -165,6 +165,16 @@ namespace ZENTANOR.Common.WinForms
             }
         }
 
+        public EnumeratorOnDataTable(System.Data.DataTable array)
+            : this(array, 0, array.Rows.Count)
+        {
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new EnumeratorOnDataTable(this._Array, this._StartIndex, this._EndIndex - this._StartIndex);
+        }
+
         #region 由IEnumerator提供以对泛型集合执行简单的迭代。
         /// <summary>
         /// 获取集合中的当前元素。

@@ -16,7 +16,7 @@ namespace ZENTANOR.Common
             {
                 if (appIcon == null)
                 {
-                    appIcon = Resources.vWAEyiSuRH();
+                    appIcon = Resources.icon128x128;
                 }
                 return appIcon;
             }
@@ -28,7 +28,7 @@ namespace ZENTANOR.Common
             {
                 if (appIcon2 == null)
                 {
-                    appIcon2 = Resources.RRkEYPEssm();
+                    appIcon2 = Resources.IconFavourite;
                 }
                 return appIcon2;
             }

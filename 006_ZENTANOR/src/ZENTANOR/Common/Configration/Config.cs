@@ -1,6 +1,5 @@
 using ZENTANOR.Common.Component;
 using ZENTANOR.Common.Logger;
-using ZENTANOR.Common.Resources;
 using ZENTANOR.Common.Shared;
 
 namespace ZENTANOR.Common.Configration

@@ -25,6 +25,16 @@ namespace ZENTANOR.Common.Shared
         NoPermission = 3,
 
         /// <summary>
+        /// 错误。
+        /// </summary>
+        Error = 4,
+
+        /// <summary>
+        /// 异常。
+        /// </summary>
+        Exception = 5,
+
+        /// <summary>
         /// 其他。
         /// </summary>
         Other = 100

@@ -73,6 +73,12 @@ namespace ZENTANOR.Common.WinForms
     /// </summary>
     public class NotFindLableException : Exception
     {
+        public NotFindLableException(string lable)
+            : base(lable)
+        {
+            this.Lable = lable;
+        }
+
         /// <summary>
         /// 查找的标签
         /// </summary>
