@@ -1,0 +1,118 @@
+// Stand-in for Datalogics PDFL (Datalogics.PDFL), which cannot be had: a PDF document over PDFsharp 6.
+using System;
+using System.IO;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.IO;
+
+namespace Datalogics.PDFL
+{
+    public class Document : IDisposable
+    {
+        internal PdfDocument Pdf;
+        private byte[] _bytes;          // 供 PDFium 绘制的当前字节
+        private int _version, _bytesVersion = -1;
+
+        public Document()
+        {
+            Pdf = new PdfDocument();
+        }
+
+        public Document(string fileName) : this(File.ReadAllBytes(fileName), null)
+        {
+        }
+
+        public Document(string fileName, string password, PermissionRequestOperation perms, bool doRepair)
+            : this(File.ReadAllBytes(fileName), password)
+        {
+        }
+
+        public Document(Stream stream) : this(ReadAll(stream), null)
+        {
+        }
+
+        public Document(string xpsFileName, XPSConvertParams conversionParams)
+        {
+            throw new NotSupportedException("XPS conversion is not available in the PDFL stand-in: " + xpsFileName);
+        }
+
+        private Document(byte[] bytes, string password)
+        {
+            Pdf = password == null ? PdfReader.Open(new MemoryStream(bytes), PdfDocumentOpenMode.Modify)
+                : PdfReader.Open(new MemoryStream(bytes), password, PdfDocumentOpenMode.Modify);
+            _bytes = bytes;
+            _bytesVersion = 0;
+        }
+
+        private static byte[] ReadAll(Stream stream)
+        {
+            MemoryStream ms = new MemoryStream();
+            stream.CopyTo(ms);
+            return ms.ToArray();
+        }
+
+        public int NumPages => Pdf.PageCount;
+
+        public Page GetPage(int pageNum)
+        {
+            return new Page(this, pageNum);
+        }
+
+        public PDFDict Root => new PDFDict(Pdf.Internals.Catalog, this);
+
+        /// <summary>书签树根；目录中 /Outlines 存在却不是字典时抛出</summary>
+        public Bookmark BookmarkRoot
+        {
+            get
+            {
+                PdfItem item = Pdf.Internals.Catalog.Elements["/Outlines"];
+                if (item != null && !(PDFObject.From(item, this) is PDFDict))
+                {
+                    throw new InvalidOperationException("Bookmark root is damaged");
+                }
+                return new Bookmark();
+            }
+        }
+
+        public bool PermRequest(PermissionRequestOperation operation)
+        {
+            var s = Pdf.SecuritySettings;
+            return operation == PermissionRequestOperation.Open || s.PermitModifyDocument;
+        }
+
+        /// <summary>保存；PDFsharp 不能追加写入，Incremental 也写出完整文件</summary>
+        public void Save(SaveFlags flags, string path)
+        {
+            byte[] bytes = CurrentBytes();
+            File.WriteAllBytes(path, bytes);
+        }
+
+        internal void Touch()
+        {
+            _version++;
+        }
+
+        /// <summary>当前内容的 PDF 字节（未改动时即原文件）</summary>
+        internal byte[] CurrentBytes()
+        {
+            if (_bytesVersion != _version)
+            {
+                MemoryStream ms = new MemoryStream();
+                Pdf.Save(ms, false);
+                _bytes = ms.ToArray();
+                _bytesVersion = _version;
+            }
+            return _bytes;
+        }
+
+        internal int Version => _version;
+
+        public void Dispose()
+        {
+            Pdf?.Dispose();
+        }
+    }
+
+    public class Bookmark
+    {
+    }
+}
