@@ -149,6 +149,10 @@ namespace Datalogics.PDFL
         /// <summary>把 XObject 登记到本内容的资源中，返回其资源名</summary>
         internal string Register(PdfDictionary xobj, string preferred)
         {
+            if (xobj.Owner != _doc.Pdf)
+            {
+                throw new System.NotSupportedException("The PDFL stand-in copies content only within one document");
+            }
             PdfDictionary res = _owner.Elements.GetDictionary("/Resources");
             if (res == null)
             {
