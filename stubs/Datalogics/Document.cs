@@ -75,8 +75,7 @@ namespace Datalogics.PDFL
 
         public bool PermRequest(PermissionRequestOperation operation)
         {
-            var s = Pdf.SecuritySettings;
-            return operation == PermissionRequestOperation.Open || s.PermitModifyDocument;
+            return Pdf.SecuritySettings.PermitModifyDocument;
         }
 
         /// <summary>保存；PDFsharp 不能追加写入，Incremental 也写出完整文件</summary>

@@ -19,18 +19,18 @@ namespace Datalogics.PDFL
     [Flags]
     public enum DrawFlags
     {
-        None = 0, DoLazyErase = 1, UseAnnotFaces = 2, IgnoreErrors = 4, Printing = 8
+        DoLazyErase = 1, UseAnnotFaces = 2, IgnoreErrors = 4, Printing = 8
     }
 
     [Flags]
     public enum SmoothFlags
     {
-        None = 0, SmoothText = 1, SmoothLineArt = 2, SmoothLineart = 2, SmoothImage = 4
+        SmoothText = 1, SmoothLineArt = 2, SmoothLineart = 2, SmoothImage = 4
     }
 
     public enum PermissionRequestOperation
     {
-        Open, Modify
+        Modify
     }
 
     public static class DictionaryName
