@@ -18,13 +18,15 @@ namespace Datalogics.PDFL
         private readonly Document _doc;
         private readonly PdfDictionary _owner;     // 页面或表单 XObject，资源在其 /Resources 中
         private readonly List<Element> _items;
-        private bool _changed;
+        private bool _changed, _removed;
+        private int _saved;                        // 已写入内容流的元素数
 
         private Content(Document doc, PdfDictionary owner, List<Element> items)
         {
             _doc = doc;
             _owner = owner;
             _items = items;
+            _saved = items.Count;
         }
 
         public int NumElements => _items.Count;
@@ -43,7 +45,7 @@ namespace Datalogics.PDFL
         public void RemoveElement(int index)
         {
             _items.RemoveAt(index);
-            _changed = true;
+            _changed = _removed = true;
         }
 
         internal static Content Parse(Document doc, PdfDictionary owner, CSequence seq)
@@ -51,6 +53,7 @@ namespace Datalogics.PDFL
             int i = 0;
             Content c = new Content(doc, owner, new List<Element>());
             c._items.AddRange(c.ParseList(seq, ref i, null));
+            c._saved = c._items.Count;
             return c;
         }
 
@@ -136,14 +139,50 @@ namespace Datalogics.PDFL
             return list;
         }
 
-        internal CSequence ToSequence()
+        internal CSequence ToSequence(int from = 0)
         {
             CSequence seq = new CSequence();
-            foreach (Element e in _items)
+            foreach (Element e in _items.Skip(from))
             {
                 e.Write(seq, this);
             }
             return seq;
+        }
+
+        /// <summary>写回页面：只有追加时另加内容流（原内容原样保留，外包 q/Q）；否则整体重写。
+        /// PDFsharp 读内容时丢掉内嵌图片（BI..EI）的数据，这种内容不重写</summary>
+        internal void WritePage(PdfPage page)
+        {
+            if (!_removed && !_items.Take(_saved).Any(e => (e as Wrapped)?.Content.Dirty == true))
+            {
+                if (_items.Count > _saved)
+                {
+                    PdfContent pre = page.Contents.PrependContent();
+                    pre.CreateStream(Encoding.ASCII.GetBytes("q\n"));
+                    PdfContent post = page.Contents.AppendContent();
+                    post.CreateStream(Encoding.ASCII.GetBytes("Q\n").Concat(ToSequence(_saved).ToContent()).ToArray());
+                }
+            }
+            else
+            {
+                CheckRewritable();
+                page.Contents.ReplaceContent(ToSequence());
+            }
+            _saved = _items.Count;
+            _removed = false;
+            WriteForms();
+        }
+
+        private void CheckRewritable()
+        {
+            foreach (Element e in _items)
+            {
+                if (e.Ops.OfType<COperator>().Any(o => o.Name == "BI"))
+                {
+                    throw new System.NotSupportedException("The PDFL stand-in cannot rewrite content that holds inline images");
+                }
+                (e as Wrapped)?.Content.CheckRewritable();
+            }
         }
 
         /// <summary>把 XObject 登记到本内容的资源中，返回其资源名</summary>
@@ -185,7 +224,7 @@ namespace Datalogics.PDFL
             return name;
         }
 
-        internal bool Dirty => _changed || _items.OfType<Group>().Any(g => g.Content.Dirty) || _items.OfType<Container>().Any(g => g.Content.Dirty);
+        internal bool Dirty => _changed || _items.OfType<Wrapped>().Any(w => w.Content.Dirty);
 
         /// <summary>写回改动过的表单 XObject 内容流</summary>
         internal void WriteForms()
@@ -196,6 +235,7 @@ namespace Datalogics.PDFL
                 {
                     if (f.Parsed.Dirty)
                     {
+                        f.Parsed.CheckRewritable();
                         f.XObject.Stream.Value = f.Parsed.ToSequence().ToContent();
                         f.XObject.Elements.Remove("/Filter");
                         f.XObject.Elements.Remove("/DecodeParms");
@@ -211,7 +251,7 @@ namespace Datalogics.PDFL
                     c.Content.WriteForms();
                 }
             }
-            _changed = false;
+            _changed = _removed = false;
         }
     }
 

@@ -98,8 +98,7 @@ namespace Datalogics.PDFL
         {
             if (_content != null)
             {
-                PdfPage.Contents.ReplaceContent(_content.ToSequence());
-                _content.WriteForms();
+                _content.WritePage(PdfPage);
                 _doc.Touch();
             }
         }
