@@ -58,7 +58,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public GridMultiSelectMode MultiSelectMode { get; set; }
 		public bool InvertSelection { get; set; }
 		public bool EnableAppearanceFocusedCell { get; set; } = true;
-		public bool ShowCheckBoxSelectorInColumnHeader { get; set; }
+		public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; } = DefaultBoolean.False;
 	}
 
 	public class GridOptionsView
@@ -67,8 +67,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool ShowGroupPanel { get; set; } = true;
 		public bool EnableAppearanceEvenRow { get; set; }
 		public bool EnableAppearanceOddRow { get; set; }
-		public bool ShowVerticalLines { get; set; } = true;
-		public bool ShowHorizontalLines { get; set; } = true;
+		public DefaultBoolean ShowVerticalLines { get; set; }
+		public DefaultBoolean ShowHorizontalLines { get; set; }
 		public Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
 	}
 
