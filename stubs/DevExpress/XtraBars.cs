@@ -57,7 +57,7 @@ namespace DevExpress.XtraBars
 		{
 			if (kind == ViewKind.Menu) return new ToolStripMenuItem(null, ImageOptions.Image ?? ImageOptions.LargeImage, (s, e) => OnItemClick());
 			var b = new ToolStripButton(null, kind == ViewKind.Large ? ImageOptions.LargeImage ?? ImageOptions.Image : ImageOptions.Image ?? ImageOptions.LargeImage, (s, e) => OnItemClick());
-			if (kind == ViewKind.Large) b.TextImageRelation = TextImageRelation.ImageAboveText;
+			if (kind == ViewKind.Large) { b.TextImageRelation = TextImageRelation.ImageAboveText; b.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText; }
 			return b;
 		}
 
@@ -288,7 +288,7 @@ namespace DevExpress.XtraBars.Ribbon
 	public class RibbonControl : Control, ISupportInitialize
 	{
 		private readonly ToolStrip header = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top };
-		private readonly ToolStrip page = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, ImageScalingSize = new Size(32, 32) };
+		private readonly ToolStrip page = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, ImageScalingSize = new Size(32, 32), AutoSize = false, Height = 60 };
 		private RibbonPage selected;
 		private bool minimized, initializing;
 		public RibbonPageCollection Pages { get; } = new RibbonPageCollection();
@@ -348,6 +348,12 @@ namespace DevExpress.XtraBars.Ribbon
 				if (!g.Visible) continue;
 				if (page.Items.Count > 0) page.Items.Add(new ToolStripSeparator());
 				g.ItemLinks.AddViews(page.Items, ViewKind.Large);
+			}
+			foreach (ToolStripItem v in page.Items)
+			{
+				if (v is ToolStripSeparator || v is ToolStripControlHost || v is ToolStripLabel) continue;
+				v.AutoSize = false;
+				v.Size = new Size(Math.Max(44, TextRenderer.MeasureText(v.Text ?? "", page.Font).Width + 16), 54);
 			}
 		}
 	}

@@ -153,9 +153,10 @@ namespace DevExpress.XtraTreeList
 			if (OptionsView.ShowIndicator) base.Columns.Add("", indicatorWidth);
 			foreach (var c in Columns.List.Where(c => c.Visible)) base.Columns.Add(c.Caption ?? "");
 			Items.Clear();
-			foreach (var node in Visible(Nodes))
+			var shown = Visible(Nodes).ToList();
+			Items.AddRange(shown.Select(n => n.Item).ToArray());
+			foreach (var node in shown)
 			{
-				node.Item.SubItems.Clear();
 				var texts = new List<string>();
 				if (OptionsView.ShowIndicator)
 				{
@@ -164,10 +165,10 @@ namespace DevExpress.XtraTreeList
 					texts.Add(info.DisplayText ?? "");
 				}
 				foreach (var c in Columns.List.Where(c => c.Visible)) texts.Add(node.GetDisplayText(c));
+				node.Item.SubItems.Clear();
 				node.Item.Text = texts.Count > 0 ? texts[0] : "";
 				for (int i = 1; i < texts.Count; i++) node.Item.SubItems.Add(texts[i]);
 				node.Item.IndentCount = node.Level;
-				Items.Add(node.Item);
 			}
 			FitColumns();
 			EndUpdate();
