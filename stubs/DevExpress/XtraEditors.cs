@@ -108,8 +108,9 @@ namespace DevExpress.XtraEditors
 		{
 			LookAndFeel = new UserLookAndFeel(this);
 			Properties = properties;
-			Properties.Changed += p => { ReadOnly = Properties.ReadOnly; MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767; if (Properties.Appearance.Font != null) Font = Properties.Appearance.Font; };
+			Properties.Changed += Apply;
 		}
+		private void Apply(RepositoryItem p) { ReadOnly = Properties.ReadOnly; MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767; if (Properties.Appearance.Font != null) Font = Properties.Appearance.Font; }
 		public object EditValue { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
 		public string ErrorText
 		{
@@ -119,7 +120,7 @@ namespace DevExpress.XtraEditors
 		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); EditValueChanged?.Invoke(this, e); }
 		protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); Properties.RaiseKeyDown(this, e); }
 		protected override void OnLeave(EventArgs e) { base.OnLeave(e); Properties.RaiseLeave(this, e); }
-		protected override void Dispose(bool disposing) { if (disposing) errors?.Dispose(); base.Dispose(disposing); }
+		protected override void Dispose(bool disposing) { if (disposing) { errors?.Dispose(); Properties.Changed -= Apply; } base.Dispose(disposing); }
 	}
 
 	public class MemoEdit : TextEdit
@@ -129,7 +130,7 @@ namespace DevExpress.XtraEditors
 		{
 			Multiline = true;
 			ScrollBars = ScrollBars.Vertical;
-			Properties.Appearance.Changed = a => { if (!a.BackColor.IsEmpty) BackColor = a.BackColor; };
+			Properties.Appearance.Changed += a => { if (!a.BackColor.IsEmpty) BackColor = a.BackColor; };
 		}
 	}
 
@@ -147,9 +148,11 @@ namespace DevExpress.XtraEditors
 		{
 			Properties = properties;
 			Properties.Items.Changed += SyncItems;
-			Properties.Changed += p => DropDownStyle = Properties.TextEditStyle == TextEditStyles.DisableTextEditor ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+			Properties.Changed += Apply;
 			SyncItems();
 		}
+		private void Apply(RepositoryItem p) { DropDownStyle = Properties.TextEditStyle == TextEditStyles.DisableTextEditor ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+		protected override void Dispose(bool disposing) { if (disposing) { Properties.Items.Changed -= SyncItems; Properties.Changed -= Apply; } base.Dispose(disposing); }
 		public object EditValue
 		{
 			get { return SelectedItem ?? Text; }
