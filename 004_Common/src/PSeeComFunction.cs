@@ -203,12 +203,12 @@ namespace ZENTANOR.Common.PSee
             {
                 for (var lPageIndex = 0; lPageIndex < reader.NumberOfPages; lPageIndex++)
                 {
-                    reader.GetPageN(lPageIndex + 1).Put(iTextSharp.text.pdf.PdfName.ROTATE, new PdfNumber(rotate));//页码从1开始
+                    reader.GetPageN(lPageIndex + 1).Put(iTextSharp.text.pdf.PdfName.Rotate, new PdfNumber(rotate));//页码从1开始
                 }
             }
             else
             {
-                reader.GetPageN(pageNum).Put(iTextSharp.text.pdf.PdfName.ROTATE, new PdfNumber(rotate));
+                reader.GetPageN(pageNum).Put(iTextSharp.text.pdf.PdfName.Rotate, new PdfNumber(rotate));
             }
             var stamp = new PdfStamper(reader, new FileStream(fullFileName, FileMode.Create, FileAccess.Write));
             stamp.Close();
@@ -236,24 +236,24 @@ namespace ZENTANOR.Common.PSee
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public static void Sign(string fullFileName, int pageNum, float x, float y, Image image, string pfxFullFileName = null, string password = null, int rotation = -1)
         {
-            SignCertificate cert;//电子证书文件
+            PSeeCertificate cert;//电子证书文件
             if (pfxFullFileName == null)
             {
                 pfxFullFileName = AppBaseInfo.AppInstallPath.Combine(PSeeServerInfo.DefaultSignFileName);
                 password = PSeeServerInfo.DefaultPassword;
-                cert = new SignCertificate(pfxFullFileName, password);
+                cert = new PSeeCertificate(pfxFullFileName, password);
             }
             else
             {
                 password = StringOperate.Decrypt(password);
                 var retStream = FileDecrypt(pfxFullFileName);
                 retStream.Position = 0;
-                cert = new SignCertificate(retStream, password);
+                cert = new PSeeCertificate(retStream, password);
             }
-            SignParameters params1 = new SignParameters();
+            PSeeDocInfo params1 = new PSeeDocInfo();
 
-            PdfSigner sign = new PdfSigner(fullFileName, fullFileName, cert, params1);
-            sign.SignWithImage("", PSeeServerInfo.DefaultPassword, Path.GetFileName(fullFileName), pageNum, x, y, image, rotation);//选中需要签名的类型进行签名(设置签名图像左上角的坐标)
+            PSeeSignatureProvider sign = new PSeeSignatureProvider(fullFileName, fullFileName, cert, params1);
+            sign.SignAtPosition("", PSeeServerInfo.DefaultPassword, Path.GetFileName(fullFileName), pageNum, x, y, image, rotation);//选中需要签名的类型进行签名(设置签名图像左上角的坐标)
         }
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public static ApplicationType VerifyBitAnswer(bool isCustomized = false)

@@ -5,7 +5,7 @@ using System.IO;
 using System.Drawing.Imaging;
 using ZENTANOR.Common.PSee;
 
-using org.bouncycastle.pkcs;
+using Org.BouncyCastle.Pkcs;
 
 using iTextSharp.text;
 using iTextSharp.text.pdf;
@@ -21,8 +21,8 @@ namespace ZENTANOR.Common.PSee
         private string pkcs12file_path;
         private string pkcs12file_password;
 
-        private org.bouncycastle.crypto.AsymmetricKeyParameter privateKey;
-        private org.bouncycastle.x509.X509Certificate[] chain;
+        private Org.BouncyCastle.Crypto.AsymmetricKeyParameter privateKey;
+        private Org.BouncyCastle.X509.X509Certificate[] chain;
 
         public string Pkcs12file_password
         {
@@ -30,7 +30,7 @@ namespace ZENTANOR.Common.PSee
             set { pkcs12file_password = value; }
         }
 
-        public org.bouncycastle.x509.X509Certificate[] Chain
+        public Org.BouncyCastle.X509.X509Certificate[] Chain
         {
             get
             {
@@ -38,7 +38,7 @@ namespace ZENTANOR.Common.PSee
             }
         }
 
-        public org.bouncycastle.crypto.AsymmetricKeyParameter PrivateKey
+        public Org.BouncyCastle.Crypto.AsymmetricKeyParameter PrivateKey
         {
             get
             {
@@ -88,41 +88,41 @@ namespace ZENTANOR.Common.PSee
         private void loadPKCS12()
         {
             string _alias = null;
-            PKCS12Store _pk12 = new PKCS12Store(new FileStream(Pkcs12file_path, FileMode.Open, FileAccess.Read), pkcs12file_password.ToCharArray());
+            Pkcs12Store _pk12 = new Pkcs12StoreBuilder().Build(); _pk12.Load(new FileStream(Pkcs12file_path, FileMode.Open, FileAccess.Read), pkcs12file_password.ToCharArray());
 
-            IEnumerator _userkeys = _pk12.aliases();
+            IEnumerator _userkeys = _pk12.Aliases.GetEnumerator();
             while (_userkeys.MoveNext())
             {
                 _alias = (string)_userkeys.Current;
-                if (_pk12.isKeyEntry(_alias))
+                if (_pk12.IsKeyEntry(_alias))
                     break;
             }
-            privateKey = _pk12.getKey(_alias).getKey();
+            privateKey = _pk12.GetKey(_alias).Key;
 
-            org.bouncycastle.pkcs.X509CertificateEntry[] _x509CerntEntry = _pk12.getCertificateChain(_alias);
-            chain = new org.bouncycastle.x509.X509Certificate[_x509CerntEntry.Length];//若证书链中有根证书
+            Org.BouncyCastle.Pkcs.X509CertificateEntry[] _x509CerntEntry = _pk12.GetCertificateChain(_alias);
+            chain = new Org.BouncyCastle.X509.X509Certificate[_x509CerntEntry.Length];//若证书链中有根证书
             for (int k = 0; k < _x509CerntEntry.Length; k++)
-                chain[k] = _x509CerntEntry[k].getCertificate();
+                chain[k] = _x509CerntEntry[k].Certificate;
         }
 
         private void loadPKCS12(Stream _stream)
         {
             string _alias = null;
-            PKCS12Store _pk12 = new PKCS12Store(_stream, pkcs12file_password.ToCharArray());
+            Pkcs12Store _pk12 = new Pkcs12StoreBuilder().Build(); _pk12.Load(_stream, pkcs12file_password.ToCharArray());
 
-            IEnumerator _userkeys = _pk12.aliases();
+            IEnumerator _userkeys = _pk12.Aliases.GetEnumerator();
             while (_userkeys.MoveNext())
             {
                 _alias = (string)_userkeys.Current;
-                if (_pk12.isKeyEntry(_alias))
+                if (_pk12.IsKeyEntry(_alias))
                     break;
             }
-            privateKey = _pk12.getKey(_alias).getKey();
+            privateKey = _pk12.GetKey(_alias).Key;
 
-            org.bouncycastle.pkcs.X509CertificateEntry[] entries = _pk12.getCertificateChain(_alias);
-            chain = new org.bouncycastle.x509.X509Certificate[entries.Length];//若证书链中有根证书
+            Org.BouncyCastle.Pkcs.X509CertificateEntry[] entries = _pk12.GetCertificateChain(_alias);
+            chain = new Org.BouncyCastle.X509.X509Certificate[entries.Length];//若证书链中有根证书
             for (int k = 0; k < entries.Length; k++)
-                chain[k] = entries[k].getCertificate();
+                chain[k] = entries[k].Certificate;
         }
     }
 
@@ -131,14 +131,14 @@ namespace ZENTANOR.Common.PSee
     /// </summary>
     internal class PSeeDocInfo
     {
-        Hashtable m_MetaDataTable;
+        System.util.NullValueDictionary<string, string> m_MetaDataTable;
 
         public PSeeDocInfo()
         {
-            m_MetaDataTable = new Hashtable();
+            m_MetaDataTable = new System.util.NullValueDictionary<string, string>();
         }
 
-        public Hashtable MetaDataTable
+        public System.util.NullValueDictionary<string, string> MetaDataTable
         {
             get
             {
@@ -226,7 +226,7 @@ namespace ZENTANOR.Common.PSee
         /// 获取PDF元数据Hash表
         /// </summary>
         /// <returns></returns>
-        public Hashtable GetMetaDataTable()
+        public System.util.NullValueDictionary<string, string> GetMetaDataTable()
         {
             return m_MetaDataTable;
         }
@@ -300,13 +300,13 @@ namespace ZENTANOR.Common.PSee
             _Stamper.MoreInfo = m_DocInfo.GetMetaDataTable();
             _Stamper.XmpMetadata = m_DocInfo.GetXmpMetadata();
             PdfSignatureAppearance sap = _Stamper.SignatureAppearance;
-            sap.SetCrypto(m_CertificateProperty.PrivateKey, m_CertificateProperty.Chain, null, PdfSignatureAppearance.WINCER_SIGNED);
+            sap.SetCrypto(m_CertificateProperty.PrivateKey, m_CertificateProperty.Chain, null, PdfSignatureAppearance.WincerSigned);
             sap.Reason = _reason;
             sap.Contact = _contact;
             sap.Location = _location;
             if (_img_path.Length > 4)
             {
-                iTextSharp.text.Image _image = iTextSharp.text.Image.GetInstance(System.Drawing.Image.FromFile(_img_path), ImageFormat.Png);
+                iTextSharp.text.Image _image = iTextSharp.text.Image.GetInstance(File.ReadAllBytes(_img_path));
                 sap.Image = _image;
                 sap.Layer2Text = "";
                 sap.Acro6Layers = true;
@@ -326,18 +326,18 @@ namespace ZENTANOR.Common.PSee
             if (_rotate == 0 || _rotate == 90 || _rotate == 180 || _rotate == 270)
             {
                 PdfDictionary _pageDic = _Reader.GetPageN(_pageIndex);
-                _pageRotation = _pageDic.Get(PdfName.ROTATE) as PdfNumber;
+                _pageRotation = _pageDic.Get(PdfName.Rotate) as PdfNumber;
                 if (_pageRotation == null)
                 {
                     if (_rotate != 0)
                     {
-                        _pageDic.Put(PdfName.ROTATE, new PdfNumber(_rotate));
+                        _pageDic.Put(PdfName.Rotate, new PdfNumber(_rotate));
                         _isOldSet = true;
                     }
                 }
                 else if (_pageRotation.IntValue != _rotate)
                 {
-                    _pageDic.Put(PdfName.ROTATE, new PdfNumber(_rotate));
+                    _pageDic.Put(PdfName.Rotate, new PdfNumber(_rotate));
                     _isOldSet = true;
                 }
             }
@@ -366,12 +366,13 @@ namespace ZENTANOR.Common.PSee
             _Stamper.MoreInfo = m_DocInfo.GetMetaDataTable();
             _Stamper.XmpMetadata = m_DocInfo.GetXmpMetadata();
             PdfSignatureAppearance sap = _Stamper.SignatureAppearance;
-            sap.SetCrypto(m_CertificateProperty.PrivateKey, m_CertificateProperty.Chain, null, PdfSignatureAppearance.WINCER_SIGNED);
+            sap.SetCrypto(m_CertificateProperty.PrivateKey, m_CertificateProperty.Chain, null, PdfSignatureAppearance.WincerSigned);
             sap.Reason = _reason;
             sap.Contact = _contact;
             sap.Location = _location;
 
-            iTextSharp.text.Image _image = iTextSharp.text.Image.GetInstance(img, ImageFormat.Png);
+            MemoryStream _png = new MemoryStream(); img.Save(_png, ImageFormat.Png);
+            iTextSharp.text.Image _image = iTextSharp.text.Image.GetInstance(_png.ToArray());
             sap.Image = _image;
             sap.Layer2Text = "";
             sap.Acro6Layers = true;

@@ -1,0 +1,113 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using iTextSharp.text.pdf;
+using ZENTANOR.Common.PSee;
+using ZENTANOR.Common.Shared;
+using Xunit;
+
+namespace ZENTANOR.Tests
+{
+    public class PdfSignTests
+    {
+        static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
+
+        // 两页 A4 的 PDF
+        static string MakePdf(string dir, string name)
+        {
+            string path = Path.Combine(dir, name);
+            var doc = new iTextSharp.text.Document(iTextSharp.text.PageSize.A4);
+            var writer = PdfWriter.GetInstance(doc, new FileStream(path, FileMode.Create));
+            doc.Open();
+            doc.Add(new iTextSharp.text.Paragraph("page 1"));
+            doc.NewPage();
+            doc.Add(new iTextSharp.text.Paragraph("page 2"));
+            doc.Close();
+            return path;
+        }
+
+        static string PdfSig(string path)
+        {
+            var psi = new ProcessStartInfo("pdfsig", "\"" + path + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            using (var p = Process.Start(psi))
+            {
+                string text = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+                p.WaitForExit();
+                return text;
+            }
+        }
+
+        // PSeeCertificate / PSeeSignatureProvider / PSeeDocInfo 是 internal 的：经反射创建与调用
+        static object New(string type, params object[] args)
+        {
+            try
+            {
+                return Activator.CreateInstance(typeof(PSeeComFunction).Assembly.GetType("ZENTANOR.Common.PSee." + type), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, args, null);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        [Fact]
+        public void Sign_DefaultAndUserCertificate_WithAndWithoutImage_Validates_WrongPasswordRefused()
+        {
+            string dir = ProgramRunner.Dir("sign");
+            string pfx = Path.Combine(Bin, PSeeServerInfo.DefaultSignFileName);
+            var image = new Bitmap(120, 60);
+            using (var g = Graphics.FromImage(image))
+            {
+                g.Clear(Color.White);
+                g.DrawEllipse(Pens.Red, 5, 5, 110, 50);
+            }
+
+            // 程序的路径：默认证书（安装目录下），签名图像在第 2 页的指定位置
+            string withImage = MakePdf(dir, "image.pdf");
+            PSeeComFunction.Sign(withImage, 2, 100, 500, image);
+            string report = PdfSig(withImage);
+            Assert.Contains("Signature is Valid", report);
+            Assert.Contains("ZENTANOR PSeeScan", report);
+            var fields = new PdfReader(withImage).AcroFields;
+            Assert.Single(fields.GetSignatureNames());
+            Assert.Equal(2, (int)fields.GetFieldPositions(fields.GetSignatureNames()[0])[0]);
+
+            // 不带图像的签名（SignWithImage，图像路径为空）
+            string src = MakePdf(dir, "plain.pdf"), plain = Path.Combine(dir, "plain-signed.pdf");
+            object cert = New("PSeeCertificate", pfx, PSeeServerInfo.DefaultPassword);
+            object provider = New("PSeeSignatureProvider", src, plain, cert, New("PSeeDocInfo"));
+            provider.GetType().GetMethod("SignWithImage").Invoke(provider, new object[] { "审核", "", "plain.pdf", true, "" });
+            Assert.Contains("Signature is Valid", PdfSig(plain));
+
+            // 用户的证书：加密存放的证书文件 + 加密保存的密码（证书管理保存的形式）
+            string userPfx = Path.Combine(dir, "user.pfx"), second = MakePdf(dir, "user.pdf");
+            PSeeComFunction.CopyFileDecryptToEncrypt(pfx, userPfx);
+            PSeeComFunction.Sign(second, 1, 50, 50, image, userPfx, StringOperate.Encrypt(PSeeServerInfo.DefaultPassword));
+            Assert.Contains("Signature is Valid", PdfSig(second));
+
+            // 密码错误：拒绝，文件不变
+            string third = MakePdf(dir, "wrong.pdf");
+            byte[] before = File.ReadAllBytes(third);
+            Assert.ThrowsAny<IOException>(() => PSeeComFunction.Sign(third, 1, 50, 50, image, userPfx, StringOperate.Encrypt("wrong")));
+            Assert.Equal(before, File.ReadAllBytes(third));
+        }
+
+        [Fact]
+        public void SetPdfRotate_AllPagesOrOnePage_PageOutOfRangeLeavesFile()
+        {
+            string path = MakePdf(ProgramRunner.Dir("rotate"), "rotate.pdf");
+            PSeeComFunction.SetPdfRotate(path, 90);
+            var reader = new PdfReader(path);
+            Assert.Equal(new[] { 90, 90 }, new[] { reader.GetPageRotation(1), reader.GetPageRotation(2) });
+            PSeeComFunction.SetPdfRotate(path, 180, 2);
+            reader = new PdfReader(path);
+            Assert.Equal(new[] { 90, 180 }, new[] { reader.GetPageRotation(1), reader.GetPageRotation(2) });
+
+            byte[] before = File.ReadAllBytes(path);
+            Assert.ThrowsAny<Exception>(() => PSeeComFunction.SetPdfRotate(path, 270, 3));
+            Assert.Equal(before, File.ReadAllBytes(path));
+        }
+    }
+}
