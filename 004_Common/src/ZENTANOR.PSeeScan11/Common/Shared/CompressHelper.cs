@@ -310,13 +310,13 @@ namespace ZENTANOR.Common.Shared
 			if (Directory.Exists(strSource))
 			{
 				//获得文件夹的前面路径
-				pos = strSource.LastIndexOf('\\') + 1;
+				pos = strSource.LastIndexOf(Path.DirectorySeparatorChar) + 1;
 			}
 			else
 			{
 				//获得文件的前面路径
 				strSource = Path.GetDirectoryName(strSource);
-				pos = strSource.LastIndexOf('\\') + 1;
+				pos = strSource.LastIndexOf(Path.DirectorySeparatorChar) + 1;
 			}
 
 			Crc32 crc32 = new Crc32();
@@ -479,9 +479,9 @@ namespace ZENTANOR.Common.Shared
 							//检查条目是否是一个文件夹
 							if (Path.GetFileName(entry.Name).Length > 0)
 							{
-								if (entry.Name.IndexOf('\\') > 0)
+								if (entry.Name.IndexOf(Path.DirectorySeparatorChar) > 0)
 								{
-									fileDir = PubMethod.Combine(strDestinationPath, entry.Name.Substring(0, entry.Name.LastIndexOf('\\')));
+									fileDir = PubMethod.Combine(strDestinationPath, entry.Name.Substring(0, entry.Name.LastIndexOf(Path.DirectorySeparatorChar)));
 									if (!Directory.Exists(fileDir))
 									{
 										Directory.CreateDirectory(fileDir);
