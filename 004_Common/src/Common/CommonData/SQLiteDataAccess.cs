@@ -12,7 +12,7 @@ namespace ZENTANOR.Common.PSee
 {
     public class SQLiteDataAccess
     {
-        private const string ConnectionOptions = "<sqlite-connection-options>";
+        private const string ConnectionOptions = "Version=3;";
         private static string appSettingDbSavePath = Path.Combine(PSeeComVariable.ApplicationDataPath, "PSeeSettingData.db");
 
         private static string EscapeSqlText(string value)
@@ -129,7 +129,7 @@ namespace ZENTANOR.Common.PSee
             if (targetDataAccess != null)
             {
                 List<string> listSql = new List<string>();
-                listSql.Add(@"CREATE TABLE [T_AppSetting] ([GUID] nvarchar(50) NOT NULL,[DefaultSpec] nvarchar(50), [AnnotationType] nvarchar(200), [proportionsUnit] nvarchar(50), [FixedProportion] INTEGER,[OpenedDirectory] nvarchar(200),[LastSeleteDirectory] nvarchar(200),[IsOpenLastOpenFile] nvarchar(50),[AnnotationDbSavePath] nvarchar(200),[KnowledgeLibraryDbSavePath] nvarchar(200),[AnnotationSpec] nvarchar(200),[RepositoryStoragePath] nvarchar(200),[FileOpenHistoryStr] nvarchar(500),[LastOpenFile] nvarchar(333),[DrawingLabelFilePath] nvarchar(200),[UpKeys] nvarchar(255),[IsWriteExceptionLog] nvarchar(50))");
+                listSql.Add(@"CREATE TABLE [T_AppSetting] ([GUID] nvarchar(50) NOT NULL,[DefaultSpec] nvarchar(50), [AnnotationType] nvarchar(200), [proportionsUnit] nvarchar(50), [FixedProportion] INTEGER,[OpenedDirectory] nvarchar(200),[LastSeleteDirectory] nvarchar(200),[IsOpenLastOpenFile] nvarchar(50),[AnnotationDbSavePath] nvarchar(200),[KnowledgeLibraryDbSavePath] nvarchar(200),[AnnotationSpec] nvarchar(200),[RepositoryStoragePath] nvarchar(200),[FileOpenHistoryStr] nvarchar(500),[LastOpenFile] nvarchar(333),[DrawingLabelFilePath] nvarchar(200),[UpKeys] nvarchar(255),[IsWriteExceptionLog] nvarchar(50),[FormTextAnnotation] nvarchar(200))");
                 listSql.Add(@"CREATE TABLE [T_BirdViewSetting] ([GUID] nvarchar(50) NOT NULL,[CellCount] INTEGER,[MainViewCellCount] INTEGER,[IsYtype] INTEGER,[IsMainViewYtype] INTEGER)");
                 listSql.Add(@"CREATE TABLE [T_SignSetting] ([GUID] nvarchar(50) NOT NULL,[PageCategory] nvarchar(50),[SignImageName] nvarchar(50),[WinClientWidth] INTEGER,[WinClientHeight] INTEGER,[LocationX] INTEGER,[LocationY] INTEGER,[Rotate] INTEGER,[DataOrder] INTEGER)");
                 listSql.Add(@"CREATE TABLE [T_CertManage] ([GUID] nvarchar(50) NOT NULL,[CertFullPath] nvarchar(1000),[CertPassword] nvarchar(255))");
@@ -1030,7 +1030,7 @@ namespace ZENTANOR.Common.PSee
                         strSql = string.Format(@"INSERT INTO T_AnnotationTitle (GUID,TitelName,TitleNumber,DataOrder,CommentTitleType) VALUES ('{0}','{1}','{2}',{3}, ((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1))", new object[] { PubMethod.GuidTo16String(), EscapeSqlText(titelName), EscapeSqlText(strTitleNumber), 1 });
                     }
 
-                    strSql += " UPDATE T_AnnotationTitle SET DataOrder='((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1)' WHERE TitelName='未知'";
+                    strSql += "; UPDATE T_AnnotationTitle SET DataOrder='((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1)' WHERE TitelName='未知'";
 
                     targetDataAccess.ExecuteSql(strSql);
                     targetDataAccess.Dispose();

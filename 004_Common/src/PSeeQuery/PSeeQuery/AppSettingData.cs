@@ -126,7 +126,7 @@ namespace DotNETViewerComponent
             /// <summary>
             /// 公开的属性
             /// </summary>
-            public static readonly string OpendDirectorys = "OpendDirectorys";
+            public static readonly string OpendDirectorys = "OpenedDirectory";
             /// <summary>
             /// 公开的属性
             /// </summary>
@@ -142,11 +142,11 @@ namespace DotNETViewerComponent
             /// <summary>
             /// 公开的属性
             /// </summary>
-            public static readonly string FileOpenHistory = "FileOpenHistory";
+            public static readonly string FileOpenHistory = "FileOpenHistoryStr";
             /// <summary>
             /// 公开的属性
             /// </summary>
-            public static readonly string DefaultSpecs = "DefaultSpecs";
+            public static readonly string DefaultSpecs = "DefaultSpec";
             /// <summary>
             /// 公开的属性
             /// </summary>
@@ -154,11 +154,11 @@ namespace DotNETViewerComponent
             /// <summary>
             /// 公开的属性
             /// </summary>
-            public static readonly string SaveAnnotPath = "SaveAnnotPath";
+            public static readonly string SaveAnnotPath = "AnnotationDbSavePath";
             /// <summary>
             /// 公开的属性
             /// </summary>
-            public static readonly string AnnotSpec = "AnnotSpec";
+            public static readonly string AnnotSpec = "AnnotationSpec";
             /// <summary>
             /// 公开的属性
             /// </summary>
@@ -170,7 +170,7 @@ namespace DotNETViewerComponent
             /// <summary>
             /// 公开的属性
             /// </summary>
-            public static readonly string AnnotTypes = "AnnotTypes";
+            public static readonly string AnnotTypes = "AnnotationType";
             /// <summary>
             /// 公开的属性
             /// </summary>
@@ -178,11 +178,11 @@ namespace DotNETViewerComponent
             /// <summary>
             /// 公开的属性
             /// </summary>
-            public static readonly string DrawingLabel = "DrawingLabel";
+            public static readonly string DrawingLabel = "DrawingLabelFilePath";
             /// <summary>
             /// 公开的属性
             /// </summary>
-            public static readonly string QueryHistoryKey = "QueryHistoryKey";
+            public static readonly string QueryHistoryKey = "UpKeys";
         }
         #endregion
     }

@@ -46,7 +46,7 @@ namespace ZENTANOR.Common.PSee
             public static readonly string LocationX = "LocationX";
             public static readonly string LocationY = "LocationY";
             public static readonly string Rotate = "Rotate";
-            public static readonly int DataOrder = 0;
+            public static readonly string DataOrder = "DataOrder";
             
         }
         #endregion Properties

@@ -708,7 +708,7 @@ namespace ZENTANOR.DataAccess
             for (int i = 0; i < listSqlText.Count; i++)
             {
                 sb.Append(listSqlText[i]);
-                sb.Append("  ");
+                sb.Append(";  ");
             }
 
             string strSqlText = sb.ToString().Trim();
@@ -733,7 +733,7 @@ namespace ZENTANOR.DataAccess
             for (int i = 0; i < listSqlText.Count; i++)
             {
                 sb.Append(listSqlText[i]);
-                sb.Append("  ");
+                sb.Append(";  ");
             }
 
             string strSqlText = sb.ToString().Trim();

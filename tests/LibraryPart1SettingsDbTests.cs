@@ -1,0 +1,62 @@
+using System;
+using System.Data;
+using System.IO;
+using DotNETViewerComponent;
+using Xunit;
+using ZENTANOR.Common.PSee;
+
+namespace ZENTANOR.Tests
+{
+    public class LibraryPart1SettingsDbTests
+    {
+        [Fact]
+        public void SQLiteDataAccess_CreatesSettingsDbOnFirstUse_ReadsAndUpdatesSettingsKnowledgeAndAnnotations()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "zt_lib1_psee_" + Guid.NewGuid().ToString("N"));
+            PSeeComVariable.ApplicationDataPath = dir;
+            SetSettingsDbPath(Path.Combine(dir, "PSeeSettingData.db"));
+
+            AppSettingData app = AppSettingData.CreateData(SQLiteDataAccess.GetAppSettingData().Rows[0]);
+            Assert.True(File.Exists(Path.Combine(dir, "PSeeSettingData.db")));
+            Assert.Equal("1:4", app.AnnotSpec);
+            Assert.True(SQLiteDataAccess.UpdateAppSettingData("规格", "预审意见;其他", "", "2:3"));
+            app = AppSettingData.CreateData(SQLiteDataAccess.GetAppSettingData().Rows[0]);
+            Assert.Equal("规格", app.DefaultSpecs);
+            Assert.Equal("预审意见;其他", app.AnnotTypes);
+
+            Assert.Equal("5", SQLiteDataAccess.GetBirdViewSettingData().Rows[0]["CellCount"].ToString());
+            Assert.True(SQLiteDataAccess.UpdateBirdViewSettingData("7", "60", "0", "1"));
+            Assert.Equal("7", SQLiteDataAccess.GetBirdViewSettingData().Rows[0]["CellCount"].ToString());
+
+            SignSettingData sign = new SignSettingData { PageCategory = "正文", SignImageName = "章.png", WinClientWidth = "10", WinClientHeight = "20", LocationX = "1", LocationY = "2", Rotate = "90" };
+            SQLiteDataAccess.AddSignSettingData(sign);
+            sign.LocationX = "5";
+            SQLiteDataAccess.AddSignSettingData(sign);
+            Assert.Equal("5", Assert.Single(SQLiteDataAccess.GetSignSettingData()).LocationX);
+            SQLiteDataAccess.DeleteSignSettingData(sign);
+            Assert.Empty(SQLiteDataAccess.GetSignSettingData());
+
+            SQLiteDataAccess.SaveCertManageData(new CertManageData { CertFullPath = "/c/证书.pfx", CertPassword = "p'w" });
+            Assert.Equal("p'w", SQLiteDataAccess.GetCertManageData().CertPassword);
+
+            Assert.True(SQLiteDataAccess.AddKnowledgeLibraryDataRow("g1", "标题", "规范", "条", "内容", "", "图", "类", "t1"));
+            Assert.Equal("内容", SQLiteDataAccess.GetKnowledgeLibraryDatas().Rows[0]["Content"]);
+            Assert.True(File.Exists(SQLiteDataAccess.GetDataBaseSavePath(PseeDbType.KnowledgeBase)));
+
+            string annotDb = Path.Combine(dir, "annot", "Annotation.db");
+            Assert.True(SQLiteDataAccess.UpdateAnnotationSavePath(annotDb));
+            Assert.Equal(annotDb, SQLiteDataAccess.GetDataBaseSavePath(PseeDbType.AnnotationDatabase));
+            Assert.Equal(2, SQLiteDataAccess.GetCommentTitleData().Rows.Count);
+            Assert.True(SQLiteDataAccess.AddCommentTitleData("新标题", "三", null));
+            Assert.Equal(3, SQLiteDataAccess.GetAnnotationDataList(annotDb)[1].Rows.Count);
+            // 错误输入：不存在的批注库文件
+            Assert.Null(SQLiteDataAccess.GetAnnotationDataList(Path.Combine(dir, "none.db"))[0]);
+        }
+
+        // 设置库路径是在类初始化时由 ApplicationDataPath 算出的静态字段：测试把它指到临时目录
+        static void SetSettingsDbPath(string path)
+        {
+            typeof(SQLiteDataAccess).GetField("appSettingDbSavePath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, path);
+        }
+    }
+}
