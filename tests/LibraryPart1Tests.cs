@@ -83,6 +83,9 @@ namespace ZENTANOR.Tests
             string value;
             Assert.True(ApplicationDataManager.ReadValue("测试", key, out value));
             Assert.Equal("一二三", value);
+            Assert.True(ApplicationDataManager.WriteValue("其他", key, "x"));
+            Assert.True(ApplicationDataManager.ReadValue("测试", key, out value));
+            Assert.Equal("一二三", value);
             // 错误输入：不存在的键读出空串
             Assert.True(ApplicationDataManager.ReadValue("测试", key + "x", out value));
             Assert.Equal("", value);
@@ -224,6 +227,7 @@ namespace ZENTANOR.Tests
             Assert.True(Directory.Exists(AppBaseInfo.CreateWorkFilePath("lib1test")));
             Assert.False(Directory.Exists(AppBaseInfo.DeleteWorkFilePath("lib1test")));
             Assert.NotNull(AppBaseInfo.AppIcon);
+            Assert.Equal(32, AppBaseInfo.RafIcon.Width);
 
             string png = Path.Combine(NewDir("img"), "i.png");
             using (Bitmap bmp = new Bitmap(3, 2))
@@ -243,6 +247,7 @@ namespace ZENTANOR.Tests
             Assert.Equal("ZGRMYH", ChineseCode.GetSpell("中国人民银河"));
             Assert.Equal("ZhongGuo", ChineseCode.GetChineseCaption("中国"));
             Assert.Equal("LvXing", ChineseCode.GetChineseCaption("旅行"));
+            Assert.Equal("ChuJiLu", ChineseCode.GetChineseCaption("亍丌璐"));
             Assert.Equal("a1", ChineseCode.GetSpell("a1"));
             Assert.Equal("一万零一", StringOperate.IntToChinese(10001));
             Assert.Equal(10001L, StringOperate.ChineseToInt("一万零一"));
