@@ -18,13 +18,16 @@ namespace ZENTANOR.Tests
         static string MakePdf(string dir, string name)
         {
             string path = Path.Combine(dir, name);
-            var doc = new iTextSharp.text.Document(iTextSharp.text.PageSize.A4);
-            var writer = PdfWriter.GetInstance(doc, new FileStream(path, FileMode.Create));
-            doc.Open();
-            doc.Add(new iTextSharp.text.Paragraph("page 1"));
-            doc.NewPage();
-            doc.Add(new iTextSharp.text.Paragraph("page 2"));
-            doc.Close();
+            using (var fs = new FileStream(path, FileMode.Create))
+            {
+                var doc = new iTextSharp.text.Document(iTextSharp.text.PageSize.A4);
+                PdfWriter.GetInstance(doc, fs);
+                doc.Open();
+                doc.Add(new iTextSharp.text.Paragraph("page 1"));
+                doc.NewPage();
+                doc.Add(new iTextSharp.text.Paragraph("page 2"));
+                doc.Close();
+            }
             return path;
         }
 

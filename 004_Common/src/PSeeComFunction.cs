@@ -210,8 +210,10 @@ namespace ZENTANOR.Common.PSee
             {
                 reader.GetPageN(pageNum).Put(iTextSharp.text.pdf.PdfName.Rotate, new PdfNumber(rotate));
             }
-            var stamp = new PdfStamper(reader, new FileStream(fullFileName, FileMode.Create, FileAccess.Write));
+            var fs = new FileStream(fullFileName, FileMode.Create, FileAccess.Write);
+            var stamp = new PdfStamper(reader, fs);
             stamp.Close();
+            fs.Close();//iTextSharp.LGPLv2.Core 的 Close 不关闭输出流
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]

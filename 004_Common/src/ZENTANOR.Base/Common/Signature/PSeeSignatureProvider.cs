@@ -296,7 +296,8 @@ namespace ZENTANOR.Common.PSee
 
         public void SignWithImage(string _reason, string _contact, string _location, bool _visible, string _img_path)
         {
-            PdfStamper _Stamper = PdfStamper.CreateSignature(new PdfReader(m_src_pdf_path), new FileStream(m_dest_pdf_path, FileMode.Create, FileAccess.Write), '\0', null, true);
+            FileStream _out = new FileStream(m_dest_pdf_path, FileMode.Create, FileAccess.Write);
+            PdfStamper _Stamper = PdfStamper.CreateSignature(new PdfReader(m_src_pdf_path), _out, '\0', null, true);
             _Stamper.MoreInfo = m_DocInfo.GetMetaDataTable();
             _Stamper.XmpMetadata = m_DocInfo.GetXmpMetadata();
             PdfSignatureAppearance sap = _Stamper.SignatureAppearance;
@@ -316,6 +317,7 @@ namespace ZENTANOR.Common.PSee
                 sap.SetVisibleSignature(new Rectangle(200, 350, 50, 250), 1, null);
             }
             _Stamper.Close();
+            _out.Close();//iTextSharp.LGPLv2.Core 的 Close 不关闭输出流
         }
 
         public void SignAtPosition(string _reason, string _contact, string _location, int _pageIndex, float left, float top, System.Drawing.Image img, int _rotate)
@@ -362,7 +364,8 @@ namespace ZENTANOR.Common.PSee
                     break;
             }
 
-            PdfStamper _Stamper = PdfStamper.CreateSignature(_Reader, new FileStream(m_dest_pdf_path, FileMode.Create, FileAccess.Write), '\0', null, true);
+            FileStream _out = new FileStream(m_dest_pdf_path, FileMode.Create, FileAccess.Write);
+            PdfStamper _Stamper = PdfStamper.CreateSignature(_Reader, _out, '\0', null, true);
             _Stamper.MoreInfo = m_DocInfo.GetMetaDataTable();
             _Stamper.XmpMetadata = m_DocInfo.GetXmpMetadata();
             PdfSignatureAppearance sap = _Stamper.SignatureAppearance;
@@ -379,6 +382,7 @@ namespace ZENTANOR.Common.PSee
             Rectangle _rec = new Rectangle(left, top, left + ((Rectangle)_image).Width * (72f / img.HorizontalResolution), top + ((Rectangle)_image).Height * (72f / img.VerticalResolution));
             sap.SetVisibleSignature(_rec, _pageIndex, null);
             _Stamper.Close();
+            _out.Close();//iTextSharp.LGPLv2.Core 的 Close 不关闭输出流
 
             if (_isOldSet)
             {
