@@ -60,22 +60,27 @@ namespace ZENTANOR.Tests
         {
             string dir = ProgramRunner.Dir("sign");
             string pfx = Path.Combine(Bin, PSeeServerInfo.DefaultSignFileName);
-            var image = new Bitmap(120, 60);
-            using (var g = Graphics.FromImage(image))
+            var png = new MemoryStream();
+            using (var image = new Bitmap(120, 60))
             {
-                g.Clear(Color.White);
-                g.DrawEllipse(Pens.Red, 5, 5, 110, 50);
+                using (var g = Graphics.FromImage(image))
+                {
+                    g.Clear(Color.White);
+                    g.DrawEllipse(new Pen(Color.Red, 4), 5, 5, 110, 50);
+                }
+                image.Save(png, System.Drawing.Imaging.ImageFormat.Png);
             }
 
             // 程序的路径：默认证书（安装目录下），签名图像在第 2 页的指定位置
             string withImage = MakePdf(dir, "image.pdf");
-            PSeeComFunction.Sign(withImage, 2, 100, 500, image);
+            PSeeComFunction.Sign(withImage, 2, 100, 500, new MemoryStream(png.ToArray()));
             string report = PdfSig(withImage);
             Assert.Contains("Signature is Valid", report);
             Assert.Contains("ZENTANOR PSeeScan", report);
             var fields = new PdfReader(withImage).AcroFields;
             Assert.Single(fields.GetSignatureNames());
-            Assert.Equal(2, (int)fields.GetFieldPositions(fields.GetSignatureNames()[0])[0]);
+            float[] at = fields.GetFieldPositions(fields.GetSignatureNames()[0]);
+            Assert.Equal(new float[] { 2, 100, 500, 190, 545 }, at);// 页码，左下、右上（120x60 像素 96dpi = 90x45 点）
 
             // 不带图像的签名（SignWithImage，图像路径为空）
             string src = MakePdf(dir, "plain.pdf"), plain = Path.Combine(dir, "plain-signed.pdf");
@@ -87,13 +92,13 @@ namespace ZENTANOR.Tests
             // 用户的证书：加密存放的证书文件 + 加密保存的密码（证书管理保存的形式）
             string userPfx = Path.Combine(dir, "user.pfx"), second = MakePdf(dir, "user.pdf");
             PSeeComFunction.CopyFileDecryptToEncrypt(pfx, userPfx);
-            PSeeComFunction.Sign(second, 1, 50, 50, image, userPfx, StringOperate.Encrypt(PSeeServerInfo.DefaultPassword));
+            PSeeComFunction.Sign(second, 1, 50, 50, new MemoryStream(png.ToArray()), userPfx, StringOperate.Encrypt(PSeeServerInfo.DefaultPassword));
             Assert.Contains("Signature is Valid", PdfSig(second));
 
             // 密码错误：拒绝，文件不变
             string third = MakePdf(dir, "wrong.pdf");
             byte[] before = File.ReadAllBytes(third);
-            Assert.ThrowsAny<IOException>(() => PSeeComFunction.Sign(third, 1, 50, 50, image, userPfx, StringOperate.Encrypt("wrong")));
+            Assert.ThrowsAny<IOException>(() => PSeeComFunction.Sign(third, 1, 50, 50, new MemoryStream(png.ToArray()), userPfx, StringOperate.Encrypt("wrong")));
             Assert.Equal(before, File.ReadAllBytes(third));
         }
 
