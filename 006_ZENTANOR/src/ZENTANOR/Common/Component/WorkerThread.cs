@@ -1,4 +1,3 @@
-using ZENTANOR.Common.Function;
 using ZENTANOR.Common.Logger;
 using System.Windows.Forms;
 
