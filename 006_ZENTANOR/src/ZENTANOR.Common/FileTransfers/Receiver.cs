@@ -254,7 +254,7 @@ namespace ZENTANOR.Common.FileTransfers
                             this.OnFileChanged(new FileChangedEventArgs(fd.FileName, fd.Size));
 
                             //文件保存路径
-                            string strPath = this.m_SavePath.TrimEnd('\\') + "\\" + fd.FileName.TrimStart('\\');
+                            string strPath = Path.Combine(this.m_SavePath, fd.FileName.TrimStart('\\', '/'));
 
                             string dir = Path.GetDirectoryName(strPath);
 

@@ -324,9 +324,9 @@ namespace ZENTANOR.Common.FileTransfers
                 this.m_RootPath = strPath;
 
                 //根路径取到最后一个路径分隔符为止
-                if (this.m_RootPath.LastIndexOf("\\") != -1)
+                if (this.m_RootPath.LastIndexOf(Path.DirectorySeparatorChar) != -1)
                 {
-                    this.m_RootPath = this.m_RootPath.Substring(0, this.m_RootPath.LastIndexOf("\\") + 1);
+                    this.m_RootPath = this.m_RootPath.Substring(0, this.m_RootPath.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 }
 
                 //异步调用

@@ -96,12 +96,12 @@ namespace ZENTANOR.Common.Caching
             lock (inMemoryCache.SyncRoot)
             {
                 cacheItem = inMemoryCache[key] as CacheItem;
-                if (IsObjectNotInCache(cacheItem))
-                {
-                    return;
-                }
                 inMemoryCache.Remove(key);
                 backingStore.Remove(key);
+            }
+            if (IsObjectNotInCache(cacheItem))
+            {
+                return;
             }
             cacheItem.TouchedByUserAction(true);
             RemovedNotifyInvoker.Invoke(cacheItem, removalReason);
