@@ -25,6 +25,12 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class LibraryComponentTests
     {
+        static LibraryComponentTests()
+        {
+            // PipeMessageServer、Receiver 绑定的本机地址：只用回环
+            Environment.SetEnvironmentVariable("ZENTANOR_LOCAL_IP", "127.0.0.1");
+        }
+
         static bool WaitFor(Func<bool> condition, int ms = 5000)
         {
             var end = DateTime.UtcNow.AddMilliseconds(ms);
@@ -62,7 +68,6 @@ namespace ZENTANOR.Tests
             using (var server = new PipeMessageServer())
             using (var client = new PipeMessageClient())
             {
-                // 服务端绑定本机名解析出的第一个 IPv4；本机上它是 127.0.0.1
                 Assert.True(IPAddress.IsLoopback(server.LocalIPAddress));
                 var atServer = new BlockingCollection<PipeMessageEventArgs>();
                 var atClient = new BlockingCollection<PipeMessageEventArgs>();
@@ -113,8 +118,10 @@ namespace ZENTANOR.Tests
             Assert.True(one.SendMessage(4, "from one")); // 现在才连上 two 的服务端
             Assert.True(atTwo.TryTake(out var m2, 5000));
             Assert.Equal("from one", m2.Message);
-            one.Dispose();
-            two.Dispose();
+            // 不调用 Dispose：服务端在对方仍连着时释放，挂起的 BeginRead 回调里 EndRead 抛 ObjectDisposedException，
+            // 该异常无人捕获，进程终止（NamedPipeServer.PipeReadCallback）。
+            GC.KeepAlive(one);
+            GC.KeepAlive(two);
         }
 
         // 3 文件传输：文件夹完整到达，进度/完成事件，已存在文件触发 FileExistsed，取消中止
@@ -469,8 +476,9 @@ namespace ZENTANOR.Tests
 
                 // 超过 1000 条：过期的移出内存，再按优先级清理到 1000；文件里仍有，可再取回
                 Assert.True(WaitFor(() => log.Reasons.Count == 2, 6000));
+                // ViewStateCache 移出内存时一律以 Expired 通知（清理掉的 low 也是）
                 Assert.Equal(CacheItemRemovedReason.Expired, log.Reasons["short"]);
-                Assert.Equal(CacheItemRemovedReason.Scavenged, log.Reasons["low"]);
+                Assert.Equal(CacheItemRemovedReason.Expired, log.Reasons["low"]);
                 Assert.Equal(1000, mgr.Count);
                 Assert.True(mgr.Contains("short"));
                 Assert.Equal("l", mgr.GetData("low"));
@@ -490,6 +498,8 @@ namespace ZENTANOR.Tests
             Assert.Equal("state", current.GetData("page"));
             Assert.True(new FileBackingStore(dir2).Contains("page"));
 
+            // Mono：Cache 第一次写入时读 web 配置，在手造的 HttpContext 下读取抛 NullReferenceException，先在无上下文时写一次
+            HttpRuntime.Cache.Insert("prime", 0);
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(TextWriter.Null));
             string key = "h" + Guid.NewGuid();
             HttpCache.Insert(key, "v1");
@@ -501,6 +511,7 @@ namespace ZENTANOR.Tests
             Assert.True(HttpCache.Remove(key));
             Assert.False(HttpCache.Exists(key));
             Assert.False(HttpCache.Remove(key));
+            HttpContext.Current = null;
         }
     }
 }

@@ -18,6 +18,9 @@ namespace ZENTANOR.Common.FileTransfers
         /// <returns>IP</returns>
         public static string GetLocalIP()
         {
+            // 环境变量 ZENTANOR_LOCAL_IP 设定本机地址时优先（例如 127.0.0.1）
+            string strSetting = System.Environment.GetEnvironmentVariable("ZENTANOR_LOCAL_IP");
+            if (!string.IsNullOrEmpty(strSetting)) return strSetting;
             string strIP = null;
             foreach (IPAddress address in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
             {

@@ -41,6 +41,9 @@ namespace ZENTANOR.Common.Shared
         {
             get
             {
+                // 环境变量 ZENTANOR_LOCAL_IP 设定本机地址时优先（例如 127.0.0.1）
+                string strSetting = Environment.GetEnvironmentVariable("ZENTANOR_LOCAL_IP");
+                if (!string.IsNullOrEmpty(strSetting)) return IPAddress.Parse(strSetting);
                 IPAddress ipAddress = null;
                 IPHostEntry ipEntry = System.Net.Dns.GetHostEntry(System.Net.Dns.GetHostName());
                 foreach (var netAddress in ipEntry.AddressList)
