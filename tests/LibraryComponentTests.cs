@@ -208,15 +208,19 @@ namespace ZENTANOR.Tests
             try
             {
                 string a = Path.Combine(dir, "a.txt"), b = Path.Combine(dir, "b.txt");
+                Action<Func<FileChangeInformation, bool>> expect = match =>
+                    Assert.True(WaitFor(() => seen.Any(match)), string.Join(" ; ", seen.Select(i => i.ChangeType + " " + i.OldName + ">" + i.NewName)));
                 File.WriteAllText(Path.Combine(dir, "x.log"), "ignored"); // 错误输入：不合过滤的文件不报告
                 File.WriteAllText(a, "1");
-                Assert.True(WaitFor(() => seen.Any(i => i.ChangeType == FileChangeType.NewFile && i.NewFullPath == a)));
+                expect(i => i.ChangeType == FileChangeType.NewFile && i.NewFullPath == a);
                 File.AppendAllText(a, "2");
-                Assert.True(WaitFor(() => seen.Any(i => i.ChangeType == FileChangeType.Change && i.NewFullPath == a)));
+                expect(i => i.ChangeType == FileChangeType.Change && i.NewFullPath == a);
                 File.Move(a, b);
-                Assert.True(WaitFor(() => seen.Any(i => i.ChangeType == FileChangeType.Rename && i.OldFullPath == a && i.NewFullPath == b)));
+                // Mono 6.8 的 inotify 监视把改名报成新名的创建加旧名的删除（Windows 上是 Rename）
+                expect(i => (i.ChangeType == FileChangeType.Rename && i.OldFullPath == a && i.NewFullPath == b)
+                    || (i.ChangeType == FileChangeType.NewFile && i.NewFullPath == b));
                 File.Delete(b);
-                Assert.True(WaitFor(() => seen.Any(i => i.ChangeType == FileChangeType.Delete && i.NewFullPath == b)));
+                expect(i => i.ChangeType == FileChangeType.Delete && i.NewFullPath == b);
                 Assert.DoesNotContain(seen, i => i.NewName == "x.log");
 
                 // 单个文件：只报告这个文件；内容修改由轮询排队，FileModifyContentQueue 取出
@@ -230,8 +234,8 @@ namespace ZENTANOR.Tests
                 single.FileModifyContentQueue += (s, e) => queued.Enqueue(e.Infomation);
                 Thread.Sleep(100);
                 File.AppendAllText(g, "x");
-                File.SetLastWriteTime(f, DateTime.Now.AddMinutes(1));
                 File.AppendAllText(f, "x");
+                File.SetLastWriteTime(f, DateTime.Now.AddMinutes(1));
                 Assert.True(WaitFor(() => queued.Any(i => i.ChangeType == FileChangeType.FileContentModify && i.NewFullPath == f), 6000));
                 Assert.Contains(fileSeen, i => i.NewFullPath == f);
                 Assert.DoesNotContain(fileSeen, i => i.NewFullPath == g);
