@@ -73,7 +73,7 @@ namespace ZENTANOR.Tests
             }
             ConfigSupport.Default["k"] = "v";
             Assert.Equal("v", ConfigSupport.Default["k"]);
-            Assert.StartsWith(AppBaseInfo.AppBasicConfigFilePath, ConfigSupport.Default.GetType().Name == "" ? "" : AppBaseInfo.AppBasicConfigFilePath);
+            WaitFor(() => File.Exists(Path.Combine(AppBaseInfo.AppBasicConfigFilePath, "Support.config")));
 
             AppConfig.Default.SetKeyValue("lib1", "appvalue");
             Assert.Equal("appvalue", AppConfig.Default.GetKeyValue("lib1"));
