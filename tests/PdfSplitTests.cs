@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using PdfSharp.Pdf;
@@ -19,55 +18,7 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class PdfSplitTests
     {
-        static object Field(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static T C<T>(MainForm form, string name) => (T)Field(form, name);
-
-        /// <summary>打开的对话框：选文件、选文件夹、记下并关掉消息框</summary>
-        sealed class Dialogs : IDisposable
-        {
-            public readonly List<string> Messages = new List<string>();
-            public string OpenFile;
-            public string Folder;
-            readonly Timer timer = new Timer { Interval = 50 };
-
-            public Dialogs()
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Visible) continue;
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            Messages.Add((string)Field(f, "msgbox_text"));
-                            ((Button[])Field(f, "buttons"))[0].PerformClick();
-                        }
-                        else if (f.GetType().Name == "DialogForm" && Field(f, "owner") is FolderBrowserDialog fb)
-                        {
-                            fb.SelectedPath = Folder;
-                            ((Button)Field(fb, "okButton")).PerformClick();
-                        }
-                        else if (f.GetType().Name == "DialogForm" && Field(f, "owner") is OpenFileDialog fd)
-                        {
-                            ((ComboBox)Field(fd, "fileNameComboBox")).Text = OpenFile;
-                            ((Button)Field(fd, "openSaveButton")).PerformClick();
-                        }
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose() => timer.Dispose();
-        }
+        static T C<T>(MainForm form, string name) => (T)FormDriver.Field(form, name);
 
         static string MakePdf(string dir, string name, int pages, bool bookmarks)
         {
