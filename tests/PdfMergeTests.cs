@@ -70,6 +70,18 @@ namespace ZENTANOR.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(column, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
         }
 
+        /// <summary>鼠标点工具栏按钮：工具栏收到移动、按下、松开（Mono 在松开时先发 ItemClicked，再交给按钮）</summary>
+        static void Click(MergeForm form, string button)
+        {
+            ToolStripButton item = C<ToolStripButton>(form, button);
+            int x = item.Bounds.X + item.Bounds.Width / 2, y = item.Bounds.Y + item.Bounds.Height / 2;
+            foreach (string name in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(ToolStrip).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(item.Owner, new object[] { new MouseEventArgs(name == "OnMouseMove" ? MouseButtons.None : MouseButtons.Left, 1, x, y, 0) });
+            }
+        }
+
         static void Select(MergeForm form, int row)
         {
             var grid = C<DataGridView>(form, "catalogGridView");
@@ -105,14 +117,14 @@ namespace ZENTANOR.Tests
                 Assert.Equal(new[] { "a1.pdf", "b2.pdf", "b10.pdf" }, Names(form));
 
                 Select(form, 2);
-                C<ToolStripButton>(form, "tsBtnUpFile").PerformClick();
+                Click(form, "tsBtnUpFile");
                 Assert.Equal(new[] { "a1.pdf", "b10.pdf", "b2.pdf" }, Names(form));
                 Assert.True(grid.Rows[1].Selected);
-                C<ToolStripButton>(form, "tsBtnDownFile").PerformClick();
+                Click(form, "tsBtnDownFile");
                 Assert.Equal(new[] { "a1.pdf", "b2.pdf", "b10.pdf" }, Names(form));
                 // 第一行不能再上移
                 Select(form, 0);
-                C<ToolStripButton>(form, "tsBtnUpFile").PerformClick();
+                Click(form, "tsBtnUpFile");
                 Assert.Equal(new[] { "a1.pdf", "b2.pdf", "b10.pdf" }, Names(form));
             }
         }
@@ -129,7 +141,7 @@ namespace ZENTANOR.Tests
                 // 只有一个文件：不合并
                 using (MergeForm form = Show(a1))
                 {
-                    C<ToolStripButton>(form, "tsBtnMergePDF").PerformClick();
+                    Click(form, "tsBtnMergePDF");
                     Assert.Equal(new[] { "文件数目小于2，不做合并操作" }, ui.Messages);
                 }
                 ui.Messages.Clear();
@@ -137,12 +149,20 @@ namespace ZENTANOR.Tests
                 using (MergeForm form = Show(b10, a1))
                 {
                     // 「是否打开文件」答「确定」：Linux 上没有 explorer.exe
-                    C<ToolStripButton>(form, "tsBtnMergePDF").PerformClick();
+                    Click(form, "tsBtnMergePDF");
                     Assert.Equal(new[] { "合并成功，是否打开文件", "Cannot find the specified file", "System.ComponentModel.Win32Exception" }, ui.Messages);
+                    // 不用「目录」：没有书签，「删除原有文档」不可用
+                    ui.Answer = text => 1;
+                    ui.SaveFile = Path.Combine(dir, "plain.pdf");
+                    Click(form, "chkCatalog");
+                    Assert.False(C<ToolStripButton>(form, "chkDelete").Enabled);
+                    Click(form, "tsBtnMergePDF");
                 }
             }
             Assert.Equal("111,112,131,132,133", Merged(output, out string outline));
             Assert.Equal("b10@111(own-1@111(sub-1@112)) a1@131(own-3@131(sub-3@133))", outline);
+            Assert.Equal("111,112,131,132,133", Merged(Path.Combine(dir, "plain.pdf"), out outline));
+            Assert.Equal("", outline);
             Assert.True(File.Exists(b10) && File.Exists(a1));
         }
 
@@ -156,8 +176,8 @@ namespace ZENTANOR.Tests
             using (var ui = new Dialogs { SaveFile = output, Answer = text => 1 })
             using (MergeForm form = Show(b2, b10))
             {
-                C<ToolStripButton>(form, "chkDelete").PerformClick();
-                C<ToolStripButton>(form, "tsBtnMergePDF").PerformClick();
+                Click(form, "chkDelete");
+                Click(form, "tsBtnMergePDF");
                 Assert.Equal(new[] { "合并成功，是否打开文件" }, ui.Messages);
             }
             Assert.Equal("121,111,112", Merged(output, out string outline));
