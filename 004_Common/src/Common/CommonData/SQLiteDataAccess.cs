@@ -12,7 +12,7 @@ namespace ZENTANOR.Common.PSee
 {
     public class SQLiteDataAccess
     {
-        private const string ConnectionOptions = "<sqlite-connection-options>";
+        private const string ConnectionOptions = "Version=3;";
         private static string appSettingDbSavePath = Path.Combine(PSeeComVariable.ApplicationDataPath, "PSeeSettingData.db");
 
         private static string EscapeSqlText(string value)
@@ -228,7 +228,7 @@ namespace ZENTANOR.Common.PSee
             ZentanorDataAccess targetDataAccess = ZentanorDataAccess(PseeDbType.ConfigurationDatabase);
             if (targetDataAccess != null)
             {
-                string strSql = @"SELECT * from T_AppSetting";
+                string strSql = @"SELECT *, OpenedDirectory AS OpendDirectorys, FileOpenHistoryStr AS FileOpenHistory, DefaultSpec AS DefaultSpecs, '' AS FormTextAnnotation, AnnotationDbSavePath AS SaveAnnotPath, AnnotationSpec AS AnnotSpec, UpKeys AS QueryHistoryKey, DrawingLabelFilePath AS DrawingLabel, AnnotationType AS AnnotTypes from T_AppSetting";
                 DataTable dt = targetDataAccess.GetDataTable(strSql);
                 targetDataAccess.Dispose();
 

@@ -10,7 +10,7 @@ namespace DotNETViewerComponent
     /// 可序列化的注释标注内容
     /// </summary>
     [Serializable]
-    public class SerializeAnnotationData
+    public partial class SerializeAnnotationData
     {
         internal string sort;
         public string Sort

@@ -106,7 +106,7 @@ namespace CreateTextAnnotation
     /// <summary>
     /// Adding Text Note to page
     /// </summary>
-    public class TextAnnotation : Annotation
+    public partial class TextAnnotation : Annotation
     {
         private ZentanorPDFDocument _document;
 
