@@ -203,12 +203,12 @@ namespace ZENTANOR.Common.PSee
             {
                 for (var lPageIndex = 0; lPageIndex < reader.NumberOfPages; lPageIndex++)
                 {
-                    reader.GetPageN(lPageIndex + 1).Put(iTextSharp.text.pdf.PdfName.ROTATE, new PdfNumber(rotate));//页码从1开始
+                    reader.GetPageN(lPageIndex + 1).Put(iTextSharp.text.pdf.PdfName.Rotate, new PdfNumber(rotate));//页码从1开始
                 }
             }
             else
             {
-                reader.GetPageN(pageNum).Put(iTextSharp.text.pdf.PdfName.ROTATE, new PdfNumber(rotate));
+                reader.GetPageN(pageNum).Put(iTextSharp.text.pdf.PdfName.Rotate, new PdfNumber(rotate));
             }
             var stamp = new PdfStamper(reader, new FileStream(fullFileName, FileMode.Create, FileAccess.Write));
             stamp.Close();

@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DotNETViewerComponent;
-using DotNETViewerComponent.Zentanor;
 using ZENTANOR.Common.PSee;
 using ZENTANOR.Common.Shared;
 using ZENTANOR.Common.WinForms;

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010;
 using ZENTANOR.Common.PSee;
-using ZENTANOR.Common.PSee.PSeeComFunction;
+using static ZENTANOR.Common.PSee.PSeeComFunction;
 using ZENTANOR.Common.WinForms;
 using DotNETViewerComponent;
 using Datalogics.PDFL;

@@ -6,7 +6,7 @@ using ZENTANOR.Common.TypeExtends;
 
 namespace ZENTANOR.Common.WinForms.Configration
 {
-    public class FormDataProvide : TForm, IFormDataProvide, IConfigProvide
+    public partial class FormDataProvide : TForm, IFormDataProvide, IConfigProvide
     {
         /// <summary>
         /// 控件数据适配器列表

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using ZENTANOR.Common.Controls;
 using ZENTANOR.Common.DataAccess;
 using ZENTANOR.Common.PSee;
 using ZENTANOR.Common.WinForms;

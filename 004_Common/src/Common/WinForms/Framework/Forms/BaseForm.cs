@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZENTANOR.Common.Utils;
 using ZENTANOR.Common.WinForms.Configration;
 
 namespace ZENTANOR.Common.WinForms

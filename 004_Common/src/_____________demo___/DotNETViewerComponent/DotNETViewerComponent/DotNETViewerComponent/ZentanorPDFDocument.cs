@@ -5,7 +5,7 @@ using Datalogics.PDFL;
 
 namespace DotNETViewerComponent
 {
-    public class ZentanorPDFDocument : Document
+    public partial class ZentanorPDFDocument : Document
     {
         /// <summary>
         /// 返回当前打开的文件的全路径名
@@ -28,6 +28,7 @@ namespace DotNETViewerComponent
         }
         public ZentanorPDFDocument(string fileName) : base(fileName)
         {
+            _fullFileName = fileName;
             _isHiddenFile = (System.IO.File.GetAttributes(fileName) & FileAttributes.Hidden) == FileAttributes.Hidden;
             _isReadonlyFile = (System.IO.File.GetAttributes(fileName) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly;
         }
@@ -40,6 +41,7 @@ namespace DotNETViewerComponent
         public ZentanorPDFDocument(string fileName, string password, PermissionRequestOperation perms, bool doRepair)
             : base(fileName, password, perms, doRepair)
         {
+            _fullFileName = fileName;
             _isHiddenFile = (System.IO.File.GetAttributes(fileName) & FileAttributes.Hidden) == FileAttributes.Hidden;
             _isReadonlyFile = (System.IO.File.GetAttributes(fileName) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly;
         }
