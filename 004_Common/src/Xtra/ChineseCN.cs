@@ -4,6 +4,7 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList.Localization;
 using DevExpress.XtraPrinting.Localization;
 using DevExpress.XtraGrid.Localization;
+using ZENTANOR.Common.WinForms;
 
 namespace ZENTANOR.ScanTool
 {
