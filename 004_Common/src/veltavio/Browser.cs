@@ -241,8 +241,8 @@ namespace ZENTANOR.Common.WinForms
         private string FileExtensionCheck(string str)
         {
             str = str.ToUpper();
-            if (!str.EndsWith("."))
-                str += ".";
+            if (!str.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                str += Path.DirectorySeparatorChar;
             return str;
         }
 

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Data.Common;
 using ZENTANOR.Common.Shared;
 using System.Collections;
+using PagedDataSource = System.Web.UI.WebControls.PagedDataSource;
 
 
 namespace ZENTANOR.Common.WinForms
@@ -104,7 +105,6 @@ namespace ZENTANOR.Common.WinForms
         public void InitGridView(GridColumnInfo[] colInfos, EventHandler<NeedDataSourceEventArgs> needDataSource, EventHandler<DataBindingEventArgs> dataBinding)
         {
             ParameterVildation(colInfos);
-            ParameterVildation(needDataSource);
 
             _ColInfos = colInfos;
 
