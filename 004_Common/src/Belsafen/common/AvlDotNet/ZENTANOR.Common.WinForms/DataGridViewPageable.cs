@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Data.Common;
 using ZENTANOR.Common.Shared;
 using System.Collections;
-using PagedDataSource = System.Web.UI.WebControls.PagedDataSource;
 
 
 namespace ZENTANOR.Common.WinForms
@@ -410,7 +409,7 @@ namespace ZENTANOR.Common.WinForms
                 return;
             }
 
-            if (e.DataBindRows != null)
+            if (e.DataBindRows.Count > 0 || e.DataSource == null)
             {
                 if (e.DataBindRows.Count <= 0)
                 {
@@ -458,7 +457,7 @@ namespace ZENTANOR.Common.WinForms
             KeyValueEntity entity = this.PageComboBox.SelectedItem as KeyValueEntity;
             int idx = 0;
 
-            if (entity != null)
+            if (entity != null && entity.Key != "")
             {
                 idx = Convert.ToInt32(entity.Key);
             }
@@ -542,6 +541,7 @@ namespace ZENTANOR.Common.WinForms
                         List<Object> _value = new List<Object>();
                         foreach (DataGridViewColumn _col in GridView.Columns)
                         {
+                            if (_col.Name == "colOrder" && this.AutoDataOrderColumn) continue;
                             _value.Add(_dr[_col.DataPropertyName]);
                         }
                         if (this.AutoDataOrderColumn)
@@ -626,6 +626,7 @@ namespace ZENTANOR.Common.WinForms
                         List<Object> _value = new List<Object>();
                         foreach (DataGridViewColumn _col in GridView.Columns)
                         {
+                            if (_col.Name == "colOrder" && this.AutoDataOrderColumn) continue;
                             _value.Add(_dr[_col.DataPropertyName]);
                         }
 
