@@ -13,7 +13,7 @@ namespace ZENTANOR.Common.WinForms
             m_FolderBrowserDialog = new FolderBrowserDialog();
             try
             {
-                string value = RegistryHelper.GetKeyValue("FolderBrowserDialogEx_Path", RegistryView.Default);
+                string value = RegistryHelper.GetZentanorKeyValue("FolderBrowserDialogEx_Path", RegistryView.Default);
                 if (!string.IsNullOrEmpty(value))
                 {
                     if (System.IO.Directory.Exists(value))
@@ -57,7 +57,7 @@ namespace ZENTANOR.Common.WinForms
                 {
                     try
                     {
-                        RegistryHelper.SetKeyValue("FolderBrowserDialogEx_Path", s, RegistryView.Default);
+                        RegistryHelper.SetZentanorKeyValue("FolderBrowserDialogEx_Path", s, RegistryView.Default);
                     }
                     catch (Exception exp)
                     {

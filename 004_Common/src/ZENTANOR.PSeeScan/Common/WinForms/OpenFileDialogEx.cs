@@ -17,7 +17,7 @@ namespace ZENTANOR.Common.WinForms
             m_OpenFileDialog = new OpenFileDialog();
             try
             {
-                string value = RegistryHelper.GetKeyValue(KeyName, RegistryView.Default);
+                string value = RegistryHelper.GetZentanorKeyValue(KeyName, RegistryView.Default);
                 if (!string.IsNullOrEmpty(value))
                 {
                     if (System.IO.Directory.Exists(value))
@@ -67,7 +67,7 @@ namespace ZENTANOR.Common.WinForms
                     {
                         try
                         {
-                            RegistryHelper.SetKeyValue(KeyName, s2, RegistryView.Default);
+                            RegistryHelper.SetZentanorKeyValue(KeyName, s2, RegistryView.Default);
                         }
                         catch (Exception exp)
                         {
@@ -103,7 +103,7 @@ namespace ZENTANOR.Common.WinForms
                         {
                             try
                             {
-                                RegistryHelper.SetKeyValue(KeyName, s2, RegistryView.Default);
+                                RegistryHelper.SetZentanorKeyValue(KeyName, s2, RegistryView.Default);
                             }
                             catch (Exception exp)
                             {

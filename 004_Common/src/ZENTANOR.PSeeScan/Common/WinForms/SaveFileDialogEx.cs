@@ -16,7 +16,7 @@ namespace ZENTANOR.Common.WinForms
             m_SaveFileDialog = new SaveFileDialog();
             try
             {
-                string value = RegistryHelper.GetKeyValue(KeyName, RegistryView.Default);
+                string value = RegistryHelper.GetZentanorKeyValue(KeyName, RegistryView.Default);
                 if (!string.IsNullOrEmpty(value))
                 {
                     if (System.IO.Directory.Exists(value))
@@ -59,7 +59,7 @@ namespace ZENTANOR.Common.WinForms
                 {
                     try
                     {
-                        RegistryHelper.SetKeyValue(KeyName, s2, RegistryView.Default);
+                        RegistryHelper.SetZentanorKeyValue(KeyName, s2, RegistryView.Default);
                     }
                     catch(Exception exp)
                     {
