@@ -260,7 +260,7 @@ namespace ZENTANOR.Tests
         }
 
         [Fact]
-        public void ControlEnterLeaveListen_TracksMouseEnterAndLeave()
+        public void ControlEnterLeaveListen_TracksMouseEnterAndLeave_MessageShowForm()
         {
             var panel = new Panel { Location = new Point(100, 100), Size = new Size(200, 150), BackColor = Color.SteelBlue };
             var log = new List<string>();
@@ -282,6 +282,19 @@ namespace ZENTANOR.Tests
                     Pump(10);
                     Assert.True(listen.IsMouseLeave);
                     Assert.Equal(new[] { "enter", "leave" }, log);
+                }
+                // the "don't show again" message window: line breaks dropped from the text, the check box read back, OK closes
+                using (var message = new MessageShowForm("第一行\r\n第二行"))
+                {
+                    message.Show();
+                    Pump(3);
+                    Assert.Equal("第一行第二行", message.Controls.Cast<Control>().OfType<Label>().Single().Text);
+                    Assert.False(message.NoContinueShow);
+                    message.Controls.Cast<Control>().OfType<CheckBox>().Single().Checked = true;
+                    Assert.True(message.NoContinueShow);
+                    message.Controls.Cast<Control>().OfType<Button>().Single().PerformClick();
+                    Pump(3);
+                    Assert.False(message.Visible);
                 }
             }, panel);
         }
