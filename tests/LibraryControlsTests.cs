@@ -20,7 +20,7 @@ namespace ZENTANOR.Tests
     public class LibraryControlsTests
     {
         // runs the body on an STA thread with a shown form holding the controls
-        static void Ui(string shot, Action<Form> body, params Control[] controls)
+        internal static void Ui(string shot, Action<Form> body, params Control[] controls)
         {
             Exception error = null;
             var t = new Thread(() =>
@@ -34,9 +34,7 @@ namespace ZENTANOR.Tests
                         Pump(5);
                         body(f);
                         Pump(5);
-                        string dir = Environment.GetEnvironmentVariable("LIB14_SHOTS");
-                        if (!string.IsNullOrEmpty(dir))
-                            System.Diagnostics.Process.Start("import", "-window root " + Path.Combine(dir, shot + ".png")).WaitForExit();
+                        Shot(shot);
                     }
                 }
                 catch (Exception ex) { error = ex; }
@@ -48,25 +46,32 @@ namespace ZENTANOR.Tests
                 throw new Exception(error.Message, error);
         }
 
-        static void Pump(int n)
+        internal static void Shot(string name)
+        {
+            string dir = Environment.GetEnvironmentVariable("LIB14_SHOTS");
+            if (!string.IsNullOrEmpty(dir))
+                System.Diagnostics.Process.Start("import", "-window root " + Path.Combine(dir, name + ".png")).WaitForExit();
+        }
+
+        internal static void Pump(int n)
         {
             for (int i = 0; i < n; i++) { Application.DoEvents(); Thread.Sleep(20); }
         }
 
         // protected WinForms handlers (OnKeyPress, OnLostFocus, …) stand in for the user's keys and clicks
-        static object Call(object o, string method, params object[] args)
+        internal static object Call(object o, string method, params object[] args)
         {
             return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
         }
 
-        static bool Refused(Control c, char ch)
+        internal static bool Refused(Control c, char ch)
         {
             var e = new KeyPressEventArgs(ch);
             Call(c, "OnKeyPress", e);
             return e.Handled;
         }
 
-        static string TempDir()
+        internal static string TempDir()
         {
             string d = Path.Combine(Path.GetTempPath(), "lib14-" + Guid.NewGuid().ToString("N").Substring(0, 8));
             Directory.CreateDirectory(d);
