@@ -105,7 +105,6 @@ namespace ZENTANOR.Common.WinForms
         public void InitGridView(GridColumnInfo[] colInfos, EventHandler<NeedDataSourceEventArgs> needDataSource, EventHandler<DataBindingEventArgs> dataBinding)
         {
             ParameterVildation(colInfos);
-            ParameterVildation(needDataSource);
 
             _ColInfos = colInfos;
 
@@ -411,7 +410,7 @@ namespace ZENTANOR.Common.WinForms
                 return;
             }
 
-            if (e.DataBindRows != null)
+            if (e.DataBindRows.Count > 0 || e.DataSource == null)
             {
                 if (e.DataBindRows.Count <= 0)
                 {
@@ -459,7 +458,7 @@ namespace ZENTANOR.Common.WinForms
             KeyValueEntity entity = this.PageComboBox.SelectedItem as KeyValueEntity;
             int idx = 0;
 
-            if (entity != null)
+            if (entity != null && entity.Key != "")
             {
                 idx = Convert.ToInt32(entity.Key);
             }
@@ -543,6 +542,7 @@ namespace ZENTANOR.Common.WinForms
                         List<Object> _value = new List<Object>();
                         foreach (DataGridViewColumn _col in GridView.Columns)
                         {
+                            if (_col.Name == "colOrder" && this.AutoDataOrderColumn) continue;
                             _value.Add(_dr[_col.DataPropertyName]);
                         }
                         if (this.AutoDataOrderColumn)
@@ -627,6 +627,7 @@ namespace ZENTANOR.Common.WinForms
                         List<Object> _value = new List<Object>();
                         foreach (DataGridViewColumn _col in GridView.Columns)
                         {
+                            if (_col.Name == "colOrder" && this.AutoDataOrderColumn) continue;
                             _value.Add(_dr[_col.DataPropertyName]);
                         }
 
