@@ -2,7 +2,9 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using iTextSharp.text.pdf;
 using ZENTANOR.Common.PSee;
 using ZENTANOR.Common.Shared;
@@ -31,15 +33,20 @@ namespace ZENTANOR.Tests
             return path;
         }
 
-        static string PdfSig(string path)
+        static string Run(string exe, string args)
         {
-            var psi = new ProcessStartInfo("pdfsig", "\"" + path + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            var psi = new ProcessStartInfo(exe, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             using (var p = Process.Start(psi))
             {
                 string text = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
                 p.WaitForExit();
                 return text;
             }
+        }
+
+        static string PdfSig(string path)
+        {
+            return Run("pdfsig", "\"" + path + "\"");
         }
 
         // PSeeCertificate / PSeeSignatureProvider / PSeeDocInfo 是 internal 的：经反射创建与调用
@@ -116,6 +123,46 @@ namespace ZENTANOR.Tests
             byte[] before = File.ReadAllBytes(path);
             Assert.ThrowsAny<Exception>(() => PSeeComFunction.SetPdfRotate(path, 270, 3));
             Assert.Equal(before, File.ReadAllBytes(path));
+        }
+
+        [Fact]
+        public void FormCertManage_SavesCertificateForNextSigning_WrongPasswordRefused()
+        {
+            string dir = ProgramRunner.Dir("cert");
+            PSeeComVariable.ApplicationDataPath = dir;
+            typeof(SQLiteDataAccess).GetField("appSettingDbSavePath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, Path.Combine(dir, "PSeeSettingData.db"));
+            // 用户自己的证书（openssl 生成，密码 secret）
+            string key = Path.Combine(dir, "u.key"), crt = Path.Combine(dir, "u.crt"), pfx = Path.Combine(dir, "用户.pfx");
+            Run("openssl", "req -x509 -newkey rsa:2048 -nodes -days 30 -subj /CN=CertUser -keyout " + key + " -out " + crt);
+            Run("openssl", "pkcs12 -export -inkey " + key + " -in " + crt + " -passout pass:secret -out " + pfx);
+
+            using (var form = new ZENTANOR.ScanTool.FormCertManage())
+            {
+                form.Show();
+                var boxes = form.Controls.OfType<TextBox>().ToArray();
+                var save = form.Controls.OfType<Button>().First(b => b.Text == "保存");
+                boxes[0].Text = pfx;
+                boxes[1].Text = "wrong";
+                save.PerformClick();
+                Assert.Equal("证书或密码错误", form.Controls.OfType<Label>().Last().Text);
+                Assert.Null(SQLiteDataAccess.GetCertManageData());
+                boxes[1].Text = "secret";
+                save.PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            CertManageData cert = SQLiteDataAccess.GetCertManageData();
+            Assert.Equal(Path.Combine(dir, "Cert", "用户.pfx"), cert.CertFullPath);
+            Assert.NotEqual(File.ReadAllBytes(pfx), File.ReadAllBytes(cert.CertFullPath));// 加密保存
+
+            // 下一次签名（同 CreateSignMode）用保存的证书与密码
+            var png = new MemoryStream();
+            new Bitmap(40, 20).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            png.Position = 0;
+            string pdf = MakePdf(dir, "next.pdf");
+            PSeeComFunction.Sign(pdf, 1, 60, 60, png, cert.CertFullPath, cert.CertPassword, 0);
+            string report = PdfSig(pdf);
+            Assert.Contains("Signature is Valid", report);
+            Assert.Contains("Common Name: CertUser", report);
         }
     }
 }
