@@ -19,15 +19,6 @@ namespace ZENTANOR.Tests
     {
         static readonly string Dir = ProgramRunner.Dir("pdflib");
 
-        // xunit 把程序集影子复制到别处，随包的 pdfium.so 留在 bin：复制到 Docnet.Core 影子副本旁边，dllmap 才找得到
-        static PdfLibraryTests()
-        {
-            string shadow = Path.GetDirectoryName(typeof(Docnet.Core.DocLib).Assembly.Location);
-            string so = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "pdfium.so");
-            if (File.Exists(so) && !File.Exists(Path.Combine(shadow, "pdfium.so")))
-                File.Copy(so, Path.Combine(shadow, "pdfium.so"));
-        }
-
         // A4 文档：每页左上角一行 48 磅粗体字；第 1 页可带链接（网址、本文档第 2 页、另一个文件）
         static string MakePdf(string name, int pages, bool links = false, iTextSharp.text.Rectangle size = null)
         {

@@ -1,9 +1,10 @@
 using System;
+using ZENTANOR.Common.Shared;
 
 namespace ZENTANOR.PDFMerge.IText5
 {
     /// <summary>
-    /// 合并列表中的一个文件；按文件位置判断是否同一文件
+    /// 合并列表中的一个文件；按路径判断相等，重复添加的文件被跳过
     /// </summary>
     public class FileInformation
     {
@@ -15,11 +16,17 @@ namespace ZENTANOR.PDFMerge.IText5
 
         public DateTime ModifyTime { get; set; }
 
+        /// <summary>
+        /// 大小（带单位）
+        /// </summary>
         public string FileSizeString
         {
-            get { return FileSize >= 1024 * 1024 ? (FileSize / 1024d / 1024d).ToString("0.00") + " MB" : Math.Ceiling(FileSize / 1024d) + " KB"; }
+            get { return StringOperate.ConvertSizeFromLong(FileSize.ToString()); }
         }
 
+        /// <summary>
+        /// 修改时间（按字符串排序即按时间排序）
+        /// </summary>
         public string ModifyTimeString
         {
             get { return ModifyTime.ToString("yyyy-MM-dd HH:mm:ss"); }
@@ -27,13 +34,12 @@ namespace ZENTANOR.PDFMerge.IText5
 
         public override bool Equals(object obj)
         {
-            FileInformation other = obj as FileInformation;
-            return other != null && string.Equals(FileLocation, other.FileLocation, StringComparison.OrdinalIgnoreCase);
+            return obj is FileInformation other && FileLocation == other.FileLocation;
         }
 
         public override int GetHashCode()
         {
-            return (FileLocation ?? "").ToLowerInvariant().GetHashCode();
+            return (FileLocation ?? "").GetHashCode();
         }
     }
 }
