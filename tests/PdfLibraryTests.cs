@@ -113,6 +113,18 @@ namespace ZENTANOR.Tests
         public void RenderFullAndPartBitmapAtZoom_TextIsDark()
         {
             string src = MakePdf("render.pdf", 1);
+            string turned = Path.Combine(Dir, "render-90.pdf");
+            using (var pdf = PdfReader.Open(new MemoryStream(File.ReadAllBytes(src))))
+            {
+                pdf.Pages[0].Rotate = 90;
+                pdf.Save(turned);
+            }
+            using (Bitmap b = Render(turned, 0))
+            {
+                Assert.Equal(new Size(842, 595), b.Size);
+                Assert.True(DarkCount(b, 720, 30, 60, 150) > 50);
+                Assert.Equal(0, DarkCount(b, 0, 0, 600, 595));
+            }
             using (var doc = new ZentanorPDFDocument(src))
             using (var page = doc.GetPage(0))
             {
