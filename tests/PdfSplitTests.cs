@@ -204,16 +204,16 @@ namespace ZENTANOR.Tests
             }
         }
 
-        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(string name);
         [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
         [DllImport("libX11.so.6")] static extern int XFlush(IntPtr display);
         [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
         [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
 
         /// <summary>像用户那样按回车（X 测试扩展）</summary>
-        static void PressEnter()
+        static void PressEnter(string display)
         {
-            IntPtr d = XOpenDisplay(IntPtr.Zero);
+            IntPtr d = XOpenDisplay(display);
             byte key = XKeysymToKeycode(d, (IntPtr)0xff0d);
             XTestFakeKeyEvent(d, key, true, IntPtr.Zero);
             XTestFakeKeyEvent(d, key, false, IntPtr.Zero);
@@ -232,8 +232,14 @@ namespace ZENTANOR.Tests
                 RedirectStandardError = true
             };
             psi.EnvironmentVariables["MONO_ENV_OPTIONS"] = "--trace=M:System.Windows.Forms.MessageBox:Show,M:ZENTANOR.PDFSplit.MainForm:.ctor";
+            // 程序在自己的 X 显示上启动：别的测试留下的窗口不抢走 Enter 键
+            string display = ":" + (150 + Process.GetCurrentProcess().Id % 100);
+            psi.EnvironmentVariables["DISPLAY"] = display;
             var trace = new System.Text.StringBuilder();
-            using (var p = Process.Start(psi))
+            var x = Process.Start(new ProcessStartInfo("Xvfb", display + " -screen 0 800x600x24 -nolisten tcp") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            try
+            {
+            using (var p = StartAfterDisplay(x, psi))
             {
                 p.OutputDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
                 p.ErrorDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
@@ -245,7 +251,7 @@ namespace ZENTANOR.Tests
                     System.Threading.Thread.Sleep(500);
                     lock (trace)
                     {
-                        if (trace.ToString().Contains("ENTER: System.Windows.Forms.MessageBox:Show")) PressEnter();
+                        if (trace.ToString().Contains("ENTER: System.Windows.Forms.MessageBox:Show")) PressEnter(display);
                     }
                 }
                 bool exited = p.WaitForExit(5000);
@@ -260,6 +266,17 @@ namespace ZENTANOR.Tests
                 Assert.Contains(":Program failed to execute!])", log);
                 Assert.DoesNotContain("MainForm:.ctor", log);
             }
+            }
+            finally
+            {
+                x.Kill();
+            }
+        }
+
+        static Process StartAfterDisplay(Process xvfb, ProcessStartInfo psi)
+        {
+            System.Threading.Thread.Sleep(1500);
+            return Process.Start(psi);
         }
     }
 }
