@@ -51,8 +51,8 @@ namespace ZENTANOR.Tests
                         if (f.GetType().Name == "MessageBoxForm")
                         {
                             Messages.Add((string)Field(f, "msgbox_text"));
-                            Button b = ((Button[])Field(f, "buttons")).FirstOrDefault(x => x != null && x.DialogResult == Answer)
-                                ?? ((Button[])Field(f, "buttons")).Last(x => x != null);
+                            Button[] buttons = ((Button[])Field(f, "buttons")).Where(x => x != null).ToArray();
+                            Button b = buttons.FirstOrDefault(x => x.Text.Replace("&", "") == Answer.ToString()) ?? buttons.Last();
                             b.PerformClick();
                         }
                         else if (f.GetType().Name == "DialogForm" && Field(f, "owner") is FileDialog fd)
@@ -101,11 +101,43 @@ namespace ZENTANOR.Tests
         /// <summary>像 PseeObjectManager 在授权检查之后那样建主窗口并显示，等第一页打开</summary>
         static PDFViewer Open(string file)
         {
+            ZENTANOR.Common.PSee.PSeeComVariable.MessageServerUrl = "http://127.0.0.1:9";
             var viewer = new PDFViewer(false, file == null ? null : new[] { file });
             viewer.Show();
             Pump(1500);
             return viewer;
         }
+
+        /// <summary>关掉窗口（不经过退出询问），并从多窗口列表里去掉</summary>
+        static void Close(PDFViewer viewer)
+        {
+            ((List<PDFViewer>)typeof(PDFViewer).GetField("pdfs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Remove(viewer);
+            viewer.Dispose();
+            Pump(100);
+        }
+
+        static void Click(PDFViewer viewer, string item)
+        {
+            C<DevExpress.XtraBars.BarItem>(viewer, item).PerformClick();
+            Pump();
+        }
+
+        /// <summary>功能区上编辑项（页码框、缩放框）的编辑控件</summary>
+        static Control Editor(PDFViewer viewer, string item)
+        {
+            return ((List<ToolStripItem>)Field(C<DevExpress.XtraBars.BarItem>(viewer, item), "views")).OfType<ToolStripControlHost>().Last().Control;
+        }
+
+        /// <summary>在编辑框里输入文字并回车</summary>
+        static void Type(PDFViewer viewer, string item, string text)
+        {
+            Control editor = Editor(viewer, item);
+            editor.Text = text;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { new KeyEventArgs(Keys.Return) });
+            Pump();
+        }
+
+        static string Page(PDFViewer viewer) => (string)C<DevExpress.XtraBars.BarEditItem>(viewer, "textPage").EditValue;
 
         static void Shot(string name)
         {
@@ -116,7 +148,7 @@ namespace ZENTANOR.Tests
             }
         }
 
-        /// <summary>视图中心处的像素不是背景灰（页面已画出）</summary>
+        /// <summary>视图里近黑像素的个数（页面的黑框已画出）</summary>
         static int DarkPixels(Control view)
         {
             using (var bmp = new Bitmap(view.Width, view.Height))
@@ -133,8 +165,65 @@ namespace ZENTANOR.Tests
             }
         }
 
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
+        [DllImport("libX11.so.6")] static extern int XFlush(IntPtr display);
+        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
+
+        /// <summary>像用户那样按回车（X 测试扩展）</summary>
+        static void PressEnter()
+        {
+            IntPtr d = XOpenDisplay(IntPtr.Zero);
+            byte key = XKeysymToKeycode(d, (IntPtr)0xff0d);
+            XTestFakeKeyEvent(d, key, true, IntPtr.Zero);
+            XTestFakeKeyEvent(d, key, false, IntPtr.Zero);
+            XFlush(d);
+            XCloseDisplay(d);
+        }
+
         [Fact]
-        public void Open_CommandLineFile_ShowsFirstPage()
+        public void Start_RefusesWithoutLicence_ReportsAndExits()
+        {
+            // 用户的启动方式：mono ZENTANOR.PSeeScan.exe 文件；mono 的 trace 记下消息框的文字和是否建了主窗口
+            string file = MakePdf(ProgramRunner.Dir("viewer"), "a.pdf", 1);
+            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENTANOR.PSeeScan.exe") + "\" \"" + file + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            psi.EnvironmentVariables["MONO_ENV_OPTIONS"] = "--trace=M:System.Windows.Forms.MessageBox:Show,M:ZENTANOR.ScanTool.PDFViewer:.ctor";
+            var trace = new System.Text.StringBuilder();
+            using (var p = Process.Start(psi))
+            {
+                p.OutputDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
+                p.ErrorDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
+                p.BeginOutputReadLine();
+                p.BeginErrorReadLine();
+                var clock = Stopwatch.StartNew();
+                while (!p.HasExited && clock.Elapsed < TimeSpan.FromSeconds(30))
+                {
+                    System.Threading.Thread.Sleep(500);
+                    lock (trace)
+                    {
+                        if (trace.ToString().Contains("ENTER: System.Windows.Forms.MessageBox:Show")) PressEnter();
+                    }
+                }
+                bool exited = p.WaitForExit(5000);
+                if (!exited) p.Kill();
+                p.WaitForExit();
+                string log;
+                lock (trace) log = trace.ToString();
+                Assert.True(exited, log);
+                Assert.Equal(1, p.ExitCode);
+                Assert.Contains(":未能通过授权认证！]", log);
+                Assert.DoesNotContain("PDFViewer:.ctor", log);
+            }
+        }
+
+        [Fact]
+        public void Open_CommandLineFile_ShowsFirstPage_MissingFileRefused()
         {
             string dir = ProgramRunner.Dir("viewer");
             string file = MakePdf(dir, "a.pdf", 3);
@@ -146,13 +235,241 @@ namespace ZENTANOR.Tests
                     DocumentView view = viewer.MyViewer.DocView;
                     Assert.Equal(file, view.DocFileName());
                     Assert.Equal(0, view.CurrentPage);
-                    Assert.Equal("1", C<DevExpress.XtraBars.BarEditItem>(viewer, "textPage").EditValue);
+                    Assert.Equal("1", Page(viewer));
+                    Assert.Equal("/ 3", C<DevExpress.XtraBars.BarItem>(viewer, "barBtnPageNum").Caption);
                     Assert.True(DarkPixels(view) > 100);
                     Shot("open");
                 }
                 finally
                 {
-                    viewer.Dispose();
+                    Close(viewer);
+                }
+
+                // 命令行给了不存在的文件：报错，不打开
+                viewer = Open(Path.Combine(dir, "missing.pdf"));
+                try
+                {
+                    Assert.Contains("文件或文件夹不存在！", dialogs.Messages);
+                    Assert.Null(viewer.MyViewer.DocView.Document);
+                }
+                finally
+                {
+                    Close(viewer);
+                }
+            }
+        }
+
+        [Fact]
+        public void OpenDialog_SaveAs_Close_ReopenSaved_BadFileRefused()
+        {
+            string dir = ProgramRunner.Dir("viewer");
+            string file = MakePdf(dir, "a.pdf", 3);
+            string copy = Path.Combine(dir, "copy.pdf");
+            string bad = Path.Combine(dir, "bad.pdf");
+            File.WriteAllText(bad, "not a pdf");
+            using (var dialogs = new Dialogs())
+            {
+                PDFViewer viewer = Open(null);
+                try
+                {
+                    DocumentView view = viewer.MyViewer.DocView;
+                    dialogs.FileName = file;
+                    Click(viewer, "barBtnFileOpen");
+                    Assert.Equal(file, view.DocFileName());
+
+                    dialogs.FileName = copy;
+                    Click(viewer, "barBtnFileSaveAs");
+                    Assert.True(File.Exists(copy));
+
+                    Click(viewer, "barBtnCloseFile");
+                    Assert.Null(view.Document);
+                    Assert.False(viewer.MyViewer.IsDocumentOpened);
+
+                    dialogs.FileName = copy;
+                    Click(viewer, "barBtnFileOpen");
+                    Assert.Equal(copy, view.DocFileName());
+                    Assert.Equal(3, view.Document.NumPages);
+                    Assert.True(DarkPixels(view) > 100);
+
+                    // 不是 PDF 的文件：报错，原文档也已关闭
+                    int before = dialogs.Messages.Count;
+                    dialogs.FileName = bad;
+                    Click(viewer, "barBtnFileOpen");
+                    Assert.True(dialogs.Messages.Count > before);
+                    Assert.Null(view.Document);
+                }
+                finally
+                {
+                    Close(viewer);
+                }
+            }
+        }
+
+        [Fact]
+        public void PageNavigation_Buttons_TypedNumber_NonNumberRefused()
+        {
+            string file = MakePdf(ProgramRunner.Dir("viewer"), "a.pdf", 3);
+            using (var dialogs = new Dialogs())
+            {
+                PDFViewer viewer = Open(file);
+                try
+                {
+                    DocumentView view = viewer.MyViewer.DocView;
+                    Click(viewer, "barBtnNextPage");
+                    Assert.Equal(1, view.CurrentPage);
+                    Assert.Equal("2", Page(viewer));
+                    Click(viewer, "barBtnLastPage");
+                    Assert.Equal("3", Page(viewer));
+                    Assert.Equal("176 x 141 mm", C<DevExpress.XtraBars.BarItem>(viewer, "barPageSize").Caption);
+                    Click(viewer, "barBtnNextPage");
+                    Assert.Equal(2, view.CurrentPage);
+                    Click(viewer, "barBtnPrePage");
+                    Assert.Equal("2", Page(viewer));
+                    Click(viewer, "barBtnHomePage");
+                    Assert.Equal(0, view.CurrentPage);
+                    Assert.Equal("1", Page(viewer));
+
+                    Type(viewer, "textPage", "3");
+                    Assert.Equal(2, view.CurrentPage);
+                    Assert.Equal("3", Page(viewer));
+                    Shot("page3");
+
+                    // 不是数字、超出页数：不翻页，页码框恢复当前页
+                    Type(viewer, "textPage", "abc");
+                    Assert.Equal(2, view.CurrentPage);
+                    Assert.Equal("3", Page(viewer));
+                    Type(viewer, "textPage", "9");
+                    Assert.Equal(2, view.CurrentPage);
+                }
+                finally
+                {
+                    Close(viewer);
+                }
+            }
+        }
+
+        [Fact]
+        public void Zoom_InOut_List_Typed_FitPage_FitWidth_BadTextRefused()
+        {
+            string file = MakePdf(ProgramRunner.Dir("viewer"), "a.pdf", 2);
+            using (var dialogs = new Dialogs())
+            {
+                PDFViewer viewer = Open(file);
+                try
+                {
+                    DocumentView view = viewer.MyViewer.DocView;
+                    Assert.Equal(FitModes.FitPage, view.TileManager.Fit);
+                    double fit = view.Zoom;
+                    // 适应页面：整页在视图里
+                    Assert.True(400 * fit * 96 / 72 <= view.ClientSize.Height);
+
+                    Click(viewer, "btnZoomIn");
+                    Assert.True(view.Zoom > fit);
+                    double zoomed = view.Zoom;
+                    Click(viewer, "btnZoomOut");
+                    Assert.True(view.Zoom < zoomed);
+
+                    var combo = (ComboBox)Editor(viewer, "cboZoom");
+                    combo.SelectedIndex = combo.Items.IndexOf("200%");
+                    Pump();
+                    Assert.Equal(2, view.Zoom, 3);
+                    Assert.Equal("200%", C<DevExpress.XtraBars.BarEditItem>(viewer, "cboZoom").EditValue);
+
+                    Type(viewer, "cboZoom", "150%");
+                    Assert.Equal(1.5, view.Zoom, 3);
+                    Assert.Equal("150%", C<DevExpress.XtraBars.BarEditItem>(viewer, "cboZoom").EditValue);
+                    Shot("zoom150");
+
+                    // 不是数字：缩放不变
+                    Type(viewer, "cboZoom", "abc");
+                    Assert.Equal(1.5, view.Zoom, 3);
+
+                    combo.SelectedIndex = combo.Items.IndexOf("适合宽度");
+                    Pump();
+                    Assert.Equal(FitModes.FitWidth, view.TileManager.Fit);
+                    Assert.True(view.Zoom > fit);
+
+                    Click(viewer, "btnZoomFitPage");
+                    Assert.Equal(FitModes.FitPage, view.TileManager.Fit);
+                    Assert.Equal(fit, view.Zoom, 3);
+
+                    Click(viewer, "btnZoomWith100");
+                    Assert.Equal(1, view.Zoom, 3);
+                }
+                finally
+                {
+                    Close(viewer);
+                }
+            }
+        }
+
+        [Fact]
+        public void Rotate_Clockwise_Anticlockwise_NoDocumentIgnored()
+        {
+            string file = MakePdf(ProgramRunner.Dir("viewer"), "a.pdf", 1);
+            using (var dialogs = new Dialogs { Answer = DialogResult.No })
+            {
+                PDFViewer viewer = Open(file);
+                try
+                {
+                    DocumentView view = viewer.MyViewer.DocView;
+                    Assert.Equal("106 x 141 mm", viewer.MyViewer.PageSizeString());
+                    Click(viewer, "barBtnRotateClockwise");
+                    Assert.Equal(90, view.Rotation);
+                    Assert.Equal("141 x 106 mm", viewer.MyViewer.PageSizeString());
+                    Assert.True(view.IsDocumentChanged);
+                    Assert.True(DarkPixels(view) > 100);
+                    Shot("rotate90");
+                    Click(viewer, "barBtnRotateCounterclockwise");
+                    Click(viewer, "barBtnRotateCounterclockwise");
+                    Assert.Equal(270, view.Rotation);
+
+                    // 没有打开文档：旋转按钮不起作用
+                    Click(viewer, "barBtnCloseFile");
+                    Assert.Null(view.Document);
+                    Click(viewer, "barBtnRotateClockwise");
+                    Assert.Equal(0, view.Rotation);
+                }
+                finally
+                {
+                    Close(viewer);
+                }
+            }
+        }
+
+        [Fact]
+        public void Exit_WithChangedDocument_AsksBeforeClosing()
+        {
+            string file = MakePdf(ProgramRunner.Dir("viewer"), "a.pdf", 1);
+            using (var dialogs = new Dialogs { Answer = DialogResult.Cancel })
+            {
+                PDFViewer viewer = Open(file);
+                try
+                {
+                    DocumentView view = viewer.MyViewer.DocView;
+                    Click(viewer, "barBtnRotateClockwise");
+                    // 改过的文档：先问是否保存，取消则不关
+                    Assert.True(view.IsDocumentChanged);
+                    viewer.Close();
+                    Pump();
+                    Assert.True(dialogs.Messages.Any(m => m.StartsWith("文档已修改")), string.Join("|", dialogs.Messages));
+                    Assert.True(viewer.Visible);
+                    Assert.NotNull(view.Document);
+                    Assert.True(view.IsDocumentChanged, string.Join("|", dialogs.Messages));
+
+                    // 不保存：再问是否退出，取消则不关
+                    dialogs.Messages.Clear();
+                    dialogs.Answer = DialogResult.No;
+                    viewer.Close();
+                    Pump();
+                    Assert.Contains(dialogs.Messages, m => m.StartsWith("文档已修改"));
+                    Assert.Contains("确定要退出扫图软件吗？", dialogs.Messages);
+                    Assert.True(viewer.Visible);
+                    Assert.False(view.IsDocumentChanged);
+                }
+                finally
+                {
+                    Close(viewer);
                 }
             }
         }

@@ -498,7 +498,7 @@ namespace ZENTANOR.Common.PSee
                     }
                 }
 
-                RestClient client = new RestClient("http://203.0.113.10:81");
+                RestClient client = new RestClient(PSeeComVariable.MessageServerUrl);
                 RestRequest request = new RestRequest("Api/MessageApi/PushPSeeScanInfo", Method.POST);
                 request.AddParameter("ProductId", PSeeComVariable.ProductId);
                 request.AddParameter("version", PSeeComVariable.PSeeScanVersion);
