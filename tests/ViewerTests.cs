@@ -416,7 +416,7 @@ namespace ZENTANOR.Tests
                     Assert.Equal("106 x 141 mm", viewer.MyViewer.PageSizeString());
                     Click(viewer, "barBtnRotateClockwise");
                     Assert.Equal(90, view.Rotation);
-                    Assert.Equal("141 x 106 mm", viewer.MyViewer.PageSizeString());
+                    Assert.Equal("141 x 106 mm", C<DevExpress.XtraBars.BarItem>(viewer, "barPageSize").Caption);
                     Assert.True(view.IsDocumentChanged);
                     Assert.True(DarkPixels(view) > 100);
                     Shot("rotate90");

@@ -455,6 +455,7 @@ namespace DotNETViewerComponent
             }
             LayoutPages(page);
             Invalidate();
+            PageChanged?.Invoke(this, EventArgs.Empty);
         }
         #endregion
 
