@@ -380,9 +380,17 @@ namespace ZENTANOR.Tests
                     Assert.Equal("150%", C<DevExpress.XtraBars.BarEditItem>(viewer, "cboZoom").EditValue);
                     Shot("zoom150");
 
-                    // 不是数字：缩放不变
+                    // 不是数字：缩放不变；超出范围：限制在 800%（大页面按块渲染）
                     Type(viewer, "cboZoom", "abc");
                     Assert.Equal(1.5, view.Zoom, 3);
+                    Type(viewer, "cboZoom", "900%");
+                    Assert.Equal(8, view.Zoom, 3);
+                    Assert.Equal("800%", C<DevExpress.XtraBars.BarEditItem>(viewer, "cboZoom").EditValue);
+                    Click(viewer, "barBtnNextPage");
+                    view.Scroll = new Point(0, view.Scroll.Y);
+                    Pump();
+                    Assert.True(DarkPixels(view) > 100);
+                    Shot("zoom800");
 
                     combo.SelectedIndex = combo.Items.IndexOf("适合宽度");
                     Pump();
