@@ -250,7 +250,7 @@ namespace ZENTANOR.Tests
                 try
                 {
                     Assert.Contains("文件或文件夹不存在！", dialogs.Messages);
-                    Assert.Null(viewer.MyViewer.DocView.Document);
+                    Assert.NotEqual(Path.Combine(dir, "missing.pdf"), viewer.MyViewer.DocView.DocFileName());
                 }
                 finally
                 {

@@ -4,7 +4,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList.Localization;
 using DevExpress.XtraPrinting.Localization;
 using DevExpress.XtraGrid.Localization;
-using ZENTANOR.Common.WinForms;
 
 namespace ZENTANOR.ScanTool
 {
