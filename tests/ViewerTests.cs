@@ -169,12 +169,16 @@ namespace ZENTANOR.Tests
         [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
         [DllImport("libX11.so.6")] static extern int XFlush(IntPtr display);
         [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
+        [DllImport("libX11.so.6")] static extern int XDisplayWidth(IntPtr display, int screen);
+        [DllImport("libX11.so.6")] static extern int XDisplayHeight(IntPtr display, int screen);
         [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, IntPtr delay);
 
-        /// <summary>像用户那样按回车（X 测试扩展）</summary>
+        /// <summary>像用户那样把鼠标移到屏幕中间的消息框上按回车（X 测试扩展；没有窗口管理器时键盘跟随鼠标）</summary>
         static void PressEnter()
         {
             IntPtr d = XOpenDisplay(IntPtr.Zero);
+            XTestFakeMotionEvent(d, 0, XDisplayWidth(d, 0) / 2, XDisplayHeight(d, 0) / 2, IntPtr.Zero);
             byte key = XKeysymToKeycode(d, (IntPtr)0xff0d);
             XTestFakeKeyEvent(d, key, true, IntPtr.Zero);
             XTestFakeKeyEvent(d, key, false, IntPtr.Zero);
