@@ -1,5 +1,6 @@
 using System;
 using DevExpress.XtraEditors.Controls;
+using ZENTANOR.ScanTool;
 
 namespace ZENTANOR.Common.WinForms
 {
