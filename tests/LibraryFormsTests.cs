@@ -248,6 +248,7 @@ namespace ZENTANOR.Tests
             DevChineseCN.UseChinese();
             Assert.Equal("Rus", Localizer.Active.Language);
             Assert.Equal("сегодня", Localizer.Active.GetLocalizedString(StringId.DateEditTodayButtonCaption));
+            Assert.Equal("查找", GridLocalizer.Active.GetLocalizedString(GridStringId.FindControlFindButton));   // 按 (int)id 分支的那份
         }
 
         [Fact]
