@@ -1,7 +1,11 @@
-// Stand-in for PdfMerge.SplitMergeLib (outside code that cannot be had): only the members the merge form calls; PDFsharp does the work.
+// Stand-in for PdfMerge.SplitMergeLib.PdfSharpSplitterMerger (PdfMerge, MIT; written for PDFsharp 1.32 + iTextSharp 4.1.6,
+// not served). Only the members the merge form calls: Add imports a file's pages, AddBookmarksFromFile adds one bookmark
+// at the file's first page (with the file's own bookmarks below it when asked), Finish saves. Page numbering and
+// annotation text are not drawn (the form never asks for them; PDFsharp 6 would need a font resolver under Mono).
 using System;
 using System.Collections.Generic;
 using PdfSharp.Pdf;
+using PdfSharp.Pdf.Advanced;
 using PdfSharp.Pdf.IO;
 
 namespace PdfMerge.SplitMergeLib
@@ -14,87 +18,112 @@ namespace PdfMerge.SplitMergeLib
         }
     }
 
-    /// <summary>按加入的顺序合并 PDF，并为文件加书签（可带上文件自身的书签）</summary>
     public class PdfSharpSplitterMerger
     {
-        private readonly List<string> _files = new List<string>();
-        private readonly List<Tuple<string, int, bool, string>> _bookmarks = new List<Tuple<string, int, bool, string>>();
+        readonly PdfDocument output = new PdfDocument();
+        readonly Dictionary<string, int> firstPage = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+        readonly List<PdfOutline> lastAtLevel = new List<PdfOutline>();
 
+        /// <summary>导入文件的全部页</summary>
         public void Add(string file)
         {
-            _files.Add(file);
+            PdfDocument input = PdfReader.Open(file, PdfDocumentOpenMode.Import);
+            firstPage[file] = output.PageCount;
+            foreach (PdfPage page in input.Pages)
+            {
+                output.AddPage(page);
+            }
         }
 
+        /// <summary>在该文件的第一页加书签 title（level 0 为顶层）；addFileBookmarks 时把文件自己的书签挂在它下面</summary>
         public void AddBookmarksFromFile(string title, int level, bool addFileBookmarks, string file)
         {
-            _bookmarks.Add(Tuple.Create(title, level, addFileBookmarks, file));
-        }
-
-        public void Finish(string outFile, string annotation, bool numberPages, int startPage, PaginationFormatting.PaginationFormats format)
-        {
-            if (numberPages)
+            if (!firstPage.TryGetValue(file, out int start))
             {
-                throw new NotSupportedException("numberPages");
+                throw new InvalidOperationException("File not added: " + file);
             }
-            using (PdfDocument output = new PdfDocument())
+            PdfOutlineCollection parent = level == 0 ? output.Outlines : lastAtLevel[level - 1].Outlines;
+            PdfOutline mark = parent.Add(title, output.Pages[start]);
+            lastAtLevel.RemoveRange(level, lastAtLevel.Count - level);
+            lastAtLevel.Add(mark);
+            if (addFileBookmarks)
             {
-                Dictionary<string, int> firstPage = new Dictionary<string, int>();
-                Dictionary<string, PdfDocument> inputs = new Dictionary<string, PdfDocument>();
-                foreach (string file in _files)
+                PdfDocument input = PdfReader.Open(file, PdfDocumentOpenMode.Import);
+                var pageIndex = new Dictionary<PdfObjectID, int>();
+                for (int i = 0; i < input.PageCount; i++)
                 {
-                    PdfDocument input = PdfReader.Open(file, PdfDocumentOpenMode.Import);
-                    inputs[file] = input;
-                    firstPage[file] = output.PageCount;
-                    foreach (PdfPage page in input.Pages)
-                    {
-                        output.AddPage(page);
-                    }
+                    pageIndex[input.Pages[i].Reference.ObjectID] = i;
                 }
-                foreach (Tuple<string, int, bool, string> mark in _bookmarks)
-                {
-                    int first;
-                    if (!firstPage.TryGetValue(mark.Item4, out first))
-                    {
-                        continue;
-                    }
-                    PdfOutline outline = output.Outlines.Add(mark.Item1, output.Pages[first]);
-                    if (mark.Item3)
-                    {
-                        CopyOutlines(inputs[mark.Item4], inputs[mark.Item4].Outlines, outline.Outlines, output, first);
-                    }
-                }
-                output.Save(outFile);
-                foreach (PdfDocument input in inputs.Values)
-                {
-                    input.Dispose();
-                }
+                CopyOutlines(input, input.Internals.Catalog.Elements.GetDictionary("/Outlines"), mark.Outlines, pageIndex, start);
             }
         }
 
-        private static void CopyOutlines(PdfDocument input, PdfOutlineCollection source, PdfOutlineCollection target, PdfDocument output, int offset)
+        void CopyOutlines(PdfDocument input, PdfDictionary parent, PdfOutlineCollection target, Dictionary<PdfObjectID, int> pageIndex, int start)
         {
-            foreach (PdfOutline item in source)
+            for (PdfDictionary item = parent?.Elements.GetDictionary("/First"); item != null; item = item.Elements.GetDictionary("/Next"))
             {
-                int index = item.DestinationPage == null ? -1 : IndexOf(input, item.DestinationPage);
-                if (index < 0)
+                PdfItem dest = item.Elements.GetValue("/Dest") ?? item.Elements.GetDictionary("/A")?.Elements.GetValue("/D");
+                if (dest is PdfString || dest is PdfName)
                 {
-                    continue;
+                    dest = NamedDestination(input, dest is PdfString s ? s.Value : ((PdfName)dest).Value.TrimStart('/'));
                 }
-                PdfOutline copy = target.Add(item.Title, output.Pages[offset + index]);
-                CopyOutlines(input, item.Outlines, copy.Outlines, output, offset);
+                if (dest is PdfDictionary d)
+                {
+                    dest = d.Elements.GetValue("/D");
+                }
+                PdfReference pageRef = (dest as PdfArray)?.Elements.Count > 0 ? ((PdfArray)dest).Elements[0] as PdfReference : null;
+                PdfOutlineCollection children = target;
+                if (pageRef != null && pageIndex.TryGetValue(pageRef.ObjectID, out int index))
+                {
+                    children = target.Add(item.Elements.GetString("/Title"), output.Pages[start + index]).Outlines;
+                }
+                CopyOutlines(input, item, children, pageIndex, start);
             }
         }
 
-        private static int IndexOf(PdfDocument document, PdfPage page)
+        /// <summary>命名目标：先查 /Dests 字典，再查 /Names /Dests 名字树</summary>
+        static PdfItem NamedDestination(PdfDocument input, string name)
         {
-            for (int i = 0; i < document.PageCount; i++)
+            PdfDictionary catalog = input.Internals.Catalog;
+            PdfItem found = catalog.Elements.GetDictionary("/Dests")?.Elements.GetValue("/" + name);
+            return found ?? FindInNameTree(catalog.Elements.GetDictionary("/Names")?.Elements.GetDictionary("/Dests"), name);
+        }
+
+        static PdfItem FindInNameTree(PdfDictionary node, string name)
+        {
+            if (node == null)
             {
-                if (ReferenceEquals(document.Pages[i], page) || document.Pages[i].Reference == page.Reference)
+                return null;
+            }
+            PdfArray names = node.Elements.GetArray("/Names");
+            for (int i = 0; names != null && i + 1 < names.Elements.Count; i += 2)
+            {
+                if ((names.Elements[i] as PdfString)?.Value == name)
                 {
-                    return i;
+                    PdfItem value = names.Elements[i + 1];
+                    return value is PdfReference r ? r.Value : value;
                 }
             }
-            return -1;
+            PdfArray kids = node.Elements.GetArray("/Kids");
+            for (int i = 0; kids != null && i < kids.Elements.Count; i++)
+            {
+                PdfItem hit = FindInNameTree(kids.Elements.GetDictionary(i), name);
+                if (hit != null)
+                {
+                    return hit;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>保存；页码、注释文字不画（合并窗体传 false 与空串）</summary>
+        public void Finish(string outFile, string annotation, bool numberPages, int startPage, PaginationFormatting.PaginationFormats paginationFormat)
+        {
+            if (numberPages || !string.IsNullOrEmpty(annotation))
+            {
+                throw new NotSupportedException("This stand-in does not draw page numbers or annotations.");
+            }
+            output.Save(outFile);
         }
     }
 }

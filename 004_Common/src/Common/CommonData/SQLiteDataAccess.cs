@@ -129,11 +129,11 @@ namespace ZENTANOR.Common.PSee
             if (targetDataAccess != null)
             {
                 List<string> listSql = new List<string>();
-                listSql.Add(@"CREATE TABLE [T_AppSetting] ([GUID] nvarchar(50) NOT NULL,[DefaultSpec] nvarchar(50), [AnnotationType] nvarchar(200), [proportionsUnit] nvarchar(50), [FixedProportion] INTEGER,[OpenedDirectory] nvarchar(200),[LastSeleteDirectory] nvarchar(200),[IsOpenLastOpenFile] nvarchar(50),[AnnotationDbSavePath] nvarchar(200),[KnowledgeLibraryDbSavePath] nvarchar(200),[AnnotationSpec] nvarchar(200),[RepositoryStoragePath] nvarchar(200),[FileOpenHistoryStr] nvarchar(500),[LastOpenFile] nvarchar(333),[DrawingLabelFilePath] nvarchar(200),[UpKeys] nvarchar(255),[IsWriteExceptionLog] nvarchar(50));");
-                listSql.Add(@"CREATE TABLE [T_BirdViewSetting] ([GUID] nvarchar(50) NOT NULL,[CellCount] INTEGER,[MainViewCellCount] INTEGER,[IsYtype] INTEGER,[IsMainViewYtype] INTEGER);");
-                listSql.Add(@"CREATE TABLE [T_SignSetting] ([GUID] nvarchar(50) NOT NULL,[PageCategory] nvarchar(50),[SignImageName] nvarchar(50),[WinClientWidth] INTEGER,[WinClientHeight] INTEGER,[LocationX] INTEGER,[LocationY] INTEGER,[Rotate] INTEGER,[DataOrder] INTEGER);");
-                listSql.Add(@"CREATE TABLE [T_CertManage] ([GUID] nvarchar(50) NOT NULL,[CertFullPath] nvarchar(1000),[CertPassword] nvarchar(255));");
-                listSql.Add(@"CREATE TABLE [T_ResourceAccess] ([GUID] nvarchar(50) NOT NULL,[RAServerAddress] nvarchar(1000),[RAUploadFolder] nvarchar(255),[RAHttpPath] nvarchar(500),[RAImgScale] DOUBLE);");
+                listSql.Add(@"CREATE TABLE [T_AppSetting] ([GUID] nvarchar(50) NOT NULL,[DefaultSpec] nvarchar(50), [AnnotationType] nvarchar(200), [proportionsUnit] nvarchar(50), [FixedProportion] INTEGER,[OpenedDirectory] nvarchar(200),[LastSeleteDirectory] nvarchar(200),[IsOpenLastOpenFile] nvarchar(50),[AnnotationDbSavePath] nvarchar(200),[KnowledgeLibraryDbSavePath] nvarchar(200),[AnnotationSpec] nvarchar(200),[RepositoryStoragePath] nvarchar(200),[FileOpenHistoryStr] nvarchar(500),[LastOpenFile] nvarchar(333),[DrawingLabelFilePath] nvarchar(200),[UpKeys] nvarchar(255),[IsWriteExceptionLog] nvarchar(50),[FormTextAnnotation] nvarchar(200))");
+                listSql.Add(@"CREATE TABLE [T_BirdViewSetting] ([GUID] nvarchar(50) NOT NULL,[CellCount] INTEGER,[MainViewCellCount] INTEGER,[IsYtype] INTEGER,[IsMainViewYtype] INTEGER)");
+                listSql.Add(@"CREATE TABLE [T_SignSetting] ([GUID] nvarchar(50) NOT NULL,[PageCategory] nvarchar(50),[SignImageName] nvarchar(50),[WinClientWidth] INTEGER,[WinClientHeight] INTEGER,[LocationX] INTEGER,[LocationY] INTEGER,[Rotate] INTEGER,[DataOrder] INTEGER)");
+                listSql.Add(@"CREATE TABLE [T_CertManage] ([GUID] nvarchar(50) NOT NULL,[CertFullPath] nvarchar(1000),[CertPassword] nvarchar(255))");
+                listSql.Add(@"CREATE TABLE [T_ResourceAccess] ([GUID] nvarchar(50) NOT NULL,[RAServerAddress] nvarchar(1000),[RAUploadFolder] nvarchar(255),[RAHttpPath] nvarchar(500),[RAImgScale] DOUBLE)");
                 targetDataAccess.ExecuteSql(listSql);
 
                 targetDataAccess.ExecuteSql(string.Format(@"INSERT INTO T_AppSetting (GUID,DefaultSpec,AnnotationType,FixedProportion,OpenedDirectory,LastSeleteDirectory,IsOpenLastOpenFile,proportionsUnit,KnowledgeLibraryDbSavePath,AnnotationDbSavePath,AnnotationSpec,RepositoryStoragePath,FileOpenHistoryStr,LastOpenFile,DrawingLabelFilePath,UpKeys,IsWriteExceptionLog) VALUES ({0},'{1}','{2}',{3},'{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}','{12}','{13}','{14}','{15}','{16}')"
@@ -228,7 +228,7 @@ namespace ZENTANOR.Common.PSee
             ZentanorDataAccess targetDataAccess = ZentanorDataAccess(PseeDbType.ConfigurationDatabase);
             if (targetDataAccess != null)
             {
-                string strSql = @"SELECT *, OpenedDirectory AS OpendDirectorys, FileOpenHistoryStr AS FileOpenHistory, DefaultSpec AS DefaultSpecs, '' AS FormTextAnnotation, AnnotationDbSavePath AS SaveAnnotPath, AnnotationSpec AS AnnotSpec, UpKeys AS QueryHistoryKey, DrawingLabelFilePath AS DrawingLabel, AnnotationType AS AnnotTypes from T_AppSetting";
+                string strSql = @"SELECT * from T_AppSetting";
                 DataTable dt = targetDataAccess.GetDataTable(strSql);
                 targetDataAccess.Dispose();
 
@@ -1030,7 +1030,7 @@ namespace ZENTANOR.Common.PSee
                         strSql = string.Format(@"INSERT INTO T_AnnotationTitle (GUID,TitelName,TitleNumber,DataOrder,CommentTitleType) VALUES ('{0}','{1}','{2}',{3}, ((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1))", new object[] { PubMethod.GuidTo16String(), EscapeSqlText(titelName), EscapeSqlText(strTitleNumber), 1 });
                     }
 
-                    strSql += " UPDATE T_AnnotationTitle SET DataOrder='((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1)' WHERE TitelName='未知'";
+                    strSql += "; UPDATE T_AnnotationTitle SET DataOrder='((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1)' WHERE TitelName='未知'";
 
                     targetDataAccess.ExecuteSql(strSql);
                     targetDataAccess.Dispose();

@@ -1,32 +1,22 @@
 using System;
-using System.ComponentModel;
-using System.Globalization;
 using System.Windows.Forms;
 
 namespace ZENTANOR.Common.WinForms
 {
     /// <summary>
-    /// 可输入的下拉列：值可以不在下拉项中；Numeric 时只接受数值
+    /// 可输入的下拉列：单元格可填列表外的值，Numeric 为 true 时只能输入数字
     /// </summary>
     public class DataGridViewComboBoxColumnExtend : DataGridViewComboBoxColumn
     {
         public DataGridViewComboBoxColumnExtend()
         {
-            this.CellTemplate = new DataGridViewComboBoxCellExtend();
+            CellTemplate = new DataGridViewComboBoxCellExtend();
         }
 
-        /// <summary>
-        /// 是否数值列（null：由各单元格决定）
-        /// </summary>
-        public bool? Numeric { get; set; }
-
-        /// <summary>
-        /// 是否自动完成
-        /// </summary>
-        public bool AutoComplete
+        public bool? Numeric
         {
-            get { return ((DataGridViewComboBoxCellExtend)this.CellTemplate).AutoComplete; }
-            set { ((DataGridViewComboBoxCellExtend)this.CellTemplate).AutoComplete = value; }
+            get { return ((DataGridViewComboBoxCellExtend)CellTemplate).Numeric; }
+            set { ((DataGridViewComboBoxCellExtend)CellTemplate).Numeric = value; }
         }
     }
 
@@ -35,41 +25,49 @@ namespace ZENTANOR.Common.WinForms
     /// </summary>
     public class DataGridViewComboBoxCellExtend : DataGridViewComboBoxCell
     {
-        /// <summary>
-        /// 是否只接受数值
-        /// </summary>
-        public bool Numeric { get; set; }
+        public bool? Numeric { get; set; }
 
         public override object Clone()
         {
             DataGridViewComboBoxCellExtend cell = (DataGridViewComboBoxCellExtend)base.Clone();
-            cell.Numeric = this.Numeric;
+            cell.Numeric = Numeric;
             return cell;
         }
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
-            ComboBox combo = this.DataGridView.EditingControl as ComboBox;
-            if (combo != null)
-            {
-                combo.DropDownStyle = ComboBoxStyle.DropDown;
-                combo.Text = Convert.ToString(initialFormattedValue);
-            }
+            ComboBox box = DataGridView.EditingControl as ComboBox;
+            if (box == null)
+                return;
+            box.DropDownStyle = ComboBoxStyle.DropDown;
+            box.AutoCompleteMode = AutoComplete ? AutoCompleteMode.SuggestAppend : AutoCompleteMode.None;
+            box.AutoCompleteSource = AutoComplete ? AutoCompleteSource.ListItems : AutoCompleteSource.None;
+            box.KeyPress -= NumericKeyPress;
+            if (Numeric == true)
+                box.KeyPress += NumericKeyPress;
+            box.Text = Convert.ToString(initialFormattedValue);
         }
 
-        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        private static void NumericKeyPress(object sender, KeyPressEventArgs e)
         {
-            return Convert.ToString(value);
+            e.Handled = !(char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar) || e.KeyChar == '.' || e.KeyChar == '-');
         }
 
-        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter valueTypeConverter, System.ComponentModel.TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            if (value != null && !Items.Contains(value))
+                return Convert.ToString(value);
+            return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+        }
+
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
         {
             string text = Convert.ToString(formattedValue);
-            double d;
-            if (this.Numeric && !double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out d))
+            foreach (object item in Items)
             {
-                throw new FormatException(text);
+                if (Convert.ToString(item) == text)
+                    return item;
             }
             return text;
         }
