@@ -251,35 +251,15 @@ namespace ZENTANOR.Tests
             Assert.Equal("查找", GridLocalizer.Active.GetLocalizedString(GridStringId.FindControlFindButton));   // 按 (int)id 分支的那份
         }
 
+        /// <summary>ProgressForm / DataTransfersForm 的进度、满格自关、取消：见 LibraryControlsDxTests.MessageShow_ErrorSupport_ProgressAndTransferForms</summary>
         [Fact]
-        public void ProgressForms_ShowProgressAndCloseWhenDone()
+        public void ProgressStatus_ShowsProgressAndClosesWhenDone()
         {
-            using (var form = new ProgressForm(4, "正在导出"))
-            {
-                form.Show();
-                form.UpdateProgressBar();
-                Assert.Equal("即将完成 25%", form.Text);
-                form.UpdateProgressBar();
-                form.UpdateProgressBar();
-                Assert.Equal("即将完成 75%", form.Text);
-                Shot("ProgressForm");
-                form.UpdateProgressBar();
-                Assert.False(form.Visible);
-                Assert.False(form.m_Cancel);
-            }
-            using (var form = new ProgressForm(4, "正在导出"))
-            {
-                bool told = false;
-                form.DoFreshParenForm += e => told = true;
-                form.Show();
-                form.UpdateProgressBar();
-                ((Button)Field(form, "btnCancleTask")).PerformClick();   // 取消：通知父窗体并关闭
-                Assert.True(told && form.m_Cancel && !form.Visible);
-            }
             using (var status = new ProgressStatus(3, "正在转换"))
             {
                 status.Show();
                 status.UpdateStatus();
+                Shot("ProgressStatus");
                 Assert.Equal("正在转换-完成度 33.33%", status.Text);
                 // 错误输入：超出最大值按最大值算；未完成时关窗被拦下
                 status.UpdateStatus(9);
