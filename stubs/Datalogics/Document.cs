@@ -69,7 +69,7 @@ namespace Datalogics.PDFL
                 {
                     throw new InvalidOperationException("Bookmark root is damaged");
                 }
-                return new Bookmark();
+                return new Bookmark((PDFObject.From(item, this) as PDFDict)?.Item as PdfDictionary, this);
             }
         }
 
@@ -109,9 +109,5 @@ namespace Datalogics.PDFL
         {
             Pdf?.Dispose();
         }
-    }
-
-    public class Bookmark
-    {
     }
 }

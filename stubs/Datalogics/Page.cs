@@ -151,19 +151,7 @@ namespace Datalogics.PDFL
 
             int w, h;
             byte[] bgra = Render(scale, flags, out w, out h);
-            // 页面坐标 → 渲染像素（PDFium 的显示矩阵：裁剪框、/Rotate、y 向下）
-            Rect cb = CropBox;
-            bool turned = Rotation == PageRotation.Rotate90 || Rotation == PageRotation.Rotate270;
-            double kx = w / (turned ? cb.Height : cb.Width), ky = h / (turned ? cb.Width : cb.Height);
-            Matrix display;
-            switch (Rotation)
-            {
-                case PageRotation.Rotate90: display = new Matrix(0, ky, kx, 0, -cb.LLy * kx, -cb.LLx * ky); break;
-                case PageRotation.Rotate180: display = new Matrix(-kx, 0, 0, ky, cb.URx * kx, -cb.LLy * ky); break;
-                case PageRotation.Rotate270: display = new Matrix(0, -ky, -kx, 0, cb.URy * kx, cb.URx * ky); break;
-                default: display = new Matrix(kx, 0, 0, -ky, -cb.LLx * kx, cb.URy * ky); break;
-            }
-            Matrix toDevice = m.Concat(display.Invert());
+            Matrix toDevice = m.Concat(DisplayMatrix(w, h).Invert());
             // 只取目标区域所需的渲染像素
             Rectangle src = Rectangle.Intersect(Rectangle.Inflate(Rectangle.Round(ToRectangle(
                 new Rect(clip.Left, clip.Top, clip.Right, clip.Bottom).Transform(toDevice.Invert()))), 2, 2), new Rectangle(0, 0, w, h));
@@ -191,6 +179,21 @@ namespace Datalogics.PDFL
                 g.InterpolationMode = exact ? InterpolationMode.NearestNeighbor : InterpolationMode.HighQualityBicubic;
                 g.PixelOffsetMode = PixelOffsetMode.Half;
                 g.DrawImage(part, new Rectangle(0, 0, src.Width, src.Height));
+            }
+        }
+
+        /// <summary>页面坐标 → w×h 的渲染像素（PDFium 的显示矩阵：裁剪框、/Rotate、y 向下）</summary>
+        internal Matrix DisplayMatrix(int w, int h)
+        {
+            Rect cb = CropBox;
+            bool turned = Rotation == PageRotation.Rotate90 || Rotation == PageRotation.Rotate270;
+            double kx = w / (turned ? cb.Height : cb.Width), ky = h / (turned ? cb.Width : cb.Height);
+            switch (Rotation)
+            {
+                case PageRotation.Rotate90: return new Matrix(0, ky, kx, 0, -cb.LLy * kx, -cb.LLx * ky);
+                case PageRotation.Rotate180: return new Matrix(-kx, 0, 0, ky, cb.URx * kx, -cb.LLy * ky);
+                case PageRotation.Rotate270: return new Matrix(0, -ky, -kx, 0, cb.URy * kx, cb.URx * ky);
+                default: return new Matrix(kx, 0, 0, -ky, -cb.LLx * kx, cb.URy * ky);
             }
         }
 

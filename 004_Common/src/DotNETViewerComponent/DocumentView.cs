@@ -12,7 +12,7 @@ namespace DotNETViewerComponent
     /// PDF 文档视图：打开 ZentanorPDFDocument，页面自上而下连续排版，经 TileManager 绘制；
     /// 滚动、缩放、适应、旋转、跟踪当前页，鼠标和按键交给当前的 ViewMode
     /// </summary>
-    public class DocumentView : ScrollableControl
+    public partial class DocumentView : ScrollableControl
     {
         public delegate void DelegateCreateSign(PointF point);
         public delegate void TestFunction();
@@ -375,6 +375,7 @@ namespace DotNETViewerComponent
                 TileManager.DrawPage(e.Graphics, i, r, e.ClipRectangle);
                 e.Graphics.DrawRectangle(Pens.Black, r.X - 1, r.Y - 1, r.Width + 1, r.Height + 1);
             }
+            DrawSearchRects(e.Graphics);
         }
 
         protected override void OnResize(EventArgs e)

@@ -82,9 +82,15 @@ namespace DotNETViewerComponent
             _zoomManager.selectZoom(index);
         }
 
+        /// <summary>
+        /// 查找文本：找到的位置画在页面上并转到下一个（向前搜索时上一个）；没有找到时告诉用户
+        /// </summary>
         public void search(string text)
         {
-            throw new NotSupportedException("文本搜索（issue 12）");
+            if (_view.Document != null && !_view.Search(text))
+            {
+                ZENTANOR.Common.WinForms.MessageShow.Information("没有找到“" + text.Trim() + "”");
+            }
         }
 
         public void changeDotNETViewerApplicationMode(ApplicationFunctionMode mode)

@@ -107,6 +107,7 @@ namespace DotNETViewerComponent
                 }
             };
             DocView.KeyDown += (s, e) => lG3prhX2I6?.Invoke(e, EventArgs.Empty);
+            InitializeViewerTools();
         }
 
         /// <summary>
@@ -179,11 +180,9 @@ namespace DotNETViewerComponent
         private void Yellow_Click(object sender, EventArgs e) => SetForeColor(Color.Yellow);
         private void Pink_Click(object sender, EventArgs e) => SetForeColor(Color.Pink);
         private void CopyText_Click(object sender, EventArgs e) => unavailableItem1_Click(sender, e);
-        private void documentPropsButton_Click(object sender, EventArgs e) => unavailableItem2_Click(sender, e);
         private void HelpButton_Click(object sender, EventArgs e) => unavailableItem3_Click(sender, e);
         private void HisBtn_Click(object sender, EventArgs e) => unavailableItem4_Click(sender, e);
         private void NotBtn_Click(object sender, EventArgs e) => unavailableItem4_Click(sender, e);
-        private void BookmarksBtn_Click(object sender, EventArgs e) => unavailableItem4_Click(sender, e);
         private void Notes(object sender, EventArgs e) => unavailableItem5_Click(sender, e);
         private void EmbedNote(object sender, EventArgs e) => unavailableItem5_Click(sender, e);
         private void EditText(object sender, EventArgs e) => unavailableItem5_Click(sender, e);
