@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using Datalogics.PDFL;
+using Color = System.Drawing.Color;
 
 namespace DotNETViewerComponent
 {

@@ -1,0 +1,254 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DotNETViewerComponent;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.Advanced;
+using Xunit;
+using ZENTANOR.ScanTool;
+
+namespace ZENTANOR.Tests
+{
+    /// <summary>
+    /// PSeeScan 查看器的工具（issue 12）：文本搜索、书签、文档属性……在授权检查之后像 PseeObjectManager 那样建 PDFViewer(false, 文件)，
+    /// 经 DotNETViewer 设计器接上的处理方法操作（查看器自己的菜单在 PSeeScan 中隐藏）
+    /// </summary>
+    public class ViewerToolsTests
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static T F<T>(object o, string name) => (T)FormDriver.Field(o, name);
+
+        static void Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, Any).Invoke(o, args);
+
+        static void Click(ToolStripItem item) => typeof(ToolStripItem).GetMethod("OnClick", Any).Invoke(item, new object[] { EventArgs.Empty });
+
+        static void Pump(int ms = 300)
+        {
+            var clock = Stopwatch.StartNew();
+            while (clock.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>每页一行 Helvetica 24 点的文字，起点 (72, 700)；outline 为 (标题, 页, 下级标题, 下级页)</summary>
+        static string MakeTextPdf(string dir, string name, string[] texts, bool outline)
+        {
+            var doc = new PdfDocument();
+            var font = new PdfDictionary(doc);
+            font.Elements["/Type"] = new PdfName("/Font");
+            font.Elements["/Subtype"] = new PdfName("/Type1");
+            font.Elements["/BaseFont"] = new PdfName("/Helvetica");
+            doc.Internals.AddObject(font);
+            foreach (string text in texts)
+            {
+                PdfPage page = doc.AddPage();
+                page.Width = PdfSharp.Drawing.XUnit.FromPoint(612);
+                page.Height = PdfSharp.Drawing.XUnit.FromPoint(792);
+                var fonts = new PdfDictionary(doc);
+                fonts.Elements["/F1"] = font.Reference;
+                var res = new PdfDictionary(doc);
+                res.Elements["/Font"] = fonts;
+                page.Elements["/Resources"] = res;
+                page.Contents.Elements.Clear();
+                page.Contents.AppendContent().CreateStream(Encoding.ASCII.GetBytes("BT /F1 24 Tf 72 700 Td (" + text + ") Tj ET"));
+            }
+            if (outline)
+            {
+                doc.Outlines.Add("Chapter 1", doc.Pages[0]).Outlines.Add("Section 1.1", doc.Pages[1]);
+                doc.Outlines.Add("Chapter 2", doc.Pages[2]);
+            }
+            string path = Path.Combine(dir, name);
+            doc.Save(path);
+            return path;
+        }
+
+        static PDFViewer Open(string file)
+        {
+            var viewer = new PDFViewer(false, new[] { file });
+            viewer.Show();
+            Pump(1500);
+            return viewer;
+        }
+
+        static void Shot(string name)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "viewer-tools-" + name + ".png");
+            using (var p = Process.Start(new ProcessStartInfo("import", "-window root \"" + path + "\"") { UseShellExecute = false }))
+            {
+                p.WaitForExit();
+            }
+        }
+
+        static Color PixelAt(Control view, Point p)
+        {
+            using (var bmp = new Bitmap(view.Width, view.Height))
+            {
+                view.DrawToBitmap(bmp, new Rectangle(0, 0, view.Width, view.Height));
+                return bmp.GetPixel(p.X, p.Y);
+            }
+        }
+
+        [Fact]
+        public void Search_FindsAcrossPages_NextPrevious_NotFoundSaysSo()
+        {
+            string file = MakeTextPdf(ProgramRunner.Dir("viewer-search"), "s.pdf", new[] { "Alpha Beta", "Gamma", "Beta Delta beta" }, false);
+            using (var dialogs = new Dialogs())
+            {
+                PDFViewer viewer = Open(file);
+                try
+                {
+                    DotNETViewer dv = viewer.MyViewer;
+                    DocumentView view = dv.DocView;
+                    var box = F<ToolStripTextBox>(dv, "toolStripTextBoxSearch");
+                    Action enter = () => { Call(dv, "FindPdfText", box, new KeyEventArgs(Keys.Return)); Pump(); };
+
+                    box.Text = "beta";
+                    enter();
+                    Assert.Equal(new[] { 0, 2, 2 }, view.SearchResults.Select(r => r.Key));
+                    Assert.True(view.IsSerchRectDraw);
+                    Assert.Equal(0, view.SearchIndex);
+                    // "Beta" 在 "Alpha " 之后、基线 700 附近
+                    Datalogics.PDFL.Rect first = view.SearchResults[0].Value;
+                    Assert.InRange(first.LLx, 130, 150);
+                    Assert.InRange(first.URx, 175, 200);
+                    Assert.InRange(first.LLy, 690, 702);
+                    Assert.InRange(first.URy, 712, 725);
+                    // 标出：第一处的中心偏橙红，页面空白处仍是白色
+                    Datalogics.PDFL.Rect win = first.Transform(view.GetPagePdfToWinCoordMatrix(0));
+                    Point mid = new Point((int)((win.LLx + win.URx) / 2) + view.AutoScrollPosition.X, (int)(win.LLy + 2) + view.AutoScrollPosition.Y);
+                    Color c = PixelAt(view, mid);
+                    Assert.True(c.R > 200 && c.B < 150, c.ToString());
+                    Shot("search-first");
+
+                    enter();
+                    Assert.Equal(1, view.SearchIndex);
+                    Assert.Equal(2, view.CurrentPage);
+                    enter();
+                    Assert.Equal(2, view.SearchIndex);
+                    Shot("search-third");
+                    Click(F<ToolStripMenuItem>(dv, "FindBackBtn"));
+                    Assert.Equal(1, view.SearchIndex);
+                    Click(F<ToolStripMenuItem>(dv, "FindBackBtn"));
+                    Assert.Equal(0, view.SearchIndex);
+                    Assert.Equal(0, view.CurrentPage);
+                    Click(F<ToolStripMenuItem>(dv, "FindBackBtn"));
+                    Assert.Equal(2, view.SearchIndex);
+                    Assert.Empty(dialogs.Messages);
+
+                    box.Text = "Omega";
+                    enter();
+                    Assert.Equal("没有找到“Omega”", dialogs.Messages.Single());
+                    Assert.False(view.IsSerchRectDraw);
+
+                    // 空的搜索框：不报告，清除标记
+                    box.Text = "  ";
+                    enter();
+                    Assert.Single(dialogs.Messages);
+                    Assert.Empty(view.SearchResults);
+                }
+                finally
+                {
+                    viewer.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void Bookmarks_TreeListsNestedOutline_ClickShowsPage()
+        {
+            string dir = ProgramRunner.Dir("viewer-bookmarks");
+            string file = MakeTextPdf(dir, "b.pdf", new[] { "One", "Two", "Three" }, true);
+            string plain = MakeTextPdf(dir, "plain.pdf", new[] { "One" }, false);
+            using (var dialogs = new Dialogs())
+            {
+                PDFViewer viewer = Open(file);
+                try
+                {
+                    DotNETViewer dv = viewer.MyViewer;
+                    Call(dv, "BookmarksBtn_Click", null, EventArgs.Empty);
+                    Pump();
+                    TreeView tree = F<TreeView>(dv, "_bookmarkTree");
+                    Assert.True(tree.Visible);
+                    Assert.Equal(new[] { "Chapter 1", "Chapter 2" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    TreeNode section = tree.Nodes[0].Nodes.Cast<TreeNode>().Single();
+                    Assert.Equal("Section 1.1", section.Text);
+
+                    Action<TreeNode> click = n =>
+                    {
+                        typeof(TreeView).GetMethod("OnNodeMouseClick", Any).Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(n, MouseButtons.Left, 1, 0, 0) });
+                        Pump();
+                    };
+                    click(tree.Nodes[1]);
+                    Assert.Equal(2, dv.DocView.CurrentPage);
+                    click(section);
+                    Assert.Equal(1, dv.DocView.CurrentPage);
+                    Shot("bookmarks");
+
+                    // 没有书签的文档：树为空
+                    Assert.True(dv.DocView.CloseOldAndOpenNewDocument(plain));
+                    Pump();
+                    Assert.Equal(0, tree.Nodes.Count);
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    viewer.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void DocumentProperties_ShowThePdfsProperties()
+        {
+            string file = MakeTextPdf(ProgramRunner.Dir("viewer-props"), "p.pdf", new[] { "One", "Two", "Three" }, false);
+            PDFViewer viewer = Open(file);
+            try
+            {
+                DotNETViewer dv = viewer.MyViewer;
+                DocProperties shown = null;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "文档属性" && f.Visible);
+                    if (form != null)
+                    {
+                        timer.Stop();
+                        Pump(300);
+                        Shot("properties");
+                        shown = (DocProperties)form.Controls.OfType<PropertyGrid>().Single().SelectedObject;
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                Call(dv, "documentPropsButton_Click", null, EventArgs.Empty);
+                Assert.NotNull(shown);
+                Assert.Equal("3", shown.PageNum);
+                Assert.Equal("216 x 279 mm", shown.PageSize);
+                Assert.Equal("文件：" + file, shown.DocPostion);
+                Assert.Equal(string.Format("{0:0.##} KB", new FileInfo(file).Length / 1024d), shown.DocSize);
+
+                // 没有打开的文档：不显示
+                shown = null;
+                dv.DocView.CloseDocument();
+                timer.Start();
+                Call(dv, "documentPropsButton_Click", null, EventArgs.Empty);
+                Pump(500);
+                timer.Stop();
+                Assert.Null(shown);
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+        }
+    }
+}
