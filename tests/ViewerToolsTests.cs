@@ -250,5 +250,83 @@ namespace ZENTANOR.Tests
                 viewer.Dispose();
             }
         }
+
+        static void Mouse(Control c, string what, MouseButtons button, Point p) =>
+            typeof(Control).GetMethod("On" + what, Any).Invoke(c, new object[] { new MouseEventArgs(button, 1, p.X, p.Y, 0) });
+
+        [Fact]
+        public void Faces_PickingAFaceRaisesTheHandlerOnce()
+        {
+            var picked = new List<string>();
+            using (var form = new FaceForm())
+            {
+                form.AddFace += id => picked.Add(id);
+                form.Show();
+                Pump();
+                var items = form.Controls.Cast<Control>().Where(c => c.GetType().Name == "FaceItem").ToList();
+                Assert.Equal(24, items.Count);
+                Assert.Equal(new Point(30, 30), items[11].Location);
+                Shot("faces");
+                Mouse(items[3], "MouseClick", MouseButtons.Left, new Point(10, 10));
+                Assert.Equal(new[] { "7a6290f23b9e424fb945e8e5e482dd39" }, picked);
+                // 选过一次后处理方法已摘下：再点不再报告
+                Mouse(items[5], "MouseClick", MouseButtons.Left, new Point(10, 10));
+                Assert.Single(picked);
+            }
+        }
+
+        [Fact]
+        public void DrawArea_DrawAndResizeARectangleOverThePage_MarksChanged()
+        {
+            string file = MakeTextPdf(ProgramRunner.Dir("viewer-draw"), "d.pdf", new[] { "One" }, false);
+            PDFViewer viewer = Open(file);
+            try
+            {
+                DocumentView view = viewer.MyViewer.DocView;
+                var area = new DrawArea(view) { Bounds = view.ClientRectangle };
+                view.Controls.Add(area);
+                area.Initialize();
+                area.ActiveTool = DrawArea.DrawToolType.Rectangle;
+                int changes = 0;
+                area.GraphicsList.AddObserver(new Observer(() => changes++));
+                Point c = new Point(view.ClientSize.Width / 2, view.ClientSize.Height / 2);
+
+                // 页面外（左边灰色处）按下：不画
+                Mouse(area, "MouseDown", MouseButtons.Left, new Point(3, c.Y));
+                Mouse(area, "MouseUp", MouseButtons.Left, new Point(3, c.Y));
+                Assert.Equal(0, area.GraphicsList.Count);
+
+                Point p0 = new Point(c.X - 100, c.Y - 80);
+                Mouse(area, "MouseDown", MouseButtons.Left, p0);
+                Mouse(area, "MouseMove", MouseButtons.Left, new Point(c.X + 50, c.Y + 40));
+                Mouse(area, "MouseUp", MouseButtons.Left, new Point(c.X + 50, c.Y + 40));
+                Assert.Equal(1, area.GraphicsList.Count);
+                Assert.Equal(new Rectangle(p0, new Size(150, 120)), area.GraphicsList[0].Rectangle);
+                Assert.Equal(p0, view.StartPosition);
+                Assert.True(area.GraphicsList.Dirty);
+                Assert.True(changes > 0);
+
+                // 拖动右下角：改大小；向左上拉过头时仍是正向矩形
+                Mouse(area, "MouseMove", MouseButtons.Left, new Point(c.X + 120, c.Y + 90));
+                Assert.Equal(new Rectangle(p0, new Size(220, 170)), area.GraphicsList[0].Rectangle);
+                Mouse(area, "MouseMove", MouseButtons.Left, new Point(c.X - 150, c.Y - 100));
+                Mouse(area, "MouseUp", MouseButtons.Left, new Point(c.X - 150, c.Y - 100));
+                Assert.Equal(Rectangle.FromLTRB(c.X - 150, c.Y - 100, p0.X, p0.Y), area.GraphicsList[0].Rectangle);
+                Mouse(area, "MouseMove", MouseButtons.Left, new Point(c.X + 60, c.Y + 60));
+                Pump();
+                Shot("draw");
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+        }
+
+        sealed class Observer : DrawTools.DocumentDirtyObserver
+        {
+            readonly Action changed;
+            public Observer(Action changed) { this.changed = changed; }
+            public void IsDirty(DrawTools.GraphicsList gList) => changed();
+        }
     }
 }

@@ -177,6 +177,29 @@ namespace DotNETViewerComponent
         }
 
         /// <summary>
+        /// 绘图区中按下鼠标的位置
+        /// </summary>
+        public System.Drawing.Point StartPosition { get; set; }
+
+        /// <summary>
+        /// 窗口坐标是否落在某一页上
+        /// </summary>
+        public bool PonintIsinTheArea(System.Drawing.Point location)
+        {
+            return Document != null && GetPageByCoord(ToDocument(location)) >= 0;
+        }
+
+        /// <summary>
+        /// Esc：取消当前批注与创建方式，回到批注编辑方式
+        /// </summary>
+        public void KeyEscape()
+        {
+            ActiveAnnotation = null;
+            FunctionMode = ApplicationFunctionMode.AnnotationEditMode;
+            Invalidate();
+        }
+
+        /// <summary>
         /// 转到目标所指的页（页号不在文档中时不动）
         /// </summary>
         public void GoToDestionation(ViewDestination destination)

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ZENTANOR.Common.PSee;
+using PdfViewer;
 
 namespace DotNETViewerComponent
 {/// <summary>

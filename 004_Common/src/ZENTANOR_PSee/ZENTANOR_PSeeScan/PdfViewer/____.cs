@@ -5,9 +5,9 @@ using System.Windows.Forms;
 
 namespace PdfViewer
 {
-	internal class FaceButton : Label
+	internal class FaceItem : Label
 	{
-		internal FaceButton(string faceID)
+		internal FaceItem(string faceID)
 		{
 			this.AutoSize = false;
 			base.Text = string.Empty;
@@ -73,15 +73,15 @@ namespace PdfViewer
 		protected override void OnMouseClick(MouseEventArgs e)
 		{
 			base.OnMouseClick(e);
-			if (this.FaceClicked != null)
+			if (this.AddFace != null)
 			{
-				this.FaceClicked(this._faceID);
+				this.AddFace(this._faceID);
 			}
 		}
 
-		internal event FaceClickHandler FaceClicked;
+		internal event AddFaceHnadler AddFace;
 
-		internal delegate void FaceClickHandler(string faceID);
+		internal delegate void AddFaceHnadler(string faceID);
 
 		private Font _faceFont;
 
