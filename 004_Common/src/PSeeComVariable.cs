@@ -41,7 +41,7 @@ namespace ZENTANOR.Common.PSee
         public static string PC_Info = null;
         public static string PC_Mac = null;
         public static int ProductId = 31;//产品id 扫图软件为31
-        public static string MessageServerUrl = "http://203.0.113.10:81";//操作信息上报的服务器地址
+        public static string MessageServerUrl = Environment.GetEnvironmentVariable("PSEESCAN_SERVER") ?? "http://203.0.113.10:81";//操作信息上报的服务器地址（环境变量 PSEESCAN_SERVER 可改，例如 http://127.0.0.1:端口）
         public static String WeChatNickName = null;
     }
 }

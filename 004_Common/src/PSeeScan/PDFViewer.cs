@@ -925,7 +925,7 @@ namespace ZENTANOR.ScanTool
             {
                 this.Cursor = Cursors.WaitCursor;
 
-                RestClient client = new RestClient(StringTable.Get(15050));
+                RestClient client = new RestClient(Environment.GetEnvironmentVariable("PSEESCAN_SERVER") ?? StringTable.Get(15050));
                 RestRequest request = new RestRequest(StringTable.Get(15102), Method.GET);
                 request.AddParameter(StringTable.Get(15142), PSeeComVariable.ProductId);
                 request.AddParameter(StringTable.Get(15148), 0);
@@ -962,7 +962,7 @@ namespace ZENTANOR.ScanTool
                 var updateTime = jojo[StringTable.Get(15288)][StringTable.Get(15318)].ToString();
                 var bInstall = jojo[StringTable.Get(15288)][StringTable.Get(15346)].ToString();
                 var previewUrl = jojo[StringTable.Get(15288)][StringTable.Get(15370)].ToString();
-                FormDownload dialog = new FormDownload(updateFileUrl, updateTime, bInstall, previewUrl);
+                FormDownload dialog = new FormDownload(bInstall, updateTime, previewUrl, updateFileUrl);
                 dialog.Show();
             }
             catch (Exception ex)
@@ -991,7 +991,7 @@ namespace ZENTANOR.ScanTool
                 }
                 else
                 {
-                    RestClient client = new RestClient(StringTable.Get(15050));
+                    RestClient client = new RestClient(Environment.GetEnvironmentVariable("PSEESCAN_SERVER") ?? StringTable.Get(15050));
                     RestRequest request = new RestRequest(StringTable.Get(15102), Method.GET);
                     request.AddParameter(StringTable.Get(15142), 29);
                     request.AddParameter(StringTable.Get(15148), 1);
@@ -1011,7 +1011,7 @@ namespace ZENTANOR.ScanTool
                     var updateTime = jojo[StringTable.Get(15288)][StringTable.Get(15318)].ToString();
                     var bInstall = jojo[StringTable.Get(15288)][StringTable.Get(15346)].ToString();
                     var previewUrl = jojo[StringTable.Get(15288)][StringTable.Get(15370)].ToString();
-                    FormDownload dialog = new FormDownload(updateFileUrl, updateTime, bInstall, previewUrl);
+                    FormDownload dialog = new FormDownload(bInstall, updateTime, previewUrl, updateFileUrl);
                     dialog.Show();
                 }
             }
