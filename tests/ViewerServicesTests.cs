@@ -99,6 +99,7 @@ namespace ZENTANOR.Tests
 
         static void Shot(string name)
         {
+            WaitFor(() => false, 400);
             using (var p = Process.Start(new ProcessStartInfo("import", "-window root \"" + Path.Combine(Path.GetTempPath(), "services-" + name + ".png") + "\"") { UseShellExecute = false }))
             {
                 p.WaitForExit(10000);
@@ -255,7 +256,6 @@ namespace ZENTANOR.Tests
                 // 手册本身是查看器能打开的 PDF
                 viewer.MyViewer.DocView.LocateAndOpen(manual);
                 Assert.Equal(manual, viewer.MyViewer.DocView.DocFileName());
-                WaitFor(() => false, 500);
                 Shot("manual");
             }
             finally

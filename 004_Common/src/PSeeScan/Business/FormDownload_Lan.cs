@@ -20,6 +20,6 @@ namespace ZENTANOR.ScanTool
         public const string CancelDownload = "确定要取消下载吗？";
         public const string MustMakeSureExist = "Update";
         public const string SetupFilePathFormat = "PSeeScanSetup_{0}.exe";
-        public const string DownMsgFormat = "{0} / {1} 字节";
+        public const string DownMsgFormat = "已下载 {0} / {1}";
     }
 }
