@@ -299,7 +299,7 @@ namespace ZENTANOR.Tests
                 Assert.Equal("DLL not load.", refused?.Message);
                 Assert.True(Get<SimpleButton>(form, "butGenerate").Enabled);
                 // 载入插件本身在这里也不行：kernel32 LoadLibrary 在 Linux 上不存在，插件也不在仓库中
-                Assert.ThrowsAny<Exception>(() => new FaultFunc().LoadDll("ZENTANOR.PseePlus.Plugin.dll"));
+                Assert.Throws<EntryPointNotFoundException>(() => new FaultFunc().LoadDll("ZENTANOR.PseePlus.Plugin.dll"));
             }
             finally
             {
