@@ -6,7 +6,7 @@ namespace DotNETViewerComponent
 {
     /// <summary>
     /// 应用程序设置：缓存 T_AppSetting 的一行（AppSettingService → SQLiteDataAccess），修改时写回数据库
-    /// 列表型设置以 '|' 分隔保存
+    /// 列表型设置以 '|' 分隔保存（打开历史用 FileOpenHistoryEntity 的 ';' 格式）
     /// </summary>
     public class AppSetting
     {
@@ -55,11 +55,11 @@ namespace DotNETViewerComponent
         }
 
         /// <summary>
-        /// 打开过的文件（最早的在前）
+        /// 打开过的文件（最早的在前；以 FileOpenHistoryEntity 的 ';' 格式保存）
         /// </summary>
         public List<string> FileOpenHistorys
         {
-            get { return Split(_data.FileOpenHistory); }
+            get { return FileOpenHistoryEntity.DerializableList(_data.FileOpenHistory); }
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace DotNETViewerComponent
             {
                 list.RemoveRange(0, list.Count - MaxHistoryCount);
             }
-            _data.FileOpenHistory = Join(list);
+            _data.FileOpenHistory = FileOpenHistoryEntity.Serializable(list);
             AppSettingService.UpdateFileOpenHistory(_data.FileOpenHistory);
         }
 
