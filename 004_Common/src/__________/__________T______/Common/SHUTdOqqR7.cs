@@ -1,8 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Text;
-
 namespace ZENTANOR.Common
 {
     /// <summary>
@@ -10,35 +5,11 @@ namespace ZENTANOR.Common
     /// </summary>
     internal static class SHUTdOqqR7
     {
-        private static Dictionary<int, string> table;
+        private static readonly ObfuscatedStringData data = new ObfuscatedStringData("SHUTdOqqR7.txt");
 
         internal static string Q4cPAlMUHc(int id)
         {
-            if (table == null)
-            {
-                Dictionary<int, string> t = new Dictionary<int, string>();
-                using (Stream stream = typeof(SHUTdOqqR7).Assembly.GetManifestResourceStream("SHUTdOqqR7.txt"))
-                using (StreamReader reader = new StreamReader(stream, Encoding.UTF8))
-                {
-                    string line;
-                    while ((line = reader.ReadLine()) != null)
-                    {
-                        int tab = line.IndexOf('\t');
-                        if (line.StartsWith("#") || tab < 0)
-                        {
-                            continue;
-                        }
-                        t[int.Parse(line.Substring(0, tab))] = line.Substring(tab + 1);
-                    }
-                }
-                table = t;
-            }
-            string value;
-            if (!table.TryGetValue(id, out value))
-            {
-                throw new KeyNotFoundException("SHUTdOqqR7: " + id);
-            }
-            return value;
+            return data.Get(id);
         }
     }
 }
