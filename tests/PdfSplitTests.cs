@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
@@ -204,79 +203,17 @@ namespace ZENTANOR.Tests
             }
         }
 
-        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(string name);
-        [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
-        [DllImport("libX11.so.6")] static extern int XFlush(IntPtr display);
-        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
-        [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
-
-        /// <summary>像用户那样按回车（X 测试扩展）</summary>
-        static void PressEnter(string display)
-        {
-            IntPtr d = XOpenDisplay(display);
-            byte key = XKeysymToKeycode(d, (IntPtr)0xff0d);
-            XTestFakeKeyEvent(d, key, true, IntPtr.Zero);
-            XTestFakeKeyEvent(d, key, false, IntPtr.Zero);
-            XFlush(d);
-            XCloseDisplay(d);
-        }
-
         [Fact]
         public void Start_RefusesWithoutLicence_ShowsMessageAndExits()
         {
             // 用户的启动方式：mono ZENTANOR.PDFSplit.exe；mono 的 trace 记下 MessageBox.Show 的文字和是否建了 MainForm
-            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENTANOR.PDFSplit.exe") + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true
-            };
-            psi.EnvironmentVariables["MONO_ENV_OPTIONS"] = "--trace=M:System.Windows.Forms.MessageBox:Show,M:ZENTANOR.PDFSplit.MainForm:.ctor";
-            // 程序在自己的 X 显示上启动：别的测试留下的窗口不抢走 Enter 键
-            string display = ":" + (150 + Process.GetCurrentProcess().Id % 100);
-            psi.EnvironmentVariables["DISPLAY"] = display;
-            var trace = new System.Text.StringBuilder();
-            var x = Process.Start(new ProcessStartInfo("Xvfb", display + " -screen 0 800x600x24 -nolisten tcp") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-            try
-            {
-            using (var p = StartAfterDisplay(x, psi))
-            {
-                p.OutputDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
-                p.ErrorDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
-                p.BeginOutputReadLine();
-                p.BeginErrorReadLine();
-                var clock = Stopwatch.StartNew();
-                while (!p.HasExited && clock.Elapsed < TimeSpan.FromSeconds(30))
-                {
-                    System.Threading.Thread.Sleep(500);
-                    lock (trace)
-                    {
-                        if (trace.ToString().Contains("ENTER: System.Windows.Forms.MessageBox:Show")) PressEnter(display);
-                    }
-                }
-                bool exited = p.WaitForExit(5000);
-                if (!exited) p.Kill();
-                p.WaitForExit();
-                string log;
-                lock (trace) log = trace.ToString();
-                Assert.True(exited, log);
-                Assert.Equal(0, p.ExitCode);
-                Assert.Contains("DllNotFoundException", log);
-                Assert.Contains("MessageBox:Show (string)([STRING:", log);
-                Assert.Contains(":Program failed to execute!])", log);
-                Assert.DoesNotContain("MainForm:.ctor", log);
-            }
-            }
-            finally
-            {
-                x.Kill();
-            }
-        }
-
-        static Process StartAfterDisplay(Process xvfb, ProcessStartInfo psi)
-        {
-            System.Threading.Thread.Sleep(1500);
-            return Process.Start(psi);
+            string log;
+            int exitCode = ProgramRunner.RunAnsweringMessageBox("ZENTANOR.PDFSplit.exe", "", "M:System.Windows.Forms.MessageBox:Show,M:ZENTANOR.PDFSplit.MainForm:.ctor", out log);
+            Assert.Equal(0, exitCode);
+            Assert.Contains("DllNotFoundException", log);
+            Assert.Contains("MessageBox:Show (string)([STRING:", log);
+            Assert.Contains(":Program failed to execute!])", log);
+            Assert.DoesNotContain("MainForm:.ctor", log);
         }
     }
 }

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DotNETViewerComponent;
 using PdfSharp.Drawing;
@@ -165,65 +164,16 @@ namespace ZENTANOR.Tests
             }
         }
 
-        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
-        [DllImport("libX11.so.6")] static extern int XFlush(IntPtr display);
-        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
-        [DllImport("libX11.so.6")] static extern int XDisplayWidth(IntPtr display, int screen);
-        [DllImport("libX11.so.6")] static extern int XDisplayHeight(IntPtr display, int screen);
-        [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
-        [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, IntPtr delay);
-
-        /// <summary>像用户那样把鼠标移到屏幕中间的消息框上按回车（X 测试扩展；没有窗口管理器时键盘跟随鼠标）</summary>
-        static void PressEnter()
-        {
-            IntPtr d = XOpenDisplay(IntPtr.Zero);
-            XTestFakeMotionEvent(d, 0, XDisplayWidth(d, 0) / 2, XDisplayHeight(d, 0) / 2, IntPtr.Zero);
-            byte key = XKeysymToKeycode(d, (IntPtr)0xff0d);
-            XTestFakeKeyEvent(d, key, true, IntPtr.Zero);
-            XTestFakeKeyEvent(d, key, false, IntPtr.Zero);
-            XFlush(d);
-            XCloseDisplay(d);
-        }
-
         [Fact]
         public void Start_RefusesWithoutLicence_ReportsAndExits()
         {
             // 用户的启动方式：mono ZENTANOR.PSeeScan.exe 文件；mono 的 trace 记下消息框的文字和是否建了主窗口
             string file = MakePdf(ProgramRunner.Dir("viewer"), "a.pdf", 1);
-            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENTANOR.PSeeScan.exe") + "\" \"" + file + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true
-            };
-            psi.EnvironmentVariables["MONO_ENV_OPTIONS"] = "--trace=M:System.Windows.Forms.MessageBox:Show,M:ZENTANOR.ScanTool.PDFViewer:.ctor";
-            var trace = new System.Text.StringBuilder();
-            using (var p = Process.Start(psi))
-            {
-                p.OutputDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
-                p.ErrorDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
-                p.BeginOutputReadLine();
-                p.BeginErrorReadLine();
-                var clock = Stopwatch.StartNew();
-                while (!p.HasExited && clock.Elapsed < TimeSpan.FromSeconds(30))
-                {
-                    System.Threading.Thread.Sleep(500);
-                    lock (trace)
-                    {
-                        if (trace.ToString().Contains("ENTER: System.Windows.Forms.MessageBox:Show")) PressEnter();
-                    }
-                }
-                bool exited = p.WaitForExit(5000);
-                if (!exited) p.Kill();
-                p.WaitForExit();
-                string log;
-                lock (trace) log = trace.ToString();
-                Assert.True(exited, log);
-                Assert.Equal(1, p.ExitCode);
-                Assert.Contains(":未能通过授权认证！]", log);
-                Assert.DoesNotContain("PDFViewer:.ctor", log);
-            }
+            string log;
+            int exitCode = ProgramRunner.RunAnsweringMessageBox("ZENTANOR.PSeeScan.exe", "\"" + file + "\"", "M:System.Windows.Forms.MessageBox:Show,M:ZENTANOR.ScanTool.PDFViewer:.ctor", out log);
+            Assert.Equal(1, exitCode);
+            Assert.Contains(":未能通过授权认证！]", log);
+            Assert.DoesNotContain("PDFViewer:.ctor", log);
         }
 
         [Fact]
