@@ -440,7 +440,7 @@ namespace ZENTANOR.Common.PSee
                 if (x == null && y == null) return 0;
                 if (x == null) return -1;
                 if (y == null) return 1;
-                return StrCmpLogicalW(x.ToString(), y.ToString());
+                return ZENTANOR.ComFunction.StrCmpLogicalW(x.ToString(), y.ToString());
             }
         }
 

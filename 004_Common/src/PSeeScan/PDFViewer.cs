@@ -31,7 +31,7 @@ using System.Net;
 
 namespace ZENTANOR.ScanTool
 {
-    public class PDFViewer : DevExpress.XtraBars.Ribbon.RibbonForm
+    public partial class PDFViewer : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         #region ============================================ 全局变量定义 ============================================
         private PSeeMainUcManager m_PSeeMainUcManager;//主界面UC
@@ -126,7 +126,7 @@ namespace ZENTANOR.ScanTool
         {
             InitializeComponent();
 
-            ThreadPool.RegisterWaitForSingleObject(AppSignal.ShowWindowEvent, ShowWindowCallback, null, -1, false);
+            m_ShowWindowWait = ThreadPool.RegisterWaitForSingleObject(AppSignal.ShowWindowEvent, ShowWindowCallback, null, -1, false);
 
 
             Name = Text = string.Format(StringTable.Get(14646), Text, PSeeComVariable.PSeeScanVersion);
@@ -1826,6 +1826,8 @@ namespace ZENTANOR.ScanTool
             {
                 components.Dispose();
             }
+
+            m_ShowWindowWait.Unregister(null);
 
             base.Dispose(disposing);
         }
