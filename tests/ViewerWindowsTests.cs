@@ -87,6 +87,7 @@ namespace ZENTANOR.Tests
         {
             ((IList)typeof(PDFViewer).GetField("pdfs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Clear();
             typeof(PDFViewer).GetField("isCreateCompare", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
+            ZENTANOR.Common.PSee.PSeeComVariable.MessageServerUrl = "http://127.0.0.1:9";
             AppSetting.Setting.RemoveOpenedDirectory();
             var viewer = new PDFViewer(false, files.Length == 0 ? null : files);
             viewer.Show();
@@ -209,6 +210,257 @@ namespace ZENTANOR.Tests
                 Assert.Empty(tabControl.TabPages);
                 Assert.Empty(AppSetting.Setting.OpendDirectorys);
                 Shot("folders-clear");
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+        }
+
+        static string Doc(PDFViewer v) => v.MyViewer.DocView.DocFileName();
+
+        static void Key(Form f, Keys key) => Call(f, "OnKeyDown", new KeyEventArgs(key));
+
+        [Fact]
+        public void History_RecordedOnExit_ReopenFromMenu_LastFileAtStart_DrawingLabelKey()
+        {
+            string dir = ProgramRunner.Dir("viewer-history");
+            string h1 = MakePdf(dir, "h1.pdf", 1), h2 = MakePdf(dir, "h2.pdf", 2), label = MakePdf(dir, "label.pdf", 1);
+            string gone = MakePdf(dir, "gone.pdf", 1);
+            PDFViewer viewer = Open(h1);
+            using (var dialogs = new Dialogs())
+            {
+                viewer.Close();                                               // 退出：确认后记下历史与最后打开的文件
+                Pump();
+                Assert.Contains("确定要退出扫图软件吗？", dialogs.Messages);
+            }
+            Assert.Equal(h1, AppSetting.Setting.FileOpenHistorys.Last());
+            Assert.Equal(h1, AppSetting.Setting.LastOpenFile);
+
+            AppSetting.Setting.AddFileOpenHistory(h2);
+            AppSetting.Setting.AddFileOpenHistory(gone);
+            File.Delete(gone);                                                // 历史里已删除的文件：菜单里不列
+            AppSetting.Setting.UpDateDrawingLabel(label);
+            DotNETViewerComponent.AppSettingService.UpdateIsOpenLastOpenFile("True");
+            typeof(AppSetting).GetField("_setting", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);  // 像重新启动那样重读设置
+            viewer = Open();
+            try
+            {
+                Assert.Equal(h1, Doc(viewer));                                // 启动时打开最后的文件
+                var menu = C<BarSubItem>(viewer, "barBtnHistoryMultiFunction");
+                menu.PerformClick();
+                string[] captions = menu.ItemLinks.Select(i => i.Caption).ToArray();
+                Assert.Equal(new[] { h2, h1 }, captions.Where(c => c.StartsWith(dir)));
+                menu.ItemLinks.Single(i => i.Caption == h2).PerformClick();
+                Pump();
+                Assert.Equal(h2, Doc(viewer));
+                Shot("history");
+
+                Key(viewer, Keys.Oemtilde);                                   // ~ 键打开图例
+                Pump();
+                Assert.Equal(label, Doc(viewer));
+                Key(viewer, Keys.Control | Keys.Tab);                         // Ctrl+Tab：历史里最后一个（图例除外）
+                Pump();
+                Assert.Equal(h2, Doc(viewer));
+            }
+            finally
+            {
+                DotNETViewerComponent.AppSettingService.UpdateIsOpenLastOpenFile("False");
+                typeof(AppSetting).GetField("_setting", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+                viewer.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Windows_NewCloseArrange()
+        {
+            string dir = ProgramRunner.Dir("viewer-windows");
+            PDFViewer main = Open(MakePdf(dir, "w.pdf", 1));
+            var pdfs = (List<PDFViewer>)typeof(PDFViewer).GetField("pdfs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            try
+            {
+                Click(main, "barNewWindow");
+                Pump();
+                Assert.Equal(2, pdfs.Count);
+                PDFViewer child = pdfs[1];
+                Assert.Equal("新窗口", child.Text);
+                Assert.True(child.Visible);
+                using (var dialogs = new Dialogs())
+                {
+                    Click(main, "barChildClose");                             // 主窗口：还有别的窗口时不关
+                    Pump();
+                    Assert.Equal(new[] { "请先关闭其他窗口！" }, dialogs.Messages);
+                    Assert.True(main.Visible);
+                }
+                Rectangle area = Screen.PrimaryScreen.WorkingArea;
+                Click(main, "barBtnX2Leveling");                              // 左右均分
+                Pump();
+                Assert.Equal(new[] { new Rectangle(0, 0, area.Width / 2, area.Height), new Rectangle(area.Width / 2, 0, area.Width / 2, area.Height) }, pdfs.Select(p => p.Bounds));
+                Shot("windows-leftright");
+                Click(main, "barBtnY2Leveling");                              // 上下均分
+                Pump();
+                Assert.Equal(new[] { new Rectangle(0, 0, area.Width, area.Height / 2), new Rectangle(0, area.Height / 2, area.Width, area.Height / 2) }, pdfs.Select(p => p.Bounds));
+                Shot("windows-updown");
+                Click(main, "barXLeftAndRight");                              // 层叠：每个错开 20
+                Pump();
+                Assert.Equal(pdfs[0].Location + new Size(20, -20), pdfs[1].Location);
+                Click(main, "barBtnX2UpAndDown");                             // 一个屏幕：第一个窗口铺满该屏
+                Pump();
+                // Xvfb 下没有窗口管理器，Mono 的最大化读回仍是 Normal：看它最大化前摆好的位置与大小
+                Assert.Equal(new Rectangle(Screen.PrimaryScreen.Bounds.Location, area.Size), pdfs[0].Bounds);
+                Shot("windows-screens");
+
+                Click(child, "barChildClose");                                // 关一个
+                Pump();
+                Assert.Equal(new[] { main }, pdfs);
+                Assert.False(child.Visible);
+                Click(main, "barNewWindow");
+                Click(main, "barNewWindow");
+                Pump();
+                Assert.Equal(3, pdfs.Count);
+                PDFViewer[] children = pdfs.Skip(1).ToArray();
+                Click(main, "barChildCloseAll");                              // 全关（主窗口留下）
+                Pump();
+                Assert.Equal(new[] { main }, pdfs);
+                Assert.All(children, c => Assert.False(c.Visible));
+            }
+            finally
+            {
+                foreach (PDFViewer p in pdfs.ToList()) p.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Toggles_EyeProtectFullScreenMultiThread_ChangeViewAndCaptions()
+        {
+            PDFViewer viewer = Open(MakePdf(ProgramRunner.Dir("viewer-toggles"), "t.pdf", 1));
+            try
+            {
+                DocumentView view = viewer.MyViewer.DocView;
+                Assert.True(Center(view).GetBrightness() < 0.2);              // 页中心是黑块
+                Click(viewer, "barBtnProtectEyeModel");                       // 护眼：颜色反转，黑块变亮
+                Pump();
+                Assert.Equal("退出护眼", C<BarItem>(viewer, "barBtnProtectEyeModel").Caption);
+                Assert.True(ZENTANOR.Common.PSee.PSeeComVariable.IsProtectedEyeMode);
+                Assert.True(Center(view).GetBrightness() > 0.8);
+                Shot("eye");
+                Click(viewer, "barBtnProtectEyeModel");
+                Pump();
+                Assert.Equal("护眼模式", C<BarItem>(viewer, "barBtnProtectEyeModel").Caption);
+                Assert.True(Center(view).GetBrightness() < 0.2);
+
+                var panel = (DevExpress.XtraBars.Docking.DockPanel)viewer.DockPanelFolderTabControl.Parent.Parent;
+                Click(viewer, "barBtnFullScreen");                            // 全屏：最大化，文件夹面板自动隐藏
+                Pump();
+                Assert.Equal("退出全屏", C<BarItem>(viewer, "barBtnFullScreen").Caption);
+                Assert.Equal(FormWindowState.Normal, C<FormWindowState>(viewer, "SaveBeforeMaxWindow"));   // 退出时恢复的状态
+                Assert.Equal(DevExpress.XtraBars.Docking.DockVisibility.AutoHide, panel.Visibility);
+                Shot("fullscreen");
+                Click(viewer, "barBtnFullScreen");
+                Pump();
+                Assert.Equal("全屏", C<BarItem>(viewer, "barBtnFullScreen").Caption);
+                Assert.Equal(FormWindowState.Normal, viewer.WindowState);
+                Assert.Equal(DevExpress.XtraBars.Docking.DockVisibility.Visible, panel.Visibility);
+
+                Click(viewer, "barBtnMulti");
+                Assert.Equal("关闭多线程", C<BarItem>(viewer, "barBtnMulti").Caption);
+                Assert.True(ZENTANOR.Common.PSee.PSeeComVariable.IsMultiThread);
+                Click(viewer, "barBtnMulti");
+                Assert.Equal("开启多线程", C<BarItem>(viewer, "barBtnMulti").Caption);
+                Assert.False(ZENTANOR.Common.PSee.PSeeComVariable.IsMultiThread);
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+        }
+
+        static Color Center(Control view)
+        {
+            using (var bmp = new Bitmap(view.Width, view.Height))
+            {
+                view.DrawToBitmap(bmp, new Rectangle(0, 0, view.Width, view.Height));
+                return bmp.GetPixel(view.Width / 2, view.Height / 2);
+            }
+        }
+
+        [Fact]
+        public void MergeAndSplit_FromViewer_OpenOnTheRightFiles()
+        {
+            string dir = ProgramRunner.Dir("viewer-merge");
+            string m1 = MakePdf(dir, "m1.pdf", 2), m2 = MakePdf(dir, "m2.pdf", 1), m10 = MakePdf(dir, "m10.pdf", 3);
+            PDFViewer viewer = Open(dir);
+            try
+            {
+                var seen = new List<string>();
+                using (var dialogs = new Dialogs())
+                using (OnForm(f =>
+                {
+                    if (f is ZENTANOR.PDFMerge.IText5.MainForm)
+                    {
+                        seen.Add("merge:" + string.Join(",", C<DataGridView>(f, "catalogGridView").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value)));
+                        f.Close();
+                    }
+                    else if (f is ZENTANOR.PDFSplit.MainForm split)
+                    {
+                        seen.Add("split:" + C<TextBox>(f, "txtFilename").Text + ":" + split.pdfPageCount);
+                        f.Close();
+                    }
+                }))
+                {
+                    Click(viewer, "barBtnVirtualMerge");                      // 工具栏“PDF组合”：当前文件夹的全部 PDF
+                    Pump();
+                    TreeList tree = Tree(Tabs(viewer).SelectedTabPage);
+                    tree.Items[1].Selected = true;
+                    TreeMenu(tree, 2, "PDF组合");                             // 右键“PDF组合”：选中的几个
+                    Pump();
+                    TreeMenu(tree, 2, "PDF拆分");                             // 右键“PDF拆分”：点中的文件
+                    Pump();
+                    TreeMenu(tree, 1, "PDF拆分");                             // 只有一页：提示，不开拆分窗口
+                    Pump();
+                    Assert.Equal(new[] { "PDF文件页数不足，无法拆分！" }, dialogs.Messages);
+                    Click(viewer, "barBtnVirtualTrim");                       // 工具栏“PDF拆分”：空的拆分窗口
+                    Pump();
+                }
+                Assert.Equal(new[] { "merge:m1.pdf,m2.pdf,m10.pdf", "merge:m2.pdf,m10.pdf", "split:m10.pdf:3", "split::0" }, seen);
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SecondStart_HandsItsFilesToTheRunningWindow()
+        {
+            string dir = ProgramRunner.Dir("viewer-second");
+            string f1 = MakePdf(dir, "s1.pdf", 1), f2 = MakePdf(dir, "s2.pdf", 2);
+            string sub = Directory.CreateDirectory(Path.Combine(dir, "sub")).FullName;
+            MakePdf(sub, "in.pdf", 1);
+            PDFViewer viewer = Open();
+            string list = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PSeeScan", "OpenFiles.tmp");
+            Directory.CreateDirectory(Path.GetDirectoryName(list));
+            try
+            {
+                using (var dialogs = new Dialogs())
+                {
+                    // 第二次启动写下要打开的路径（每行一个）并置位信号；运行中的窗口读出、清空、打开、最大化
+                    File.WriteAllLines(list, new[] { sub, f1, f2 }, Encoding.UTF8);
+                    AppSignal.ShowWindowEvent.Set();
+                    Pump(2000);
+                    Assert.Empty(dialogs.Messages);
+                    Assert.Equal(f1, Doc(viewer));
+                    Assert.Equal(0, new FileInfo(list).Length);
+                    Assert.Contains(Tabs(viewer).TabPages, t => t.TooltipTitle == sub);
+                    Assert.Equal(new[] { "s1.pdf", "s2.pdf" }, Names(Tabs(viewer).TabPages.Single(t => t.Text == Id(321750))));
+                    Shot("second-start");
+
+                    File.WriteAllLines(list, new[] { Path.Combine(dir, "missing.pdf") }, Encoding.UTF8);   // 不存在的路径：提示
+                    AppSignal.ShowWindowEvent.Set();
+                    Pump(2000);
+                    Assert.Equal(new[] { "文件或文件夹不存在！" }, dialogs.Messages);
+                    Assert.Equal(f1, Doc(viewer));
+                }
             }
             finally
             {
