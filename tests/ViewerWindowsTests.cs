@@ -259,7 +259,15 @@ namespace ZENTANOR.Tests
                 Key(viewer, Keys.Oemtilde);                                   // ~ 键打开图例
                 Pump();
                 Assert.Equal(label, Doc(viewer));
-                Key(viewer, Keys.Control | Keys.Tab);                         // Ctrl+Tab：历史里最后一个（图例除外）
+                using (var dialogs = new Dialogs())
+                {
+                    Key(viewer, Keys.Control | Keys.Tab);                     // Ctrl+Tab：历史里最后一个（图例除外）是已删除的文件：提示
+                    Pump();
+                    Assert.Single(dialogs.Messages);
+                    Assert.Equal(label, Doc(viewer));
+                }
+                AppSetting.Setting.AddFileOpenHistory(h2);
+                Key(viewer, Keys.Control | Keys.Tab);
                 Pump();
                 Assert.Equal(h2, Doc(viewer));
             }
