@@ -475,5 +475,92 @@ namespace ZENTANOR.Tests
                 viewer.Dispose();
             }
         }
+
+        /// <summary>
+        /// 没有打印机时 Mono 的 PrintDocument.Print 取纸张就抛异常：控制器在开始时取消作业，
+        /// 测试再按页触发该文档的 PrintPage，纸面是一张位图；记下每页纸上的深色像素
+        /// </summary>
+        sealed class BitmapPrintController : System.Drawing.Printing.PrintController
+        {
+            public readonly List<int> DarkPerPage = new List<int>();
+            System.Drawing.Printing.PrintDocument started;
+
+            public override void OnStartPrint(System.Drawing.Printing.PrintDocument document, System.Drawing.Printing.PrintEventArgs e)
+            {
+                started = document;
+                e.Cancel = true;
+            }
+
+            public void PrintPages()
+            {
+                bool more = true;
+                while (more && DarkPerPage.Count < 10)
+                {
+                    var ps = new System.Drawing.Printing.PageSettings();
+                    typeof(System.Drawing.Printing.PageSettings).GetField("printableArea", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(ps, new RectangleF(0, 0, 827, 1169));
+                    using (var bmp = new Bitmap(827, 1169))
+                    using (Graphics g = Graphics.FromImage(bmp))
+                    {
+                        g.Clear(Color.White);
+                        var e = new System.Drawing.Printing.PrintPageEventArgs(g, new Rectangle(0, 0, 827, 1169), new Rectangle(0, 0, 827, 1169), ps);
+                        Call(started, "OnPrintPage", e);
+                        more = e.HasMorePages;
+                        int dark = 0;
+                        for (int x = 0; x < bmp.Width; x += 5)
+                            for (int y = 0; y < bmp.Height; y += 5)
+                                if (bmp.GetPixel(x, y).GetBrightness() < 0.2) dark++;
+                        DarkPerPage.Add(dark);
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void TreeMenu_RefreshDrawingLabelPrint()
+        {
+            string dir = ProgramRunner.Dir("viewer-treemenu");
+            string p1 = MakePdf(dir, "p1.pdf", 3);
+            PDFViewer viewer = Open(dir);
+            try
+            {
+                TreeList tree = Tree(Tabs(viewer).SelectedTabPage);
+                string p0 = MakePdf(dir, "p0.pdf", 1);
+                TreeMenu(tree, 0, "刷新");                                    // 刷新：新加的文件列出
+                Pump();
+                Assert.Equal(new[] { "p0.pdf", "p1.pdf" }, Names(Tabs(viewer).SelectedTabPage));
+                TreeMenu(tree, 1, "设为图例");
+                Assert.Equal(p1, AppSetting.Setting.DrawingLabel);
+
+                using (var dialogs = new Dialogs())
+                {
+                    Click(viewer, "barBtnPrinter");                           // 还没打开文件就打印：提示
+                    Assert.Equal(new[] { "请先打开要打印的PDF文件！" }, dialogs.Messages);
+                }
+                var printer = new BitmapPrintController();
+                var seen = new List<string>();
+                using (var dialogs = new Dialogs())
+                using (OnForm(f =>
+                {
+                    if (f.GetType().Name == "DialogForm" && FormDriver.Field(f, "owner") is PrintDialog pd)
+                    {
+                        seen.Add(pd.Document.PrinterSettings.FromPage + "-" + pd.Document.PrinterSettings.ToPage);
+                        pd.Document.PrintController = printer;                // 打印到位图
+                        f.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                    }
+                }))
+                {
+                    TreeMenu(tree, 1, "打印");
+                    Pump();
+                }
+                Assert.Equal(new[] { "1-3" }, seen);
+                printer.PrintPages();
+                Assert.Equal(3, printer.DarkPerPage.Count);
+                Assert.All(printer.DarkPerPage, d => Assert.True(d > 1000, string.Join(",", printer.DarkPerPage)));
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+        }
     }
 }
