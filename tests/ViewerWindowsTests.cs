@@ -562,5 +562,62 @@ namespace ZENTANOR.Tests
                 viewer.Dispose();
             }
         }
+
+        [Fact]
+        public void Compare_SyncedScrollKeysZoom_OverlayLeavesOnEsc()
+        {
+            string dir = ProgramRunner.Dir("viewer-compare");
+            string a = MakePdf(dir, "a.pdf", 5), b = MakePdf(dir, "b.pdf", 5);
+            PDFViewer main = Open(a);
+            var pdfs = (List<PDFViewer>)typeof(PDFViewer).GetField("pdfs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            try
+            {
+                Click(main, "barNewWindow");
+                PDFViewer child = pdfs[1];
+                child.OpenFile(b);
+                Pump();
+                DocumentView mv = main.MyViewer.DocView, cv = child.MyViewer.DocView;
+                Click(main, "barBtnRelativeComparison");                      // 相对比较：两个窗口的按钮都变“退出比较”
+                Assert.Equal(new[] { "退出比较", "退出比较" }, pdfs.Select(p => C<BarItem>(p, "barBtnRelativeComparison").Caption));
+                Call(mv, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 50, 50, -240));
+                Pump();
+                Assert.True(mv.AutoScrollPosition.Y < 0);
+                Assert.Equal(mv.AutoScrollPosition.Y, cv.AutoScrollPosition.Y);                // 另一个窗口跟着滚
+                Call(mv, "OnKeyDown", new KeyEventArgs(Keys.End));
+                Pump();
+                Assert.Equal(4, cv.CurrentPage);                               // 按键也跟着
+                double zoom = cv.Zoom;
+                Click(main, "barBtnViewZoomIn");                               // 放大：每个窗口都放大
+                Pump();
+                Assert.True(cv.Zoom > zoom && mv.Zoom > zoom);
+                Shot("compare");
+                Click(main, "barBtnRelativeComparison");
+                Assert.Equal(new[] { "相对比较", "相对比较" }, pdfs.Select(p => C<BarItem>(p, "barBtnRelativeComparison").Caption));
+                Call(mv, "OnKeyDown", new KeyEventArgs(Keys.Home));           // 退出比较后不再跟随
+                Pump();
+                Assert.Equal(0, mv.CurrentPage);
+                Assert.Equal(4, cv.CurrentPage);
+
+                using (var dialogs = new Dialogs { OpenFile = b })
+                {
+                    Click(main, "barBtnFileOverlap");                         // 叠加比较：半透明的 b 盖在 a 上
+                    Pump(1500);
+                }
+                var overlay = C<OverlayForm>(main, "_pdfOverlay");
+                Assert.Equal("退出叠加", C<BarItem>(main, "barBtnFileOverlap").Caption);
+                Assert.Equal(0.5, overlay.Opacity);
+                Assert.Equal(b, overlay.MyViewer.DocView.DocFileName());
+                Shot("overlay");
+                Call(overlay, "OnKeyUp", new KeyEventArgs(Keys.Escape));      // Esc 退出叠加
+                Pump();
+                Assert.Equal("叠加比较", C<BarItem>(main, "barBtnFileOverlap").Caption);
+                Assert.Null(C<OverlayForm>(main, "_pdfOverlay"));
+                Assert.True(overlay.IsDisposed || !overlay.Visible);
+            }
+            finally
+            {
+                foreach (PDFViewer p in pdfs.ToList()) p.Dispose();
+            }
+        }
     }
 }
