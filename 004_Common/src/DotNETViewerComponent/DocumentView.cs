@@ -375,6 +375,8 @@ namespace DotNETViewerComponent
                 TileManager.DrawPage(e.Graphics, i, r, e.ClipRectangle);
                 e.Graphics.DrawRectangle(Pens.Black, r.X - 1, r.Y - 1, r.Width + 1, r.Height + 1);
             }
+            DrawSearchRects(e.Graphics);
+            DrawMainViewFrame(e.Graphics);
         }
 
         protected override void OnResize(EventArgs e)
