@@ -633,6 +633,7 @@ namespace DotNETViewerComponent
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             InvokeMouseWheel(e);
+            MouseWheel?.Invoke(this, e);
             if (e is HandledMouseEventArgs)
             {
                 ((HandledMouseEventArgs)e).Handled = true;
