@@ -5,7 +5,7 @@ using PdfSharp.Pdf.Advanced;
 
 namespace Datalogics.PDFL
 {
-    public class Annotation
+    public partial class Annotation
     {
         internal readonly Page Page;
         internal readonly PdfDictionary Dict;
@@ -33,7 +33,7 @@ namespace Datalogics.PDFL
 
         internal static Annotation Wrap(Page page, PdfDictionary dict)
         {
-            return dict.Elements.GetName("/Subtype") == "/Link" ? new LinkAnnotation(page, dict) : new Annotation(page, dict);
+            return dict.Elements.GetName("/Subtype") == "/Link" ? new LinkAnnotation(page, dict) : Typed(page, dict);
         }
 
         public string Subtype => Dict.Elements.GetName("/Subtype").TrimStart('/');

@@ -12,7 +12,7 @@ namespace DotNETViewerComponent
     /// PDF 文档视图：打开 ZentanorPDFDocument，页面自上而下连续排版，经 TileManager 绘制；
     /// 滚动、缩放、适应、旋转、跟踪当前页，鼠标和按键交给当前的 ViewMode
     /// </summary>
-    public class DocumentView : ScrollableControl
+    public partial class DocumentView : ScrollableControl
     {
         public delegate void DelegateCreateSign(PointF point);
         public delegate void TestFunction();
@@ -275,8 +275,6 @@ namespace DotNETViewerComponent
         public int Rotation { get; private set; }
 
         public ZENTANOR.Common.PSee.RightMenuType RightMenuType { get; set; }
-
-        public ApplicationFunctionMode FunctionMode { get; set; }
 
         public bool IsSerchRectDraw { get; set; }
 

@@ -1,40 +1,46 @@
 using System;
-using System.Collections.Generic;
+using ZENTANOR.Common.UndoLibrary;
 
 namespace DotNETViewerComponent
 {
     /// <summary>
-    /// 撤销/重做栈：每个命令是一对（做、撤）动作
+    /// 批注编辑的撤销/重做栈，交给 UndoRedoManager：每个命令是一对（做、撤）动作，
+    /// 执行撤销时登记其反向命令（进入重做栈），执行重做时同样登记回撤销栈
     /// </summary>
     public class EditCommandStack
     {
-        private readonly Stack<KeyValuePair<Action, Action>> _undo = new Stack<KeyValuePair<Action, Action>>();
-        private readonly Stack<KeyValuePair<Action, Action>> _redo = new Stack<KeyValuePair<Action, Action>>();
+        private readonly UndoRedoManager _manager = new UndoRedoManager();
 
         public bool CanUndo
         {
-            get { return _undo.Count > 0; }
+            get { return _manager.HasUndoOperations; }
         }
 
         public bool CanRedo
         {
-            get { return _redo.Count > 0; }
+            get { return _manager.HasRedoOperations; }
         }
 
         public void Execute(Action doAction, Action undoAction)
         {
             doAction();
-            _undo.Push(new KeyValuePair<Action, Action>(doAction, undoAction));
-            _redo.Clear();
+            Register(doAction, undoAction);
+        }
+
+        private void Register(Action doAction, Action undoAction)
+        {
+            _manager.Push<Action>(a =>
+            {
+                undoAction();
+                Register(undoAction, doAction);
+            }, doAction, "edit");
         }
 
         public void Undo()
         {
             if (CanUndo)
             {
-                KeyValuePair<Action, Action> command = _undo.Pop();
-                command.Value();
-                _redo.Push(command);
+                _manager.Undo();
             }
         }
 
@@ -42,9 +48,7 @@ namespace DotNETViewerComponent
         {
             if (CanRedo)
             {
-                KeyValuePair<Action, Action> command = _redo.Pop();
-                command.Key();
-                _undo.Push(command);
+                _manager.Redo();
             }
         }
     }

@@ -156,7 +156,7 @@ namespace ZENTANOR.Common.PSee
             if (targetDataAccess != null && appSettingSqlDataAccess != null)
             {
                 targetDataAccess.ExecuteSql(@"CREATE TABLE [T_BuiltInStandard] ([GUID] nvarchar(50) NOT NULL,[Standard] nvarchar(33)COLLATE NOCASE)");
-                targetDataAccess.ExecuteSql(@"CREATE TABLE [T_KnowledgeLibrary] ([GUID] nvarchar(50) NOT NULL,[TitleName] nvarchar(50),[GuiFan] nvarchar(500),[TiaoCi] nvarchar(33),[Content] nvarchar(500),[Rtf] text,[DarwingNmae] nvarchar(50),[DataType] nvarchar(200),[TitleGuId] nvarchar(50))");
+                targetDataAccess.ExecuteSql(@"CREATE TABLE [T_KnowledgeLibrary] ([GUID] nvarchar(50) NOT NULL,[TitleName] nvarchar(50),[GuiFan] nvarchar(500),[TiaoCi] nvarchar(33),[Content] nvarchar(500),[Rtf] text,[DarwingNmae] nvarchar(50),[DataType] nvarchar(200),[TitleGuId] nvarchar(50),[IsLocking] INTEGER)");
 
                 targetDataAccess.Dispose();
 
@@ -201,7 +201,7 @@ namespace ZENTANOR.Common.PSee
                                 {
                                     commentTitleType = CommentTitleType.BuiltInTitle;
                                 }
-                                string strSql = string.Format(@"INSERT INTO T_AnnotationTitle (GUID,TitelName,TitleNumber,DataOrder,CommentTitleType) VALUES ('{0}','{1}','{2}',{3},{4})", new object[] { PubMethod.GuidTo16String(), EscapeSqlText(str), StringOperate.IntToChinese(i + 1), (int)commentTitleType, i });
+                                string strSql = string.Format(@"INSERT INTO T_AnnotationTitle (GUID,TitelName,TitleNumber,CommentTitleType,DataOrder) VALUES ('{0}','{1}','{2}',{3},{4})", new object[] { PubMethod.GuidTo16String(), EscapeSqlText(str), StringOperate.IntToChinese(i + 1), (int)commentTitleType, i });
                                 targetDataAccess.ExecuteSql(strSql);
                                 i++;
                             }
@@ -778,7 +778,7 @@ namespace ZENTANOR.Common.PSee
                 ZentanorDataAccess targetDataAccess = ZentanorDataAccess(PseeDbType.KnowledgeBase);
                 if (targetDataAccess != null)
                 {
-                    string strSql = string.Format(@"UPDATE T_KnowledgeLibrary set IsLocking={0} WHERE GUID='{1}'", isLocking, EscapeSqlText(strGuId));
+                    string strSql = string.Format(@"UPDATE T_KnowledgeLibrary set IsLocking={0} WHERE GUID IN ('{1}')", isLocking, EscapeSqlText(strGuId).Replace(",", "','"));
                     targetDataAccess.ExecuteSql(strSql);
                     targetDataAccess.Dispose();
                     return true;
@@ -843,7 +843,7 @@ namespace ZENTANOR.Common.PSee
                 ZentanorDataAccess targetDataAccess = ZentanorDataAccess(PseeDbType.KnowledgeBase);
                 if (targetDataAccess != null)
                 {
-                    string strSql = string.Format(@"DELETE FROM T_KnowledgeLibrary WHERE GUID='{0}'", EscapeSqlText(strGuId));
+                    string strSql = string.Format(@"DELETE FROM T_KnowledgeLibrary WHERE GUID IN ('{0}')", EscapeSqlText(strGuId).Replace(",", "','"));
                     targetDataAccess.ExecuteSql(strSql);
                     targetDataAccess.Dispose();
                     return true;
@@ -893,7 +893,7 @@ namespace ZENTANOR.Common.PSee
                 ZentanorDataAccess targetDataAccess = ZentanorDataAccess(PseeDbType.KnowledgeBase);
                 if (targetDataAccess != null)
                 {
-                    string strSql = string.Format(@"DELETE FROM T_BuiltInStandard WHERE GUID='{0}'", EscapeSqlText(strGuId));
+                    string strSql = string.Format(@"DELETE FROM T_BuiltInStandard WHERE GUID IN ('{0}')", EscapeSqlText(strGuId).Replace(",", "','"));
                     targetDataAccess.ExecuteSql(strSql);
                     targetDataAccess.Dispose();
                     return true;
@@ -1023,11 +1023,11 @@ namespace ZENTANOR.Common.PSee
                     string strSql = string.Empty;
                     if (!string.IsNullOrEmpty(strDataOrder))
                     {
-                        strSql = string.Format(@"INSERT INTO T_AnnotationTitle (GUID,TitelName,TitleNumber,DataOrder,CommentTitleType) VALUES ('{0}','{1}','{2}',{3}, {4})", new object[] { PubMethod.GuidTo16String(), EscapeSqlText(titelName), EscapeSqlText(strTitleNumber), 1, strDataOrder });
+                        strSql = string.Format(@"INSERT INTO T_AnnotationTitle (GUID,TitelName,TitleNumber,CommentTitleType,DataOrder) VALUES ('{0}','{1}','{2}',{3}, {4})", new object[] { PubMethod.GuidTo16String(), EscapeSqlText(titelName), EscapeSqlText(strTitleNumber), 1, strDataOrder });
                     }
                     else
                     {
-                        strSql = string.Format(@"INSERT INTO T_AnnotationTitle (GUID,TitelName,TitleNumber,DataOrder,CommentTitleType) VALUES ('{0}','{1}','{2}',{3}, ((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1))", new object[] { PubMethod.GuidTo16String(), EscapeSqlText(titelName), EscapeSqlText(strTitleNumber), 1 });
+                        strSql = string.Format(@"INSERT INTO T_AnnotationTitle (GUID,TitelName,TitleNumber,CommentTitleType,DataOrder) VALUES ('{0}','{1}','{2}',{3}, ((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1))", new object[] { PubMethod.GuidTo16String(), EscapeSqlText(titelName), EscapeSqlText(strTitleNumber), 1 });
                     }
 
                     strSql += "; UPDATE T_AnnotationTitle SET DataOrder='((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1)' WHERE TitelName='未知'";
@@ -1103,7 +1103,7 @@ namespace ZENTANOR.Common.PSee
                 ZentanorDataAccess targetDataAccess = ZentanorDataAccess(PseeDbType.AnnotationDatabase);
                 if (targetDataAccess != null)
                 {
-                    targetDataAccess.ExecuteSql(string.Format(@"UPDATE T_AnnotationTitle set TitelName='{0}',TitleNumber='{1}',DataOrder={2} WHERE GUID='{3}'", new object[] { EscapeSqlText(strPresentTitelName), EscapeSqlText(strTitleNumber), strDataOrder, EscapeSqlText(strGuId) }) + " UPDATE T_AnnotationTitle SET DataOrder='((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1)' WHERE TitelName='未知'");
+                    targetDataAccess.ExecuteSql(string.Format(@"UPDATE T_AnnotationTitle set TitelName='{0}',TitleNumber='{1}',DataOrder={2} WHERE GUID='{3}'", new object[] { EscapeSqlText(strPresentTitelName), EscapeSqlText(strTitleNumber), strDataOrder, EscapeSqlText(strGuId) }) + "; UPDATE T_AnnotationTitle SET DataOrder='((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1)' WHERE TitelName='未知'");
 
                     if (strPresentTitelName != titelNameUsedBefore)
                     {
@@ -1333,8 +1333,8 @@ namespace ZENTANOR.Common.PSee
 
                     if (targetDataAccess != null)
                     {
-                        targetDataTabless[0] = targetDataAccess.GetDataTable(@"SELECT * from T_Annotation");
-                        targetDataTabless[1] = targetDataAccess.GetDataTable(@"SELECT * from T_AnnotationTitle");
+                        targetDataTabless[0] = targetDataAccess.GetDataTable(@"SELECT * from T_AnnotationTitle");
+                        targetDataTabless[1] = targetDataAccess.GetDataTable(@"SELECT * from T_Annotation");
                         targetDataTabless[2] = targetDataAccess.GetDataTable(@"SELECT * from T_AnnotationStartAndStop");
                         targetDataAccess.Dispose();
                         return targetDataTabless;

@@ -66,9 +66,9 @@ namespace DotNETViewerComponent
         public static class Properties
         {
             public static readonly string GuId = "GuId";
-            public static readonly string TitleName = "TitleName";
+            public static readonly string TitleName = "TitelName";
             public static readonly string TitleNumber = "TitleNumber";
-            public static readonly string TitleType = "TitleType";
+            public static readonly string TitleType = "CommentTitleType";
             public static readonly string DataOrder = "DataOrder";
         }
     }

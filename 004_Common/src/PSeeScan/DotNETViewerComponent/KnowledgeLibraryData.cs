@@ -125,7 +125,7 @@ namespace DotNETViewerComponent
             /// <summary>
             /// 图纸名称
             /// </summary>
-            public static readonly string DarwingName = "DarwingName";
+            public static readonly string DarwingName = "DarwingNmae";
             /// <summary>
             /// 数据类型 1为目录数据
             /// </summary>

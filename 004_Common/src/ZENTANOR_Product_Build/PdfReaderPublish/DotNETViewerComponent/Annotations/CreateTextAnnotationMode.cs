@@ -1,10 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using ZENTANOR.Common.Interface.ElectronInterface;
 using Datalogics.PDFL;
-using ZENTANOR.Common.DOC;
-using ZentaNorKernal;
-using ZentaNorKernal.Interface;
+using Point = System.Drawing.Point;
 using ZENTANOR.Common.PSee;
 using ZENTANOR.Common.Shared;
 

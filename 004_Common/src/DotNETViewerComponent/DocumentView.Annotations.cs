@@ -1,0 +1,207 @@
+using System.Collections.Generic;
+using System.Linq;
+using PDFL = Datalogics.PDFL;
+
+namespace DotNETViewerComponent
+{
+    /// <summary>
+    /// 文档视图的批注部分：功能方式与鼠标方式的对应、当前编辑页的批注编辑器、建、删、变换批注（可撤销）
+    /// </summary>
+    public partial class DocumentView
+    {
+        private ApplicationFunctionMode _functionMode;
+        private Dictionary<int, BaseAnnotationEditor> _editors;
+        private int _editorsPage = -1;
+        private PDFL.Rect _checkPointRect;
+
+        /// <summary>
+        /// 功能方式：建批注方式按 SetCreateAnnotationMode 给的类型选创建方式，其余回到默认（平移）方式
+        /// </summary>
+        public ApplicationFunctionMode FunctionMode
+        {
+            get { return _functionMode; }
+            set
+            {
+                _functionMode = value;
+                if (value == ApplicationFunctionMode.AnnotationShapeCreateMode)
+                {
+                    string subtype = _defaultProps.Subtype;
+                    ViewMode = subtype == ZentanorAnnotWidgetTypeNames.FreeText ? new CreateTextAnnotationMode(this, subtype) : new CreateAnnotationMode(this, subtype);
+                }
+                else
+                {
+                    ViewMode = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 文档允许修改时才能编辑批注
+        /// </summary>
+        public bool EditPermission
+        {
+            get { return Document != null && Document.PermRequest(PDFL.PermissionRequestOperation.Modify); }
+        }
+
+        public bool IsBridView { get; set; }
+
+        public BaseAnnotationEditor HoverAnnotation { get; set; }
+
+        /// <summary>
+        /// 当前编辑页每个批注（按序号）的编辑器
+        /// </summary>
+        public Dictionary<int, BaseAnnotationEditor> EditAnnotations
+        {
+            get { return Document == null || EditPage < 0 ? null : EditorsOf(EditPage); }
+        }
+
+        private Dictionary<int, BaseAnnotationEditor> EditorsOf(int pageNum)
+        {
+            if (_editors == null || _editorsPage != pageNum)
+            {
+                PDFL.Page page = Document.GetPage(pageNum);
+                _editors = Enumerable.Range(0, page.NumAnnotations).ToDictionary(i => i, i => BaseAnnotationEditor.Create(page.GetAnnotation(i), page, i));
+                _editorsPage = pageNum;
+            }
+            return _editors;
+        }
+
+        /// <summary>
+        /// 批注改动后：编辑器重建、页面重画、文档标为已改
+        /// </summary>
+        private void AnnotationsChanged()
+        {
+            _editors = null;
+            IsDocumentChanged = true;
+            TileManager.InvalidateCache();
+            Invalidate();
+        }
+
+        /// <summary>
+        /// 按属性在页上建批注并选中它（撤销即删去）
+        /// </summary>
+        public BaseAnnotationEditor CreateAnnotation(int pageNum, AnnotationProperties props)
+        {
+            int index = -1;
+            CommandStack.Execute(() =>
+            {
+                PDFL.Page page = Document.GetPage(pageNum);
+                AnnotationFactory.CreateAnnotation(Document, page, page.NumAnnotations, props);
+                index = page.NumAnnotations - 1;
+                AnnotationsChanged();
+            }, () =>
+            {
+                Document.GetPage(pageNum).RemoveAnnotation(index);
+                ActiveAnnotation = null;
+                AnnotationsChanged();
+            });
+            EditPage = pageNum;
+            ActiveAnnotation = EditorsOf(pageNum)[index];
+            return ActiveAnnotation;
+        }
+
+        /// <summary>
+        /// 删去选中的批注（撤销即按原属性重建在原位置之后）
+        /// </summary>
+        public void DeleteAnnotation()
+        {
+            BaseAnnotationEditor editor = ActiveAnnotation;
+            if (editor == null)
+            {
+                return;
+            }
+            int pageNum = editor.Page.PageNumber;
+            int index = editor.Index;
+            AnnotationProperties props = editor.Properties;
+            CommandStack.Execute(() =>
+            {
+                Document.GetPage(pageNum).RemoveAnnotation(index);
+                ActiveAnnotation = null;
+                AnnotationsChanged();
+            }, () =>
+            {
+                PDFL.Page page = Document.GetPage(pageNum);
+                AnnotationFactory.CreateAnnotation(Document, page, page.NumAnnotations, props);
+                index = page.NumAnnotations - 1;
+                AnnotationsChanged();
+            });
+        }
+
+        private void KeepCheckPoint()
+        {
+            if (_checkPointRect == null && ActiveAnnotation != null)
+            {
+                PDFL.Rect r = ActiveAnnotation.Properties.BoundingRect;
+                _checkPointRect = new PDFL.Rect(r.LLx, r.LLy, r.URx, r.URy);
+            }
+        }
+
+        /// <summary>
+        /// 平移/变换选中的批注（拖动中；EditCheckPoint 时记入撤销栈）
+        /// </summary>
+        public void TransformAnnotation(PDFL.Matrix matrix)
+        {
+            KeepCheckPoint();
+            ActiveAnnotation.Transform(matrix);
+            TileManager.InvalidateCache();
+            Invalidate();
+        }
+
+        /// <summary>
+        /// 拉动选中批注的控制点
+        /// </summary>
+        public GuideRect MoveGuide(GuideRect guide, PDFL.Point position)
+        {
+            KeepCheckPoint();
+            GuideRect moved = ActiveAnnotation.MoveGuide(guide, position);
+            TileManager.InvalidateCache();
+            Invalidate();
+            return moved;
+        }
+
+        private static PDFL.Matrix RectToRect(PDFL.Rect from, PDFL.Rect to)
+        {
+            return new PDFL.Matrix().Translate(to.LLx, to.LLy).Scale(to.Width / from.Width, to.Height / from.Height).Translate(-from.LLx, -from.LLy);
+        }
+
+        /// <summary>
+        /// 一次拖动（平移或缩放）结束：记为一个可撤销的命令
+        /// </summary>
+        public void EditCheckPoint()
+        {
+            if (_checkPointRect == null || ActiveAnnotation == null)
+            {
+                _checkPointRect = null;
+                return;
+            }
+            PDFL.Rect before = _checkPointRect;
+            PDFL.Rect after = ActiveAnnotation.Properties.BoundingRect;
+            _checkPointRect = null;
+            int pageNum = ActiveAnnotation.Page.PageNumber;
+            int index = ActiveAnnotation.Index;
+            bool done = false;
+            CommandStack.Execute(() =>
+            {
+                if (done)
+                {
+                    EditorsOf(pageNum)[index].Transform(RectToRect(before, after));
+                    AnnotationsChanged();
+                }
+                done = true;
+            }, () =>
+            {
+                EditorsOf(pageNum)[index].Transform(RectToRect(after, before));
+                AnnotationsChanged();
+            });
+            IsDocumentChanged = true;
+        }
+
+        /// <summary>
+        /// 线型在菜单中的序号：虚线 1–4 为 0–3，实线为 -1
+        /// </summary>
+        public int GetNumPattern(double[] pattern)
+        {
+            return pattern == null || pattern.Length == 0 ? -1 : (int)pattern[0] / 2 - 1;
+        }
+    }
+}
