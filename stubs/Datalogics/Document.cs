@@ -97,6 +97,9 @@ namespace Datalogics.PDFL
             {
                 MemoryStream ms = new MemoryStream();
                 Pdf.Save(ms, false);
+                // PDFsharp 保存后把文档标为已保存、不许再改；PDFL 的文档保存后仍可修改，清掉这一标记
+                System.Reflection.FieldInfo state = typeof(PdfDocument).GetField("_state", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                state.SetValue(Pdf, Enum.ToObject(state.FieldType, (int)state.GetValue(Pdf) & ~0x1000));
                 _bytes = ms.ToArray();
                 _bytesVersion = _version;
             }

@@ -155,7 +155,7 @@ namespace ZENTANOR.Common.PSee
             ZentanorDataAccess appSettingSqlDataAccess = ZentanorDataAccess(PseeDbType.ConfigurationDatabase);
             if (targetDataAccess != null && appSettingSqlDataAccess != null)
             {
-                targetDataAccess.ExecuteSql(@"CREATE TABLE [T_BuiltInStandard] ([GUID] nvarchar(50) NOT NULL,[Standard] nvarchar(33)COLLATE NOCASE)");
+                targetDataAccess.ExecuteSql(@"CREATE TABLE [T_BuiltInStandard] ([GUID] nvarchar(50) NOT NULL,[Standard] nvarchar(33)COLLATE NOCASE,[Specialties] nvarchar(50))");
                 targetDataAccess.ExecuteSql(@"CREATE TABLE [T_KnowledgeLibrary] ([GUID] nvarchar(50) NOT NULL,[TitleName] nvarchar(50),[GuiFan] nvarchar(500),[TiaoCi] nvarchar(33),[Content] nvarchar(500),[Rtf] text,[DarwingNmae] nvarchar(50),[DataType] nvarchar(200),[TitleGuId] nvarchar(50),[IsLocking] INTEGER)");
 
                 targetDataAccess.Dispose();

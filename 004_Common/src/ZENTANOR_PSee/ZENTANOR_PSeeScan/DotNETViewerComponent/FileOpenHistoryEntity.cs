@@ -322,9 +322,9 @@ namespace DotNETViewerComponent
         /// </summary>
         public static class Properties
         {
-            public readonly static string AnnotStartNum = "AnnotStartNum";
+            public readonly static string AnnotStartNum = "AnnotStartNumber";
             public readonly static string AnnotStart = "AnnotStart";
-            public readonly static string AnnotStopNum = "AnnotStopNum";
+            public readonly static string AnnotStopNum = "AnnotStopNumber";
             public readonly static string AnnotStop = "AnnotStop";
         }
         /// <summary>

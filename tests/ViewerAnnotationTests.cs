@@ -1,0 +1,261 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using DotNETViewerComponent;
+using PdfSharp.Drawing;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.Advanced;
+using PdfSharp.Pdf.IO;
+using Xunit;
+using ZENTANOR.ScanTool;
+
+namespace ZENTANOR.Tests
+{
+    /// <summary>
+    /// PSeeScan 查看器的批注：画形状、文字批注、编辑与撤销、链接、批注库写进 PDF、知识库与批注标题。
+    /// 查看器在授权检查之后像 PseeObjectManager 那样建（new PDFViewer(false, …)）。
+    /// </summary>
+    public class ViewerAnnotationTests
+    {
+        static void Pump(int ms = 300)
+        {
+            var clock = Stopwatch.StartNew();
+            while (clock.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        static string MakePdf(string dir, string name)
+        {
+            var doc = new PdfDocument();
+            PdfPage page = doc.AddPage();
+            page.Width = XUnit.FromPoint(400);
+            page.Height = XUnit.FromPoint(400);
+            using (XGraphics g = XGraphics.FromPdfPage(page))
+            {
+                g.DrawRectangle(new XPen(XColors.Black, 4), 20, 20, 360, 360);
+            }
+            string path = Path.Combine(dir, name);
+            doc.Save(path);
+            return path;
+        }
+
+        static PDFViewer Open(string file)
+        {
+            var viewer = new PDFViewer(false, new[] { file });
+            viewer.Show();
+            Pump(1500);
+            return viewer;
+        }
+
+        static void Shot(string name)
+        {
+            using (var p = Process.Start(new ProcessStartInfo("import", "-window root \"" + Path.Combine(Path.GetTempPath(), "viewer-annot-" + name + ".png") + "\"") { UseShellExecute = false }))
+            {
+                p.WaitForExit();
+            }
+        }
+
+        /// <summary>PDF 坐标 → 视图客户区坐标</summary>
+        static Point Client(DocumentView view, double h, double v)
+        {
+            Datalogics.PDFL.Point p = new Datalogics.PDFL.Point(h, v).Transform(view.GetPagePdfToWinCoordMatrix(0));
+            return new Point((int)Math.Round(p.H) - view.Scroll.X, (int)Math.Round(p.V) - view.Scroll.Y);
+        }
+
+        /// <summary>像用户那样在视图上按下、经过各点、松开左键</summary>
+        static void Drag(DocumentView view, params Point[] points)
+        {
+            Action<string, Point> send = (name, p) => typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0) });
+            send("OnMouseDown", points[0]);
+            foreach (Point p in points.Skip(1))
+            {
+                send("OnMouseMove", p);
+            }
+            send("OnMouseUp", points.Last());
+            Pump(100);
+        }
+
+        static void Click(object dotNetViewer, string item)
+        {
+            ((ToolStripMenuItem)dotNetViewer.GetType().GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dotNetViewer)).PerformClick();
+        }
+
+        static int RedPixels(Control view)
+        {
+            using (var bmp = new Bitmap(view.Width, view.Height))
+            {
+                view.DrawToBitmap(bmp, new Rectangle(0, 0, view.Width, view.Height));
+                int n = 0;
+                for (int x = 0; x < bmp.Width; x += 2)
+                    for (int y = 0; y < bmp.Height; y += 2)
+                    {
+                        Color c = bmp.GetPixel(x, y);
+                        if (c.R > 180 && c.G < 90 && c.B < 90) n++;
+                    }
+                return n;
+            }
+        }
+
+        // 1 形状批注：公开调用与批注按钮进入创建方式，拖动画出矩形、圆、直线、自由线；保存后在 PDF 里
+        [Fact]
+        public void Shapes_DrawnWithViewerCallsAndButtons_SavedInPdf()
+        {
+            string file = MakePdf(ProgramRunner.Dir("annot-shapes"), "shapes.pdf");
+            PDFViewer viewer = Open(file);
+            try
+            {
+                DotNETViewer dv = viewer.MyViewer;
+                DocumentView view = dv.DocView;
+                int red = RedPixels(view);
+                dv.AddRectAnnotation();
+                Drag(view, Client(view, 50, 350), Client(view, 150, 250));
+                Click(dv, "Oval");
+                Drag(view, Client(view, 200, 350), Client(view, 350, 250));
+                dv.AddLineAnnotation();
+                Drag(view, Client(view, 50, 200), Client(view, 350, 200));
+                Click(dv, "InkAnnotationBtn");
+                Drag(view, Client(view, 60, 60), Client(view, 100, 150), Client(view, 140, 60), Client(view, 180, 150));
+                // 错误输入：单击不拖动，不建批注
+                dv.AddRectAnnotation();
+                Drag(view, Client(view, 300, 100), Client(view, 300, 100));
+                Assert.Equal(ApplicationFunctionMode.AnnotationEditMode, view.FunctionMode);
+                Pump(500);
+                Shot("shapes");
+                Assert.True(RedPixels(view) > red + 200);
+                Assert.True(view.IsDocumentChanged);
+                Assert.True(view.SaveDocument());
+            }
+            finally
+            {
+                viewer.Close();
+                viewer.Dispose();
+            }
+            PdfDocument saved = PdfReader.Open(file, PdfDocumentOpenMode.Import);
+            PdfArray annots = saved.Pages[0].Elements.GetArray("/Annots");
+            var dicts = Enumerable.Range(0, annots.Elements.Count).Select(i => (PdfDictionary)((PdfReference)annots.Elements[i]).Value).ToList();
+            Assert.Equal(new[] { "/Square", "/Circle", "/Line", "/Ink" }, dicts.Select(d => d.Elements.GetName("/Subtype")));
+            PdfRectangle square = dicts[0].Elements.GetRectangle("/Rect");
+            Assert.InRange(square.X1, 48, 52);
+            Assert.InRange(square.Y2, 348, 352);
+            Assert.Equal(1, dicts[0].Elements.GetArray("/C").Elements.GetReal(0), 2);
+            PdfArray line = dicts[2].Elements.GetArray("/L");
+            Assert.InRange(line.Elements.GetReal(2) - line.Elements.GetReal(0), 297, 303);
+            Assert.True(((PdfArray)dicts[3].Elements.GetArray("/InkList").Elements[0]).Elements.Count >= 8);
+        }
+
+        static readonly string[] StoredColumns = ("sort pdfName pdfPath fileHashCode typeName typeContent dataOrder guiFan tiaoCi isFromFile pageNum inIndex subtype title contents rtf guId "
+            + "bottom height left lLx lLy right roundedHeight roundedWidth top uRx uRy width startPoint_H startPoint_V endPoint_H endPoint_V pvertices_X pvertices_Y scribbles "
+            + "foreColor_A foreColor_R foreColor_G foreColor_B interiorColor_A interiorColor_R interiorColor_G interiorColor_B textColor_A textColor_R textColor_G textColor_B hasFill fontFace fontSize").Split(' ');
+
+        // 6 批注库：宿主接口 PseeObjectManager 把批注库（Annotation 表）里的批注写进 PDF，并列出程序批注库的内容；AnnotationService 增、读、改、删
+        [Fact]
+        public void StoredAnnotations_WrittenByHostApi_AndListed()
+        {
+            string dir = ProgramRunner.Dir("annot-stored");
+            string src = MakePdf(dir, "stored.pdf"), dest = Path.Combine(dir, "stored-out.pdf"), db = Path.Combine(dir, "stored.db");
+            using (var conn = new System.Data.SQLite.SQLiteConnection("Data Source=" + db))
+            {
+                conn.Open();
+                var cmd = conn.CreateCommand();
+                cmd.CommandText = "CREATE TABLE Annotation (" + string.Join(",", StoredColumns.Select(c => "[" + c + "] TEXT")) + ")";
+                cmd.ExecuteNonQuery();
+                var rect = new Dictionary<string, string> { { "lLx", "100" }, { "left", "100" }, { "lLy", "100" }, { "bottom", "100" }, { "uRx", "200" }, { "right", "200" }, { "uRy", "160" }, { "top", "160" },
+                    { "foreColor_A", "255" }, { "foreColor_R", "255" }, { "interiorColor_A", "255" }, { "interiorColor_R", "255" }, { "interiorColor_G", "255" }, { "hasFill", "True" }, { "pvertices_X", "" }, { "pvertices_Y", "" } };
+                foreach (var row in new[] { new[] { src, "Square" }, new[] { src, "FreeText" }, new[] { "/other/file.pdf", "Circle" } })
+                {
+                    cmd.CommandText = "INSERT INTO Annotation VALUES (" + string.Join(",", StoredColumns.Select(c => "@" + c)) + ")";
+                    cmd.Parameters.Clear();
+                    foreach (string c in StoredColumns)
+                        cmd.Parameters.AddWithValue("@" + c, c == "pdfPath" ? row[0] : c == "subtype" ? row[1] : c == "typeContent" ? "疏散宽度不足" : rect.ContainsKey(c) ? rect[c] : "0");
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            var host = (PseeObjectManager)FormatterServices.GetUninitializedObject(typeof(PseeObjectManager));
+            var viewer = new PDFViewer(false, null);
+            typeof(PseeObjectManager).GetField("_viewer", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(host, viewer);
+            try
+            {
+                Assert.True(host.CreateZentanorAnnotPdfFile(db, src, dest, false));
+                // 错误输入：源文件不存在
+                Assert.False(host.CreateZentanorAnnotPdfFile(db, Path.Combine(dir, "missing.pdf"), Path.Combine(dir, "x.pdf"), false));
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+            PdfArray annots = PdfReader.Open(dest, PdfDocumentOpenMode.Import).Pages[0].Elements.GetArray("/Annots");
+            var dicts = Enumerable.Range(0, annots.Elements.Count).Select(i => (PdfDictionary)((PdfReference)annots.Elements[i]).Value).ToList();
+            Assert.Equal(new[] { "/Square", "/Text" }, dicts.Select(d => d.Elements.GetName("/Subtype")));
+            Assert.Equal(new[] { 100.0, 100, 200, 160 }, Enumerable.Range(0, 4).Select(i => dicts[0].Elements.GetArray("/Rect").Elements.GetReal(i)));
+            Assert.Equal(new[] { 1.0, 1, 0 }, Enumerable.Range(0, 3).Select(i => dicts[0].Elements.GetArray("/IC").Elements.GetReal(i)));
+            Assert.Equal("疏散宽度不足", dicts[1].Elements.GetString("/Contents"));
+
+            string annotDb = Path.Combine(dir, "PSeeAnnotation.db");
+            Assert.True(AnnotationService.CreateAnnotationsDB(annotDb));
+            Assert.True(AnnotationService.UpdateAnnotAnnotStartAndStopData("(1)", "审查开始:", "(2)", "审查结束"));
+            Assert.Equal("审查开始:", AnnotationService.GetAnnotStartAndStopData().AnnotStart);
+            Assert.True(AnnotationService.AddCommentTitleData("审查意见", "一", "3"));
+            Assert.Empty(AnnotationService.GetAnnotationDatas());
+            Assert.True(AnnotationService.DeleteAllSerializeAnnotationData());
+            AnnotationsData data = PseeObjectManager.GetAnnotationDatas(annotDb);
+            Assert.Equal("审查意见", data.CommentTitleDataList.Single().TitleName);
+            Assert.Equal(3, data.CommentTitleDataList.Single().DataOrder);
+            Assert.Equal("(2)", data.AnnotStartAndStopDataList.Single().AnnotStopNum);
+            Assert.Empty(data.SerializeAnnotationDataList);
+        }
+
+        // 7 知识库条文、规范与批注标题：增、读、改、删；已锁定的条文不能重复添加
+        [Fact]
+        public void KnowledgeLibrary_AndCommentTitles_AddReadUpdateDelete()
+        {
+            string err;
+            Assert.True(KnowledgeService.DeleteKnowledgeLibraryDataAll());
+            var item = new KnowledgeLibraryData { TitleName = "消防", GuiFan = "GB50016", TiaoCi = "5.5.17", Content = "疏散距离", Rtf = "{\\rtf1 it's}", DarwingName = "一层平面", DataType = "0" };
+            Assert.True(KnowledgeService.AddKnowledgeLibraryDataRow(item, out err));
+            KnowledgeLibraryData stored = KnowledgeService.GetKnowledgeLibraryDatas().Single();
+            Assert.Equal(new[] { "消防", "GB50016", "5.5.17", "疏散距离", "{\\rtf1 it&#39;s}", "一层平面" }, new[] { stored.TitleName, stored.GuiFan, stored.TiaoCi, stored.Content, stored.Rtf, stored.DarwingName });
+            stored.Content = "疏散距离不应大于 40 m";
+            Assert.True(KnowledgeService.UpdateKnowledgeLibraryDataRow(stored, out err));
+            Assert.Equal("疏散距离不应大于 40 m", KnowledgeService.GetKnowledgeLibraryDatas().Single().Content);
+            Assert.True(KnowledgeService.UpdateKnowledgeIsLocking(new List<string> { stored.GuId }, 1));
+            Assert.Equal(1, KnowledgeService.GetKnowledgeLibraryDatas().Single().IsLocking);
+            // 错误输入：同一条文已锁定，再添加被拒
+            Assert.False(KnowledgeService.AddKnowledgeLibraryDataRow(item, out err));
+            Assert.Equal("当前条文数据已被锁定，无法重复添加", err);
+            item.TiaoCi = "5.5.18";
+            Assert.True(KnowledgeService.AddKnowledgeLibraryDataRow(item, out err));
+            Assert.True(KnowledgeService.DeleteKnowledgeLibraryDataRow(KnowledgeService.GetKnowledgeLibraryDatas().Select(d => d.GuId).ToList()));
+            Assert.Empty(KnowledgeService.GetKnowledgeLibraryDatas());
+
+            var standard = new StandardData { Standard = "GB50016-2014" };
+            Assert.True(KnowledgeService.AddStandardData(standard, out err));
+            standard.Standard = "GB50016-2018";
+            Assert.True(KnowledgeService.UpdateStandardData(standard, out err));
+            Assert.Equal(standard.GuId, KnowledgeService.GetStandardData("GB50016-2018").GuId);
+            Assert.True(KnowledgeService.DeleteStandardData(new List<string> { standard.GuId }));
+            Assert.Null(KnowledgeService.GetStandardData("GB50016-2018"));
+
+            Assert.True(AnnotationService.CreateAnnotationsDB(Path.Combine(ProgramRunner.Dir("annot-titles"), "titles.db")));
+            Assert.True(AnnotationService.AddCommentTitleData("审查意见", "一", "5"));
+            Assert.True(AnnotationService.AddCommentTitleData("复核意见", "二", ""));
+            Assert.Equal(new[] { 5, 6 }, AnnotationService.GetCommentTitleData().Select(t => t.DataOrder));
+            CommentTitleData title = AnnotationService.GetCommentTitleData("审查意见");
+            Assert.Equal("1", title.TitleType);
+            Assert.True(AnnotationService.UpdateCommentTitleData(title.GuId, "设计意见", "三", 7, "审查意见"));
+            Assert.True(AnnotationService.WhetherTheQueryTitleexists("", "设计意见"));
+            Assert.True(AnnotationService.DeleteCommentTitleData(title.GuId));
+            Assert.Null(AnnotationService.GetCommentTitleData("设计意见"));
+            Assert.Equal("复核意见", AnnotationService.GetCommentTitleData().Single().TitleName);
+        }
+    }
+}
