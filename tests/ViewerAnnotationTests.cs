@@ -125,9 +125,11 @@ namespace ZENTANOR.Tests
                 Drag(view, Client(view, 50, 200), Client(view, 350, 200));
                 Click(dv, "InkAnnotationBtn");
                 Drag(view, Client(view, 60, 60), Client(view, 100, 150), Client(view, 140, 60), Client(view, 180, 150));
-                // 错误输入：单击不拖动，不建批注
+                // 错误输入：单击不拖动，不建批注，仍在创建方式；Esc 退出
                 dv.AddRectAnnotation();
                 Drag(view, Client(view, 300, 100), Client(view, 300, 100));
+                Assert.Equal(ApplicationFunctionMode.AnnotationShapeCreateMode, view.FunctionMode);
+                view.InvokeOnKeyDown(new KeyEventArgs(Keys.Escape));
                 Assert.Equal(ApplicationFunctionMode.AnnotationEditMode, view.FunctionMode);
                 Pump(500);
                 Shot("shapes");
@@ -137,7 +139,6 @@ namespace ZENTANOR.Tests
             }
             finally
             {
-                viewer.Close();
                 viewer.Dispose();
             }
             PdfDocument saved = PdfReader.Open(file, PdfDocumentOpenMode.Import);
