@@ -154,6 +154,89 @@ namespace ZENTANOR.Tests
             Assert.True(((PdfArray)dicts[3].Elements.GetArray("/InkList").Elements[0]).Elements.Count >= 8);
         }
 
+        // 2 文字批注：文字批注方式下单击页面建批注，改它的文字（编辑框改 ActiveProps.Contents），保存后在 PDF 里
+        [Fact]
+        public void TextNote_AddedAndTextEdited_SavedInPdf()
+        {
+            string file = MakePdf(ProgramRunner.Dir("annot-note"), "note.pdf");
+            PDFViewer viewer = Open(file);
+            try
+            {
+                DocumentView view = viewer.MyViewer.DocView;
+                view.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.FreeText);
+                // 错误输入：点在页外（灰色背景），不建批注
+                Drag(view, new Point(2, 2));
+                Assert.Equal(0, view.Document.GetPage(0).NumAnnotations);
+                Drag(view, Client(view, 100, 300));
+                Assert.Equal(ApplicationFunctionMode.AnnotationEditMode, view.FunctionMode);
+                Assert.IsType<FreeTextAnnotationEditor>(view.ActiveAnnotation);
+                view.ActiveProps.Contents = "此处疏散宽度不足";
+                Pump(300);
+                Shot("note");
+                Assert.True(view.SaveDocument());
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+            PdfDictionary note = (PdfDictionary)((PdfReference)PdfReader.Open(file, PdfDocumentOpenMode.Import).Pages[0].Elements.GetArray("/Annots").Elements[0]).Value;
+            Assert.Equal("/FreeText", note.Elements.GetName("/Subtype"));
+            Assert.Equal("此处疏散宽度不足", note.Elements.GetString("/Contents"));
+            Assert.InRange(note.Elements.GetRectangle("/Rect").X1, 97, 101);
+        }
+
+        // 3 编辑批注：选中、平移、拉控制点缩放、线型、线宽、颜色、删除；撤销与重做
+        [Fact]
+        public void Annotation_EditedThenUndoneAndRedone()
+        {
+            string file = MakePdf(ProgramRunner.Dir("annot-edit"), "edit.pdf");
+            PDFViewer viewer = Open(file);
+            try
+            {
+                DocumentView view = viewer.MyViewer.DocView;
+                viewer.MyViewer.AddRectAnnotation();
+                Drag(view, Client(view, 100, 300), Client(view, 200, 200));
+                Func<Datalogics.PDFL.Rect> rect = () => view.Document.GetPage(0).GetAnnotation(0).Rect;
+                view.SelectAnnotation(0, 0, false);
+                view.TransformAnnotation(new Datalogics.PDFL.Matrix().Translate(50, 0));
+                view.EditCheckPoint();
+                Assert.Equal(150, rect().LLx, 0);
+                // 错误输入：远处的点不命中批注
+                Assert.Equal(HitFlags.NoHit, view.ActiveAnnotation.TestHit(new Datalogics.PDFL.Point(20, 20)).flags);
+                Hit hit = view.ActiveAnnotation.TestHit(new Datalogics.PDFL.Point(251, 299));
+                Assert.Equal(GuideLayout.NE, hit.guide.Layout);
+                view.MoveGuide(hit.guide, new Datalogics.PDFL.Point(300, 350));
+                view.EditCheckPoint();
+                Assert.Equal(new[] { 150.0, 200, 300, 350 }, new[] { rect().LLx, rect().LLy, rect().URx, rect().URy }.Select(x => Math.Round(x)));
+                view.LinePattern(false, 2);
+                view.LineWidth(false, 3);
+                view.ActiveProps.ForeColor = Color.Blue;
+                Datalogics.PDFL.Annotation a = view.Document.GetPage(0).GetAnnotation(0);
+                Assert.Equal(new[] { 4.0, 4 }, a.DashPattern);
+                Assert.Equal(3, a.Width);
+                Assert.Equal(1, a.Color.B, 2);
+                view.Undo();
+                Assert.Equal(250, rect().URx, 0);
+                view.Undo();
+                Assert.Equal(100, rect().LLx, 0);
+                view.Redo();
+                Assert.Equal(150, rect().LLx, 0);
+                Pump(300);
+                Shot("edit");
+                view.SelectAnnotation(0, 0, false);
+                view.DeleteAnnotation();
+                Assert.Equal(0, view.Document.GetPage(0).NumAnnotations);
+                view.Undo();
+                Assert.Equal(1, view.Document.GetPage(0).NumAnnotations);
+                view.Redo();
+                Assert.Equal(0, view.Document.GetPage(0).NumAnnotations);
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+        }
+
         static readonly string[] StoredColumns = ("sort pdfName pdfPath fileHashCode typeName typeContent dataOrder guiFan tiaoCi isFromFile pageNum inIndex subtype title contents rtf guId "
             + "bottom height left lLx lLy right roundedHeight roundedWidth top uRx uRy width startPoint_H startPoint_V endPoint_H endPoint_V pvertices_X pvertices_Y scribbles "
             + "foreColor_A foreColor_R foreColor_G foreColor_B interiorColor_A interiorColor_R interiorColor_G interiorColor_B textColor_A textColor_R textColor_G textColor_B hasFill fontFace fontSize").Split(' ');

@@ -103,6 +103,10 @@ namespace Datalogics.PDFL
         public void GenerateAppearance()
         {
             Dict.Elements.Remove("/AP");
+            if (Subtype == "FreeText" && !Dict.Elements.ContainsKey("/DA"))
+            {
+                Dict.Elements["/DA"] = new PdfString("/Helv 12 Tf 1 0 0 rg");
+            }
             LineAnnotation line = this as LineAnnotation;
             if (line != null)
             {

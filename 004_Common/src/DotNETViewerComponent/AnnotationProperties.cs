@@ -16,6 +16,8 @@ namespace DotNETViewerComponent
         private Color _interiorColor = Color.White;
         private double _lineWidth = 1;
         private double _fontSize = 12;
+        private string _contents;
+        private double[] _dashPattern;
 
         public AnnotationProperties(string subtype)
         {
@@ -37,7 +39,7 @@ namespace DotNETViewerComponent
 
         public string Subtype { get; set; }
         public string Title { get; set; }
-        public string Contents { get; set; }
+        public string Contents { get { return _contents; } set { _contents = value; Changed(); } }
         public Datalogics.PDFL.Rect BoundingRect { get; set; }
         public Datalogics.PDFL.Point StartPoint { get; set; }
         public Datalogics.PDFL.Point EndPoint { get; set; }
@@ -51,7 +53,7 @@ namespace DotNETViewerComponent
         public double FontSize { get { return _fontSize; } set { _fontSize = value; Changed(); } }
         public double LineWidth { get { return _lineWidth; } set { _lineWidth = value; Changed(); } }
         public bool Solid { get; set; }
-        public double[] DashPattern { get; set; }
+        public double[] DashPattern { get { return _dashPattern; } set { _dashPattern = value; Changed(); } }
         public bool ShowBorder { get; set; }
         public bool IsAutoSize { get; set; }
         public string TypeName { get; set; }

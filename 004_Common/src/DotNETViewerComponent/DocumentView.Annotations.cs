@@ -175,7 +175,8 @@ namespace DotNETViewerComponent
                 return;
             }
             PDFL.Rect before = _checkPointRect;
-            PDFL.Rect after = ActiveAnnotation.Properties.BoundingRect;
+            PDFL.Rect r = ActiveAnnotation.Properties.BoundingRect;
+            PDFL.Rect after = new PDFL.Rect(r.LLx, r.LLy, r.URx, r.URy);
             _checkPointRect = null;
             int pageNum = ActiveAnnotation.Page.PageNumber;
             int index = ActiveAnnotation.Index;
@@ -186,12 +187,14 @@ namespace DotNETViewerComponent
                 {
                     EditorsOf(pageNum)[index].Transform(RectToRect(before, after));
                     AnnotationsChanged();
+                    ActiveAnnotation = EditorsOf(pageNum)[index];
                 }
                 done = true;
             }, () =>
             {
                 EditorsOf(pageNum)[index].Transform(RectToRect(after, before));
                 AnnotationsChanged();
+                ActiveAnnotation = EditorsOf(pageNum)[index];
             });
             IsDocumentChanged = true;
         }

@@ -673,8 +673,7 @@ namespace DotNETViewerComponent
 
         public void SelectAnnotation(int pageNum, int index, bool isAdd)
         {
-            Datalogics.PDFL.Page page = Document.GetPage(pageNum);
-            ActiveAnnotation = new BaseAnnotationEditor(page.GetAnnotation(index), page, index);
+            ActiveAnnotation = EditorsOf(pageNum)[index];
             Invalidate();
         }
 
