@@ -1,6 +1,6 @@
 // Stand-in for Datalogics PDFL (Datalogics.PDFL), which cannot be had: the markup annotations (square, circle, line,
 // ink, polyline) and their border, colour and geometry entries, written to the PDFsharp annotation dictionaries.
-// GenerateAppearance writes a /AP stream for lines (PDFium draws squares, circles and ink itself when /AP is absent).
+// GenerateAppearance writes a /AP stream for lines and the frame of free text (PDFium draws squares, circles and ink itself when /AP is absent).
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -108,13 +108,14 @@ namespace Datalogics.PDFL
                 Dict.Elements["/DA"] = new PdfString("/Helv 12 Tf 1 0 0 rg");
             }
             LineAnnotation line = this as LineAnnotation;
-            if (line != null)
+            if (line != null || Subtype == "FreeText")
             {
                 Color c = Color ?? new Color(0, 0, 0);
+                Rect r = Rect;
                 string Num(double x) => x.ToString("0.###", CultureInfo.InvariantCulture);
                 string ops = Num(Width) + " w [" + string.Join(" ", DashPattern.Select(Num)) + "] 0 d " + Num(c.R) + " " + Num(c.G) + " " + Num(c.B) + " RG "
-                    + Num(line.StartPoint.H) + " " + Num(line.StartPoint.V) + " m " + Num(line.EndPoint.H) + " " + Num(line.EndPoint.V) + " l S";
-                Rect r = Rect;
+                    + (line != null ? Num(line.StartPoint.H) + " " + Num(line.StartPoint.V) + " m " + Num(line.EndPoint.H) + " " + Num(line.EndPoint.V) + " l S"
+                    : Num(r.LLx + Width / 2) + " " + Num(r.LLy + Width / 2) + " " + Num(r.Width - Width) + " " + Num(r.Height - Width) + " re S");
                 PdfDictionary form = new PdfDictionary(Page.Document.Pdf);
                 form.Elements["/Type"] = new PdfName("/XObject");
                 form.Elements["/Subtype"] = new PdfName("/Form");
