@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using PDFL = Datalogics.PDFL;
 
 namespace DotNETViewerComponent
@@ -222,6 +224,52 @@ namespace DotNETViewerComponent
             pasted.Transform(new PDFL.Matrix().Translate(10, -10));
             AnnotationsChanged();
             return ActiveAnnotation = EditorsOf(EditPage)[pasted.Index];
+        }
+
+        /// <summary>
+        /// 批注失去焦点（文字编辑框离开）
+        /// </summary>
+        public event EventHandler AnnotationLoseFocus;
+
+        public void DoEventAnnotationLoseFocus(BaseAnnotationEditor editor)
+        {
+            AnnotationsChanged();
+            AnnotationLoseFocus?.Invoke(editor, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 在属性表里改选中批注的属性，关闭时写回
+        /// </summary>
+        public void ShowAnnotationProperties()
+        {
+            BaseAnnotationEditor editor = ActiveAnnotation;
+            if (editor == null)
+            {
+                return;
+            }
+            using (Form form = new Form { Text = editor.Properties.Subtype, Width = 360, Height = 480, StartPosition = FormStartPosition.CenterParent })
+            {
+                form.Controls.Add(new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = editor.Properties });
+                form.ShowDialog(this);
+            }
+            editor.Apply();
+            AnnotationsChanged();
+        }
+
+        /// <summary>
+        /// Ctrl+拖动的快速翻页：向上、向左拖为下一页，向下、向右拖为上一页
+        /// </summary>
+        public void QuickMove(int direction)
+        {
+            GoToPage(direction == 1 || direction == 3 ? CurrentPage + 1 : CurrentPage - 1);
+        }
+
+        /// <summary>
+        /// 跳到链接的目标页
+        /// </summary>
+        public void GoToDestionation(PDFL.ViewDestination destination)
+        {
+            GoToPage(destination.PageNumber);
         }
 
         /// <summary>
