@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
@@ -204,62 +203,17 @@ namespace ZENTANOR.Tests
             }
         }
 
-        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
-        [DllImport("libX11.so.6")] static extern int XFlush(IntPtr display);
-        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
-        [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
-
-        /// <summary>像用户那样按回车（X 测试扩展）</summary>
-        static void PressEnter()
-        {
-            IntPtr d = XOpenDisplay(IntPtr.Zero);
-            byte key = XKeysymToKeycode(d, (IntPtr)0xff0d);
-            XTestFakeKeyEvent(d, key, true, IntPtr.Zero);
-            XTestFakeKeyEvent(d, key, false, IntPtr.Zero);
-            XFlush(d);
-            XCloseDisplay(d);
-        }
-
         [Fact]
         public void Start_RefusesWithoutLicence_ShowsMessageAndExits()
         {
             // 用户的启动方式：mono ZENTANOR.PDFSplit.exe；mono 的 trace 记下 MessageBox.Show 的文字和是否建了 MainForm
-            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENTANOR.PDFSplit.exe") + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true
-            };
-            psi.EnvironmentVariables["MONO_ENV_OPTIONS"] = "--trace=M:System.Windows.Forms.MessageBox:Show,M:ZENTANOR.PDFSplit.MainForm:.ctor";
-            var trace = new System.Text.StringBuilder();
-            using (var p = Process.Start(psi))
-            {
-                p.OutputDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
-                p.ErrorDataReceived += (s, e) => { lock (trace) trace.AppendLine(e.Data); };
-                p.BeginOutputReadLine();
-                p.BeginErrorReadLine();
-                var clock = Stopwatch.StartNew();
-                while (!p.HasExited && clock.Elapsed < TimeSpan.FromSeconds(30))
-                {
-                    System.Threading.Thread.Sleep(500);
-                    lock (trace)
-                    {
-                        if (trace.ToString().Contains("ENTER: System.Windows.Forms.MessageBox:Show")) PressEnter();
-                    }
-                }
-                bool exited = p.WaitForExit(5000);
-                if (!exited) p.Kill();
-                p.WaitForExit();
-                string log;
-                lock (trace) log = trace.ToString();
-                Assert.True(exited, log);
-                Assert.Equal(0, p.ExitCode);
-                Assert.Contains("DllNotFoundException", log);
-                Assert.Contains("MessageBox:Show (string)([STRING:", log);
-                Assert.Contains(":Program failed to execute!])", log);
-                Assert.DoesNotContain("MainForm:.ctor", log);
-            }
+            string log;
+            int exitCode = ProgramRunner.RunAnsweringMessageBox("ZENTANOR.PDFSplit.exe", "", "M:System.Windows.Forms.MessageBox:Show,M:ZENTANOR.PDFSplit.MainForm:.ctor", out log);
+            Assert.Equal(0, exitCode);
+            Assert.Contains("DllNotFoundException", log);
+            Assert.Contains("MessageBox:Show (string)([STRING:", log);
+            Assert.Contains(":Program failed to execute!])", log);
+            Assert.DoesNotContain("MainForm:.ctor", log);
         }
     }
 }

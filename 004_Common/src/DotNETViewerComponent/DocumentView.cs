@@ -373,6 +373,8 @@ namespace DotNETViewerComponent
                 TileManager.DrawPage(e.Graphics, i, r, e.ClipRectangle);
                 e.Graphics.DrawRectangle(Pens.Black, r.X - 1, r.Y - 1, r.Width + 1, r.Height + 1);
             }
+            DrawSearchRects(e.Graphics);
+            DrawMainViewFrame(e.Graphics);
         }
 
         protected override void OnResize(EventArgs e)
@@ -453,6 +455,7 @@ namespace DotNETViewerComponent
             }
             LayoutPages(page);
             Invalidate();
+            PageChanged?.Invoke(this, EventArgs.Empty);
         }
         #endregion
 
