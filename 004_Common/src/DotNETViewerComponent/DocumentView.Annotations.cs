@@ -45,8 +45,6 @@ namespace DotNETViewerComponent
             get { return Document != null && Document.PermRequest(PDFL.PermissionRequestOperation.Modify); }
         }
 
-        public bool IsBridView { get; set; }
-
         public BaseAnnotationEditor HoverAnnotation { get; set; }
 
         /// <summary>
@@ -262,14 +260,6 @@ namespace DotNETViewerComponent
         public void QuickMove(int direction)
         {
             GoToPage(direction == 1 || direction == 3 ? CurrentPage + 1 : CurrentPage - 1);
-        }
-
-        /// <summary>
-        /// 跳到链接的目标页
-        /// </summary>
-        public void GoToDestionation(PDFL.ViewDestination destination)
-        {
-            GoToPage(destination.PageNumber);
         }
 
         /// <summary>
