@@ -1333,8 +1333,8 @@ namespace ZENTANOR.Common.PSee
 
                     if (targetDataAccess != null)
                     {
-                        targetDataTabless[0] = targetDataAccess.GetDataTable(@"SELECT * from T_AnnotationTitle");
-                        targetDataTabless[1] = targetDataAccess.GetDataTable(@"SELECT * from T_Annotation");
+                        targetDataTabless[0] = targetDataAccess.GetDataTable(@"SELECT * from T_Annotation");
+                        targetDataTabless[1] = targetDataAccess.GetDataTable(@"SELECT * from T_AnnotationTitle");
                         targetDataTabless[2] = targetDataAccess.GetDataTable(@"SELECT * from T_AnnotationStartAndStop");
                         targetDataAccess.Dispose();
                         return targetDataTabless;

@@ -236,7 +236,7 @@ namespace DotNETViewerComponent
             dts = SQLiteDataAccess.GetAnnotationDataList(strFilePath);
             if (null != dts && dts.Length == 3)
             {
-                DataTable dt0 = dts[0];
+                DataTable dt0 = dts[1];
                 if (null != dt0)
                 {
                     data.CommentTitleDataList = new List<CommentTitleData>();
@@ -247,7 +247,7 @@ namespace DotNETViewerComponent
                     return data;
                 }
 
-                DataTable dt1 = dts[1];
+                DataTable dt1 = dts[0];
                 if (null != dt1)
                 {
                     data.SerializeAnnotationDataList = new List<SerializeAnnotationData>();
