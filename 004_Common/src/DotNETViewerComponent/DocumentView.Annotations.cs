@@ -17,6 +17,32 @@ namespace DotNETViewerComponent
         private PDFL.Rect _checkPointRect;
 
         /// <summary>
+        /// 选中的批注：虚线外框与八个控制点
+        /// </summary>
+        private void DrawGuides(System.Drawing.Graphics g)
+        {
+            BaseAnnotationEditor editor = ActiveAnnotation;
+            if (editor == null || Document == null || editor.Page.PageNumber >= NumPages)
+            {
+                return;
+            }
+            PDFL.Matrix m = GetPagePdfToWinCoordMatrix(editor.Page.PageNumber);
+            PDFL.Rect r = editor.Properties.BoundingRect.Transform(m);
+            System.Drawing.Point offset = AutoScrollPosition;
+            using (System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.DodgerBlue) { DashStyle = System.Drawing.Drawing2D.DashStyle.Dash })
+            {
+                g.DrawRectangle(pen, (float)r.LLx + offset.X, (float)r.LLy + offset.Y, (float)r.Width, (float)r.Height);
+            }
+            foreach (GuideRect guide in editor.Guides)
+            {
+                PDFL.Point p = guide.Location.Transform(m);
+                System.Drawing.Rectangle box = new System.Drawing.Rectangle((int)p.H + offset.X - 3, (int)p.V + offset.Y - 3, 6, 6);
+                g.FillRectangle(System.Drawing.Brushes.White, box);
+                g.DrawRectangle(System.Drawing.Pens.DodgerBlue, box);
+            }
+        }
+
+        /// <summary>
         /// 功能方式：建批注方式按 SetCreateAnnotationMode 给的类型选创建方式，其余回到默认（平移）方式
         /// </summary>
         public ApplicationFunctionMode FunctionMode

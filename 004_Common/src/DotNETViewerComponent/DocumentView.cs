@@ -375,6 +375,7 @@ namespace DotNETViewerComponent
             }
             DrawSearchRects(e.Graphics);
             DrawMainViewFrame(e.Graphics);
+            DrawGuides(e.Graphics);
         }
 
         protected override void OnResize(EventArgs e)
