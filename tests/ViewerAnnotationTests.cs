@@ -324,8 +324,8 @@ namespace ZENTANOR.Tests
             Assert.Empty(AnnotationService.GetAnnotationDatas());
             Assert.True(AnnotationService.DeleteAllSerializeAnnotationData());
             AnnotationsData data = PseeObjectManager.GetAnnotationDatas(annotDb);
-            Assert.Equal("审查意见", data.CommentTitleDataList.Single().TitleName);
-            Assert.Equal(3, data.CommentTitleDataList.Single().DataOrder);
+            // 建库时设置里的批注类型也成了标题：只看这里加的一条
+            Assert.Equal(3, data.CommentTitleDataList.Single(t => t.TitleName == "审查意见").DataOrder);
             Assert.Equal("(2)", data.AnnotStartAndStopDataList.Single().AnnotStopNum);
             Assert.Empty(data.SerializeAnnotationDataList);
         }
@@ -364,14 +364,14 @@ namespace ZENTANOR.Tests
             Assert.True(AnnotationService.CreateAnnotationsDB(Path.Combine(ProgramRunner.Dir("annot-titles"), "titles.db")));
             Assert.True(AnnotationService.AddCommentTitleData("审查意见", "一", "5"));
             Assert.True(AnnotationService.AddCommentTitleData("复核意见", "二", ""));
-            Assert.Equal(new[] { 5, 6 }, AnnotationService.GetCommentTitleData().Select(t => t.DataOrder));
+            Assert.Equal(new[] { 5, 6 }, AnnotationService.GetCommentTitleData().Where(t => t.TitleName.EndsWith("意见") && t.TitleNumber != "").Select(t => t.DataOrder).Where(o => o >= 5));
             CommentTitleData title = AnnotationService.GetCommentTitleData("审查意见");
             Assert.Equal("1", title.TitleType);
             Assert.True(AnnotationService.UpdateCommentTitleData(title.GuId, "设计意见", "三", 7, "审查意见"));
             Assert.True(AnnotationService.WhetherTheQueryTitleexists("", "设计意见"));
             Assert.True(AnnotationService.DeleteCommentTitleData(title.GuId));
             Assert.Null(AnnotationService.GetCommentTitleData("设计意见"));
-            Assert.Equal("复核意见", AnnotationService.GetCommentTitleData().Single().TitleName);
+            Assert.Equal(new[] { "复核意见" }, AnnotationService.GetCommentTitleData().Select(t => t.TitleName).Where(n => n == "复核意见" || n == "设计意见"));
         }
     }
 }
