@@ -276,8 +276,6 @@ namespace DotNETViewerComponent
 
         public ZENTANOR.Common.PSee.RightMenuType RightMenuType { get; set; }
 
-        public ApplicationFunctionMode FunctionMode { get; set; }
-
         public bool IsSerchRectDraw { get; set; }
 
         /// <summary>
@@ -377,6 +375,7 @@ namespace DotNETViewerComponent
             }
             DrawSearchRects(e.Graphics);
             DrawMainViewFrame(e.Graphics);
+            DrawGuides(e.Graphics);
         }
 
         protected override void OnResize(EventArgs e)
@@ -679,8 +678,7 @@ namespace DotNETViewerComponent
 
         public void SelectAnnotation(int pageNum, int index, bool isAdd)
         {
-            Datalogics.PDFL.Page page = Document.GetPage(pageNum);
-            ActiveAnnotation = new BaseAnnotationEditor(page.GetAnnotation(index), page, index);
+            ActiveAnnotation = EditorsOf(pageNum)[index];
             Invalidate();
         }
 
