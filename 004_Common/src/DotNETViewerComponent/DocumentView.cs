@@ -276,8 +276,6 @@ namespace DotNETViewerComponent
 
         public ZENTANOR.Common.PSee.RightMenuType RightMenuType { get; set; }
 
-        public ApplicationFunctionMode FunctionMode { get; set; }
-
         public bool IsSerchRectDraw { get; set; }
 
         /// <summary>
