@@ -52,6 +52,8 @@ namespace DevExpress.XtraBars
 		public event ItemClickEventHandler ItemClick;
 		public void PerformClick() { OnItemClick(); }
 		internal void OnItemClick() { ItemClick?.Invoke(this, new ItemClickEventArgs()); }
+		public event ItemClickEventHandler ItemDoubleClick;
+		internal void OnItemDoubleClick() { ItemDoubleClick?.Invoke(this, new ItemClickEventArgs()); }
 
 		internal virtual ToolStripItem CreateView(ViewKind kind)
 		{
@@ -101,17 +103,21 @@ namespace DevExpress.XtraBars
 		private object editValue;
 		public RepositoryItem Edit { get; set; }
 		public int EditWidth { get; set; } = 100;
+		public event EventHandler EditValueChanged;
 		public object EditValue
 		{
 			get { return editValue; }
 			set
 			{
+				bool changed = !Equals(editValue, value);
 				editValue = value;
 				foreach (var host in Views<ToolStripControlHost>())
 				{
 					if (host.Control is ComboBoxEdit c) c.EditValue = value;
 					else if (host.Control is TextEdit t) t.EditValue = value;
 				}
+				editValue = value;
+				if (changed) EditValueChanged?.Invoke(this, EventArgs.Empty);
 			}
 		}
 
@@ -122,6 +128,8 @@ namespace DevExpress.XtraBars
 			else editor = new TextEdit(Edit as RepositoryItemTextEdit ?? new RepositoryItemTextEdit()) { EditValue = editValue };
 			editor.Width = EditWidth;
 			editor.TextChanged += (s, e) => editValue = editor.Text;
+			editor.KeyDown += (s, e) => { if (e.KeyCode == Keys.Return) EditValue = editor.Text; };// 回车提交编辑值
+			editor.DoubleClick += (s, e) => OnItemDoubleClick();
 			return new ToolStripControlHost(editor) { AutoSize = false, Width = EditWidth };
 		}
 	}

@@ -132,6 +132,7 @@ namespace DotNETViewerComponent
             }
             docView.CreateAnnotation(capturedPage, properties);
             docView.FunctionMode = ApplicationFunctionMode.AnnotationEditMode;
+            docView.PointsSelected(properties.Subtype, new List<PDFL.Point> { points[0], points[points.Count - 1] });
         }
 
         public override void KeyDown(KeyEventArgs e)

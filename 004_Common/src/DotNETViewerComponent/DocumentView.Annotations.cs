@@ -26,7 +26,9 @@ namespace DotNETViewerComponent
                 if (value == ApplicationFunctionMode.AnnotationShapeCreateMode)
                 {
                     string subtype = _defaultProps.Subtype;
-                    ViewMode = subtype == ZentanorAnnotWidgetTypeNames.FreeText ? new CreateTextAnnotationMode(this, subtype) : new CreateAnnotationMode(this, subtype);
+                    ViewMode = subtype == ZentanorAnnotWidgetTypeNames.FreeText ? new CreateTextAnnotationMode(this, subtype)
+                        : subtype == ZentanorAnnotWidgetTypeNames.Sign ? new CreateSignMode(this, subtype) { OnCreateSign = p => OnCreateSign?.Invoke(p) }
+                        : new CreateAnnotationMode(this, subtype);
                 }
                 else
                 {

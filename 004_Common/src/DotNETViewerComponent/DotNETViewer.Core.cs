@@ -77,6 +77,10 @@ namespace DotNETViewerComponent
                 fHvd1kuUQv.DropDownItems.Add(widths[i], null, widthHandlers[i]);
             }
             t4sHXhcoxD.Click += (s, e) => barButtonDistance_ItemClick(s, null);
+            DocView.OnDistanceSelected = DistanceSelected;
+            DocView.OnLineSelected = LineSelected;
+            DPZH19yiga.EditValueChanged += barEditItem_mScale_EditValueChanged;
+            DPZH19yiga.ItemDoubleClick += barEditItem_mScale_ItemDoubleClick;
             toolStrip1.Items.AddRange(new ToolStripItem[] { Sa9dgiDEvl, fHvd1kuUQv, t4sHXhcoxD });
             toolStripZoom.Items.AddRange(h9dpdEHgwQ._zoomManager.zoomArray);
 
@@ -119,15 +123,14 @@ namespace DotNETViewerComponent
         }
 
         /// <summary>
-        /// 在点击处加电子签名后重新打开文档
+        /// CreateSignMode 已在点击处签名写入文件（point 为加密后的落点）：重新打开文档显示签名
         /// </summary>
         private void DocumentView_CreateSign(PointF point)
         {
             string fileName = DocView.Document.FullFileName;
-            int page = DocView.EditPage + 1;
-            PSeeComFunction.Sign(fileName, page, point.X, point.Y, PSeeComFunction.FileDecrypt(PSeeComVariable.SignImageFullPath));
+            int page = DocView.EditPage;
             DocView.CloseOldAndOpenNewDocument(fileName);
-            GotoPage(page - 1);
+            GotoPage(page);
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace DotNETViewerComponent
         public const string Circle = "Circle";
         public const string Line = "Line";
         public const string Rect = "Square";
-        public const string Sign = "Stamp";
+        public const string Sign = "Widget";
         public const string Drawing = "Ink";
         public const string Distance = "PolyLine";
     }

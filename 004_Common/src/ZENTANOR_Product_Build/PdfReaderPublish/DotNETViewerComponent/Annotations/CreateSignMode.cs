@@ -1,10 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using ZENTANOR.Common.Interface.ElectronInterface;
 using ZENTANOR.Common.PSee;
 using ZENTANOR.Common.Shared;
-using ZentaNorKernal;
-using ZentaNorKernal.Interface;
 
 namespace DotNETViewerComponent
 {
