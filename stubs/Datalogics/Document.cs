@@ -82,7 +82,11 @@ namespace Datalogics.PDFL
         public void Save(SaveFlags flags, string path)
         {
             byte[] bytes = CurrentBytes();
-            File.WriteAllBytes(path, bytes);
+            // 像 PDFL 那样先写临时文件再换上（目标文件可能仍被打开它的流占着）
+            string temp = path + ".tmp";
+            File.WriteAllBytes(temp, bytes);
+            File.Delete(path);
+            File.Move(temp, path);
         }
 
         internal void Touch()
