@@ -177,6 +177,106 @@ namespace ZENTANOR.Tests
             }
         }
 
+        [Fact]
+        public void Measure_Calibrate_Scale_Distance_LineLength_RectArea_ZeroDistanceRefused()
+        {
+            string dir = ProgramRunner.Dir("viewer-measure");
+            FreshSettings(dir);
+            string file = MakePdf(dir);
+            var answers = new Queue<string>(new[] { "0", "5000" });
+            var typed = new List<string>();
+            using (var dialogs = new Dialogs())
+            using (var measureDialog = new Timer { Interval = 80 })
+            {
+                // 测量比例窗口：先输入 0（被拒），再输入 5000
+                measureDialog.Tick += (s, e) =>
+                {
+                    var forms = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                    FrmMeasureScale form = forms.OfType<FrmMeasureScale>().FirstOrDefault();
+                    if (form == null || forms.Any(f => f.GetType().Name == "MessageBoxForm") || answers.Count == 0) return;
+                    typed.Add(F<TextBox>(form, "_measured").Text);
+                    F<TextBox>(form, "_input").Text = answers.Dequeue();
+                    form.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
+                };
+                measureDialog.Start();
+                PDFViewer viewer = Open(file);
+                try
+                {
+                    DotNETViewer dv = viewer.MyViewer;
+                    DocumentView view = dv.DocView;
+
+                    // 距离标定：取两点（相距 200 点），实际距离 100 毫米 → 比例 0.5 毫米/点，存入设置
+                    var calibrate = new FixedProportionForm(view);
+                    view.m_fixedProportionForm = calibrate;
+                    calibrate.Show();
+                    view.AddFixedProportion(true, Point.Empty, Point.Empty);
+                    Raise(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 100, 300)));
+                    F<DevExpress.XtraEditors.SimpleButton>(calibrate, "cbtnValicalRule").PerformClick();
+                    Raise(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 300, 300)));
+                    Pump();
+                    Shot("measure-calibrate");
+                    Assert.InRange(double.Parse(F<DevExpress.XtraEditors.TextEdit>(calibrate, "tbPixelDistance").Text), 198, 202);
+                    F<DevExpress.XtraEditors.TextEdit>(calibrate, "tbActualDistance").Text = "100";
+                    F<DevExpress.XtraEditors.ComboBoxEdit>(calibrate, "cbHorizontal").SelectedIndex = 1;
+                    F<DevExpress.XtraEditors.SimpleButton>(calibrate, "btnOk").PerformClick();
+                    Pump();
+                    Assert.InRange(AppSetting.Setting.FixedProportion, 0.495, 0.505);
+                    Assert.Equal("毫米", AppSetting.Setting.ProportionsUnit);
+                    Assert.Empty(view.Controls.OfType<FixedProportion>());
+                    Assert.Null(view.m_fixedProportionForm);
+
+                    // 比例尺：测距按钮，画 100 毫米（283.46 点）的一段，输入实际距离 5000 → 比例 1:50
+                    ((ToolStripButton)FormDriver.Field(dv, "t4sHXhcoxD")).PerformClick();
+                    Drag(view, At(view, 50, 200), At(view, 333.46, 200));
+                    Pump(600);
+                    Assert.Equal(2, typed.Count);
+                    Assert.InRange(double.Parse(typed[0]), 9900, 10100);// 图上距离（毫米 ×100）
+                    Assert.Contains("实际距离必须为大于零的数字", dialogs.Messages);
+                    Assert.Equal(50, PSeeComVariable.MeasureScale);
+                    Assert.Equal(50d, F<DevExpress.XtraBars.BarEditItem>(dv, "barEditCurrentScale").EditValue);
+
+                    // 距离：画一条 50 毫米（141.73 点）的直线 → 50 × 50 = 2500 毫米
+                    dv.AddLineAnnotation();
+                    Drag(view, At(view, 50, 100), At(view, 191.73, 100));
+                    Assert.InRange((double)F<DevExpress.XtraBars.BarEditItem>(dv, "hajH51gXwF").EditValue, 2470, 2530);
+
+                    // 直线批注的长度（编辑方式双击直线时所开的窗口）：外框对角线 × 标定比例
+                    BaseAnnotationEditor line = view.ActiveAnnotation;
+                    Assert.Equal(ZentanorAnnotWidgetTypeNames.Line, line.Properties.Subtype);
+                    Datalogics.PDFL.Rect box = line.Properties.BoundingRect;
+                    double diagonal = Math.Sqrt(box.Width * box.Width + box.Height * box.Height);
+                    using (var lengthForm = new frmCalculationDistance(line, diagonal))
+                    {
+                        lengthForm.Show(view);
+                        Pump();
+                        Shot("measure-length");
+                        Assert.Equal(Math.Round(diagonal * AppSetting.Setting.FixedProportion, 2), double.Parse(F<DevExpress.XtraEditors.TextEdit>(lengthForm, "distanceTextEdit").Text), 2);
+                        Assert.InRange(diagonal * 0.5, 71, 73);
+                    }
+
+                    // 矩形批注的面积（双击矩形时所开的窗口）：宽、高 × 比例，面积取整
+                    dv.AddRectAnnotation();
+                    Drag(view, At(view, 100, 100), At(view, 300, 200));
+                    BaseAnnotationEditor rect = view.ActiveAnnotation;
+                    Assert.Equal(ZentanorAnnotWidgetTypeNames.Rect, rect.Properties.Subtype);
+                    box = rect.Properties.BoundingRect;
+                    using (var areaForm = new frmCalculationArea(rect, box.Width, box.Height))
+                    {
+                        areaForm.Show(view);
+                        Pump();
+                        Shot("measure-area");
+                        double ratio = AppSetting.Setting.FixedProportion;
+                        Assert.Equal(Math.Floor(box.Width * ratio * box.Height * ratio), double.Parse(F<DevExpress.XtraEditors.TextEdit>(areaForm, "areaTextEdit").Text));
+                        Assert.InRange(double.Parse(F<DevExpress.XtraEditors.TextEdit>(areaForm, "areaTextEdit").Text), 4900, 5100);
+                    }
+                }
+                finally
+                {
+                    Close(viewer);
+                }
+            }
+        }
+
         static string PdfSigTests(string path)
         {
             var psi = new ProcessStartInfo("pdfsig", "\"" + path + "\"") { UseShellExecute = false, RedirectStandardOutput = true };

@@ -101,6 +101,10 @@ namespace Datalogics.PDFL
             {
                 MemoryStream ms = new MemoryStream();
                 Pdf.Save(ms, false);
+                // PDFsharp 6 marks a saved document (DocumentState.Saved = 0x1000) and refuses a second save; this document stays live
+                // (annotations are added after a render), so the mark is cleared
+                System.Reflection.FieldInfo state = typeof(PdfSharp.Pdf.PdfDocument).GetField("_state", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                state.SetValue(Pdf, Enum.ToObject(state.FieldType, Convert.ToInt32(state.GetValue(Pdf)) & ~0x1000));
                 _bytes = ms.ToArray();
                 _bytesVersion = _version;
             }
