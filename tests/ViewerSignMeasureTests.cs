@@ -65,6 +65,7 @@ namespace ZENTANOR.Tests
             PSeeComVariable.ApplicationDataPath = dir;
             PSeeComVariable.MessageServerUrl = "http://127.0.0.1:9";
             typeof(SQLiteDataAccess).GetField("appSettingDbSavePath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, Path.Combine(dir, "PSeeSettingData.db"));
+            typeof(AppSetting).GetField("_setting", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
         static PDFViewer Open(string file)
