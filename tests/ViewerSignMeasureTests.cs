@@ -1,0 +1,292 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DotNETViewerComponent;
+using PdfSharp.Drawing;
+using PdfSharp.Pdf;
+using Xunit;
+using ZENTANOR.Common.PSee;
+using ZENTANOR.ScanTool;
+
+namespace ZENTANOR.Tests
+{
+    /// <summary>
+    /// 查看器（授权检查之后，像 PseeObjectManager 那样建 PDFViewer）：电子签名的放置与移除；测量（比例、距离、直线长度、矩形面积、距离标定）
+    /// </summary>
+    public class ViewerSignMeasureTests
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        static T F<T>(object o, string name) => (T)FormDriver.Field(o, name);
+        static void Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, Any).Invoke(o, args);
+        static void Raise(Control c, string method, EventArgs e) => typeof(Control).GetMethod(method, Any).Invoke(c, new object[] { e });
+
+        static void Pump(int ms = 300)
+        {
+            var clock = Stopwatch.StartNew();
+            while (clock.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        static void Shot(string name)
+        {
+            using (var p = Process.Start(new ProcessStartInfo("import", "-window root \"" + Path.Combine(Path.GetTempPath(), "viewer-" + name + ".png") + "\"") { UseShellExecute = false }))
+            {
+                p.WaitForExit();
+            }
+        }
+
+        /// <summary>一页 400x400 点的 PDF，画一个黑框</summary>
+        static string MakePdf(string dir)
+        {
+            var doc = new PdfDocument();
+            PdfPage page = doc.AddPage();
+            page.Width = XUnit.FromPoint(400);
+            page.Height = XUnit.FromPoint(400);
+            using (XGraphics g = XGraphics.FromPdfPage(page))
+            {
+                g.DrawRectangle(new XPen(XColors.Black, 6), 20, 20, 360, 360);
+            }
+            string path = Path.Combine(dir, "a.pdf");
+            doc.Save(path);
+            return path;
+        }
+
+        /// <summary>设置库放到测试目录（没有用户证书：用安装目录下的默认证书）</summary>
+        static void FreshSettings(string dir)
+        {
+            PSeeComVariable.ApplicationDataPath = dir;
+            PSeeComVariable.MessageServerUrl = "http://127.0.0.1:9";
+            typeof(SQLiteDataAccess).GetField("appSettingDbSavePath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, Path.Combine(dir, "PSeeSettingData.db"));
+            typeof(AppSetting).GetField("_setting", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+
+        static PDFViewer Open(string file)
+        {
+            var viewer = new PDFViewer(false, new[] { file });
+            viewer.Show();
+            Pump(1500);
+            return viewer;
+        }
+
+        static void Close(PDFViewer viewer)
+        {
+            ((List<PDFViewer>)typeof(PDFViewer).GetField("pdfs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Remove(viewer);
+            viewer.Dispose();
+            Pump(100);
+        }
+
+        /// <summary>页面 PDF 坐标在视图客户区中的位置</summary>
+        static Point At(DocumentView view, double h, double v)
+        {
+            Datalogics.PDFL.Matrix m = view.GetPagePdfToWinCoordMatrix(0);
+            Datalogics.PDFL.Point p = Utils.Transform(new Point(0, 0), m.Invert());
+            // 由两点反推：逐像素找最接近（矩阵只有平移与缩放）
+            Datalogics.PDFL.Point q = Utils.Transform(new Point(100, 100), m.Invert());
+            double sx = 100 / (q.H - p.H), sy = 100 / (q.V - p.V);
+            return new Point((int)Math.Round((h - p.H) * sx) + view.AutoScrollPosition.X, (int)Math.Round((v - p.V) * sy) + view.AutoScrollPosition.Y);
+        }
+
+        static MouseEventArgs Mouse(MouseButtons b, Point p) => new MouseEventArgs(b, 1, p.X, p.Y, 0);
+
+        /// <summary>在视图上按下、拖动、松开</summary>
+        static void Drag(DocumentView view, Point from, Point to)
+        {
+            Raise(view, "OnMouseDown", Mouse(MouseButtons.Left, from));
+            Raise(view, "OnMouseMove", Mouse(MouseButtons.Left, to));
+            Raise(view, "OnMouseUp", Mouse(MouseButtons.Left, to));
+            Pump();
+        }
+
+        static int Widgets(string file) => new iTextSharp.text.pdf.PdfReader(file).GetPageN(1).GetAsArray(iTextSharp.text.pdf.PdfName.Annots)?.Size ?? 0;
+
+        [Fact]
+        public void SignStamp_PlacedFromEncryptedImage_Removed_EscapeCancels()
+        {
+            string dir = ProgramRunner.Dir("viewer-sign");
+            FreshSettings(dir);
+            string file = MakePdf(dir);
+            string png = Path.Combine(dir, "sign.png");
+            using (var image = new Bitmap(160, 80))
+            {
+                using (var g = Graphics.FromImage(image))
+                {
+                    g.Clear(Color.White);
+                    g.DrawEllipse(new Pen(Color.Red, 6), 6, 6, 148, 68);
+                }
+                image.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            // 签名图像加密存放（程序启动时给出 SignImageFullPath）
+            PSeeComVariable.SignImageFullPath = Path.Combine(dir, "sign.dat");
+            PSeeComFunction.CopyFileDecryptToEncrypt(png, PSeeComVariable.SignImageFullPath);
+            Assert.NotEqual(File.ReadAllBytes(png), File.ReadAllBytes(PSeeComVariable.SignImageFullPath));
+
+            using (var dialogs = new Dialogs())
+            {
+                PDFViewer viewer = Open(file);
+                try
+                {
+                    DocumentView view = viewer.MyViewer.DocView;
+                    Point center = At(view, 200, 200);
+                    Cursor.Position = view.PointToScreen(center);
+                    // Esc：收起签名图，不签
+                    viewer.MyViewer.CreateSign();
+                    Raise(view, "OnMouseMove", Mouse(MouseButtons.None, center));
+                    Assert.NotNull(view.Controls["pictureBoxTest"]);
+                    view.ViewMode.KeyDown(new KeyEventArgs(Keys.Escape));
+                    Assert.Null(view.Controls["pictureBoxTest"]);
+                    Assert.Equal(0, Widgets(file));
+
+                    // 签名图跟着鼠标，单击处签名：文件里有一个有效的签名，重新打开后页上有签名控件
+                    viewer.MyViewer.CreateSign();
+                    Raise(view, "OnMouseMove", Mouse(MouseButtons.None, center));
+                    Pump();
+                    Shot("sign-follow");
+                    Raise(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
+                    Pump(800);
+                    Assert.Null(view.Controls["pictureBoxTest"]);
+                    string report = PdfSigTests(file);
+                    Assert.Contains("Signature is Valid", report);
+                    var fields = new iTextSharp.text.pdf.PdfReader(file).AcroFields;
+                    float[] at = fields.GetFieldPositions(fields.GetSignatureNames()[0]);
+                    Assert.Equal(1, at[0]);
+                    Assert.InRange(at[1], 200 - 60 - 3, 200 - 60 + 3);// 图像 160x80 像素 96dpi = 120x60 点，以鼠标为中心
+                    Assert.InRange(at[2], 200 - 30 - 3, 200 - 30 + 3);
+                    Assert.Equal(1, view.Document.GetPage(0).NumAnnotations);
+                    Assert.Equal(ZentanorAnnotWidgetTypeNames.Sign, view.Document.GetPage(0).GetAnnotation(0).Subtype);
+                    Shot("sign-placed");
+
+                    // 移除签名：视图与文件里都不再有签名控件
+                    viewer.MyViewer.RemoveSign();
+                    Pump();
+                    Assert.Equal(0, view.Document.GetPage(0).NumAnnotations);
+                    Assert.Equal(0, Widgets(file));
+                    Shot("sign-removed");
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    Close(viewer);
+                }
+            }
+        }
+
+        [Fact]
+        public void Measure_Calibrate_Scale_Distance_LineLength_RectArea_ZeroDistanceRefused()
+        {
+            string dir = ProgramRunner.Dir("viewer-measure");
+            FreshSettings(dir);
+            string file = MakePdf(dir);
+            var answers = new Queue<string>(new[] { "0", "5000" });
+            var typed = new List<string>();
+            using (var dialogs = new Dialogs())
+            using (var measureDialog = new Timer { Interval = 80 })
+            {
+                // 测量比例窗口：先输入 0（被拒），再输入 5000
+                measureDialog.Tick += (s, e) =>
+                {
+                    var forms = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                    FrmMeasureScale form = forms.OfType<FrmMeasureScale>().FirstOrDefault();
+                    if (form == null || forms.Any(f => f.GetType().Name == "MessageBoxForm") || answers.Count == 0) return;
+                    typed.Add(F<TextBox>(form, "_measured").Text);
+                    F<TextBox>(form, "_input").Text = answers.Dequeue();
+                    form.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
+                };
+                measureDialog.Start();
+                PDFViewer viewer = Open(file);
+                try
+                {
+                    DotNETViewer dv = viewer.MyViewer;
+                    DocumentView view = dv.DocView;
+
+                    // 距离标定：取两点（相距 200 点），实际距离 100 毫米 → 比例 0.5 毫米/点，存入设置
+                    var calibrate = new FixedProportionForm(view);
+                    view.m_fixedProportionForm = calibrate;
+                    calibrate.Show();
+                    view.AddFixedProportion(true, Point.Empty, Point.Empty);
+                    Raise(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 100, 300)));
+                    F<DevExpress.XtraEditors.SimpleButton>(calibrate, "cbtnValicalRule").PerformClick();
+                    Raise(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 300, 300)));
+                    Pump();
+                    Shot("measure-calibrate");
+                    Assert.InRange(double.Parse(F<DevExpress.XtraEditors.TextEdit>(calibrate, "tbPixelDistance").Text), 198, 202);
+                    F<DevExpress.XtraEditors.TextEdit>(calibrate, "tbActualDistance").Text = "100";
+                    F<DevExpress.XtraEditors.ComboBoxEdit>(calibrate, "cbHorizontal").SelectedIndex = 1;
+                    F<DevExpress.XtraEditors.SimpleButton>(calibrate, "btnOk").PerformClick();
+                    Pump();
+                    Assert.InRange(AppSetting.Setting.FixedProportion, 0.495, 0.505);
+                    Assert.Equal("毫米", AppSetting.Setting.ProportionsUnit);
+                    Assert.Empty(view.Controls.OfType<FixedProportion>());
+                    Assert.Null(view.m_fixedProportionForm);
+
+                    // 比例尺：测距按钮，画 100 毫米（283.46 点）的一段，输入实际距离 5000 → 比例 1:50
+                    ((ToolStripButton)FormDriver.Field(dv, "t4sHXhcoxD")).PerformClick();
+                    Drag(view, At(view, 50, 200), At(view, 333.46, 200));
+                    Pump(600);
+                    Assert.Equal(2, typed.Count);
+                    Assert.InRange(double.Parse(typed[0]), 9900, 10100);// 图上距离（毫米 ×100）
+                    Assert.Contains("实际距离必须为大于零的数字", dialogs.Messages);
+                    Assert.Equal(50, PSeeComVariable.MeasureScale);
+                    Assert.Equal(50d, F<DevExpress.XtraBars.BarEditItem>(dv, "barEditCurrentScale").EditValue);
+
+                    // 距离：画一条 50 毫米（141.73 点）的直线 → 50 × 50 = 2500 毫米
+                    dv.AddLineAnnotation();
+                    Drag(view, At(view, 50, 100), At(view, 191.73, 100));
+                    Assert.InRange((double)F<DevExpress.XtraBars.BarEditItem>(dv, "hajH51gXwF").EditValue, 2470, 2530);
+
+                    // 直线批注的长度（编辑方式双击直线时所开的窗口）：外框对角线 × 标定比例
+                    BaseAnnotationEditor line = view.ActiveAnnotation;
+                    Assert.Equal(ZentanorAnnotWidgetTypeNames.Line, line.Properties.Subtype);
+                    Datalogics.PDFL.Rect box = line.Properties.BoundingRect;
+                    double diagonal = Math.Sqrt(box.Width * box.Width + box.Height * box.Height);
+                    using (var lengthForm = new frmCalculationDistance(line, diagonal))
+                    {
+                        lengthForm.Show(view);
+                        Pump();
+                        Shot("measure-length");
+                        Assert.Equal(Math.Round(diagonal * AppSetting.Setting.FixedProportion, 2), double.Parse(F<DevExpress.XtraEditors.TextEdit>(lengthForm, "distanceTextEdit").Text), 2);
+                        Assert.InRange(diagonal * 0.5, 71, 73);
+                    }
+
+                    // 矩形批注的面积（双击矩形时所开的窗口）：宽、高 × 比例，面积取整
+                    dv.AddRectAnnotation();
+                    Drag(view, At(view, 100, 100), At(view, 300, 200));
+                    BaseAnnotationEditor rect = view.ActiveAnnotation;
+                    Assert.Equal(ZentanorAnnotWidgetTypeNames.Rect, rect.Properties.Subtype);
+                    box = rect.Properties.BoundingRect;
+                    using (var areaForm = new frmCalculationArea(rect, box.Width, box.Height))
+                    {
+                        areaForm.Show(view);
+                        Pump();
+                        Shot("measure-area");
+                        double ratio = AppSetting.Setting.FixedProportion;
+                        Assert.Equal(Math.Floor(box.Width * ratio * box.Height * ratio), double.Parse(F<DevExpress.XtraEditors.TextEdit>(areaForm, "areaTextEdit").Text));
+                        Assert.InRange(double.Parse(F<DevExpress.XtraEditors.TextEdit>(areaForm, "areaTextEdit").Text), 4900, 5100);
+                    }
+                }
+                finally
+                {
+                    Close(viewer);
+                }
+            }
+        }
+
+        static string PdfSigTests(string path)
+        {
+            var psi = new ProcessStartInfo("pdfsig", "\"" + path + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var p = Process.Start(psi))
+            {
+                string text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return text;
+            }
+        }
+    }
+}
