@@ -58,6 +58,10 @@ namespace DotNETViewerComponent
                         : subtype == ZentanorAnnotWidgetTypeNames.Sign ? new CreateSignMode(this, subtype) { OnCreateSign = p => OnCreateSign?.Invoke(p) }
                         : new CreateAnnotationMode(this, subtype);
                 }
+                else if (value == ApplicationFunctionMode.AnnotationEditMode)
+                {
+                    ViewMode = new EditViewMode(this);
+                }
                 else
                 {
                     ViewMode = null;
