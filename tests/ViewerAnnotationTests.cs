@@ -237,6 +237,73 @@ namespace ZENTANOR.Tests
             }
         }
 
+        [System.Runtime.InteropServices.DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [System.Runtime.InteropServices.DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
+        [System.Runtime.InteropServices.DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
+
+        /// <summary>像用户那样按住或松开 Ctrl（X 测试扩展）</summary>
+        static void Ctrl(bool press)
+        {
+            IntPtr d = XOpenDisplay(IntPtr.Zero);
+            XTestFakeKeyEvent(d, XKeysymToKeycode(d, (IntPtr)0xffe3), press, IntPtr.Zero);
+            XCloseDisplay(d);
+            Pump(300);
+        }
+
+        // 4 链接：编辑方式下按住 Ctrl 单击——跳到本文档的目标页；网址与另一 PDF 交给系统打开（这里没有打开程序：Process.Start 报找不到文件）
+        [Fact]
+        public void Links_CtrlClickFollowsGoToUriAndOtherPdf()
+        {
+            string dir = ProgramRunner.Dir("annot-link");
+            File.Copy(MakePdf(dir, "other.pdf"), Path.Combine(dir, "other-copy.pdf"));
+            string file = Path.Combine(dir, "links.pdf");
+            var doc = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(400, 400));
+            iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(file, FileMode.Create));
+            doc.Open();
+            doc.Add(new iTextSharp.text.Paragraph(new iTextSharp.text.Chunk("page2").SetLocalGoto("p2")));
+            doc.Add(new iTextSharp.text.Paragraph(new iTextSharp.text.Chunk("web").SetAnchor("https://example.com/a")));
+            doc.Add(new iTextSharp.text.Paragraph(new iTextSharp.text.Chunk("other").SetRemoteGoto(Path.Combine(dir, "other.pdf"), 1)));
+            doc.NewPage();
+            doc.Add(new iTextSharp.text.Paragraph(new iTextSharp.text.Chunk("two").SetLocalDestination("p2")));
+            doc.Close();
+            PDFViewer viewer = Open(file);
+            try
+            {
+                DocumentView view = viewer.MyViewer.DocView;
+                view.FunctionMode = ApplicationFunctionMode.AnnotationEditMode;
+                Func<int, Point> at = i =>
+                {
+                    Datalogics.PDFL.Rect r = view.Document.GetPage(0).GetAnnotation(i).Rect;
+                    return Client(view, (r.LLx + r.URx) / 2, (r.LLy + r.URy) / 2);
+                };
+                // 错误输入：不按 Ctrl 单击链接不跳转
+                Drag(view, at(0));
+                Assert.Equal(0, view.CurrentPage);
+                Ctrl(true);
+                try
+                {
+                    Drag(view, at(0));
+                    Assert.Equal(1, view.CurrentPage);
+                    view.GoToPage(0);
+                    Pump(300);
+                    foreach (int i in new[] { 1, 2 })
+                    {
+                        var e = Assert.ThrowsAny<Exception>(() => Drag(view, at(i)));
+                        Assert.Contains("System.Diagnostics.Process.Start", e.InnerException.StackTrace);
+                    }
+                }
+                finally
+                {
+                    Ctrl(false);
+                }
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+        }
+
         // 5 复制选中的批注到剪贴板并贴上
         [Fact]
         public void Annotation_CopiedToClipboardAndPasted()

@@ -387,8 +387,8 @@ namespace DotNETViewerComponent
                         return;
                     }
                     docView.QuickMove(0);
+                    return;
                 }
-                return;
             }
 
             if (e.Button == MouseButtons.Right)        // Right button click for context menu
