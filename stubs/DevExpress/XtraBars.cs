@@ -291,6 +291,8 @@ namespace DevExpress.XtraBars.Ribbon
 		public DefaultBoolean AllowFormGlass { get; set; }
 		protected override void Dispose(bool disposing) { base.Dispose(disposing); }
 		protected override void OnLoad(EventArgs e) { base.OnLoad(e); }
+		// 功能区总在窗体最上面：后加进来的停靠控件排在它下面
+		protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); if (Ribbon != null && e.Control != Ribbon && Controls.Contains(Ribbon)) Ribbon.SendToBack(); }
 	}
 
 	public class RibbonControl : Control, ISupportInitialize
