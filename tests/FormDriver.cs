@@ -20,6 +20,8 @@ namespace ZENTANOR.Tests
             }
             throw new MissingFieldException(o.GetType().Name, name);
         }
+
+        public static T Field<T>(object o, string name) => (T)Field(o, name);
     }
 
     /// <summary>打开的对话框：选文件、存文件、选文件夹、记下消息框并按 Answer 给出的按钮（默认第一个）关掉</summary>

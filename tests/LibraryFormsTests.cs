@@ -15,6 +15,7 @@ using Xunit;
 using ZENTANOR.Common;
 using ZENTANOR.Common.WinForms;
 using ZENTANOR.Common.WinForms.Configration;
+using static ZENTANOR.Tests.FormDriver;
 
 namespace ZENTANOR.Tests
 {
@@ -24,16 +25,6 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class LibraryFormsTests
     {
-        static object Field(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         /// <summary>回答下一批对话框：每个回答在对话框出现时执行一次，记下对话框的文字</summary>
         sealed class Answers : IDisposable
         {

@@ -14,6 +14,7 @@ using PdfSharp.Pdf.Advanced;
 using PdfSharp.Pdf.IO;
 using Xunit;
 using ZENTANOR.ScanTool;
+using static ZENTANOR.Tests.ViewerDriver;
 
 namespace ZENTANOR.Tests
 {
@@ -23,16 +24,6 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class ViewerAnnotationTests
     {
-        static void Pump(int ms = 300)
-        {
-            var clock = Stopwatch.StartNew();
-            while (clock.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-        }
-
         static string MakePdf(string dir, string name)
         {
             var doc = new PdfDocument();
@@ -48,21 +39,9 @@ namespace ZENTANOR.Tests
             return path;
         }
 
-        static PDFViewer Open(string file)
-        {
-            var viewer = new PDFViewer(false, new[] { file });
-            viewer.Show();
-            Pump(1500);
-            return viewer;
-        }
+        static void Shot(string name) => Screenshot("viewer-annot-" + name);
 
-        static void Shot(string name)
-        {
-            using (var p = Process.Start(new ProcessStartInfo("import", "-window root \"" + Path.Combine(Path.GetTempPath(), "viewer-annot-" + name + ".png") + "\"") { UseShellExecute = false }))
-            {
-                p.WaitForExit();
-            }
-        }
+        static int RedPixels(Control view) => Pixels(view, c => c.R > 180 && c.G < 90 && c.B < 90);
 
         /// <summary>PDF 坐标 → 视图客户区坐标</summary>
         static Point Client(DocumentView view, double h, double v)
@@ -88,22 +67,6 @@ namespace ZENTANOR.Tests
         static void Click(object dotNetViewer, string item)
         {
             ((ToolStripMenuItem)dotNetViewer.GetType().GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dotNetViewer)).PerformClick();
-        }
-
-        static int RedPixels(Control view)
-        {
-            using (var bmp = new Bitmap(view.Width, view.Height))
-            {
-                view.DrawToBitmap(bmp, new Rectangle(0, 0, view.Width, view.Height));
-                int n = 0;
-                for (int x = 0; x < bmp.Width; x += 2)
-                    for (int y = 0; y < bmp.Height; y += 2)
-                    {
-                        Color c = bmp.GetPixel(x, y);
-                        if (c.R > 180 && c.G < 90 && c.B < 90) n++;
-                    }
-                return n;
-            }
         }
 
         // 1 形状批注：公开调用与批注按钮进入创建方式，拖动画出矩形、圆、直线、自由线；保存后在 PDF 里

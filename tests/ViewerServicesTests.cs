@@ -13,6 +13,7 @@ using Xunit;
 using ZENTANOR.Common;
 using ZENTANOR.Common.PSee;
 using ZENTANOR.ScanTool;
+using static ZENTANOR.Tests.FormDriver;
 
 namespace ZENTANOR.Tests
 {
@@ -93,8 +94,6 @@ namespace ZENTANOR.Tests
 
         static void Click(PDFViewer viewer, string item) => ((DevExpress.XtraBars.BarItem)FormDriver.Field(viewer, item)).PerformClick();
 
-        static T Get<T>(object o, string name) => (T)FormDriver.Field(o, name);
-
         static FormDownload DownloadForm() => Application.OpenForms.OfType<FormDownload>().LastOrDefault(f => f.Visible);
 
         static void Shot(string name)
@@ -128,11 +127,11 @@ namespace ZENTANOR.Tests
                     Click(viewer, "barBtnCheckVersion");
                     FormDownload form = DownloadForm();
                     Assert.NotNull(form);
-                    Assert.Equal("发现新版本 1.12.0（当前版本 1.11.9）", Get<LabelControl>(form, "lbTitle").Text);
-                    Assert.Equal("发布日期：2026-12-01", Get<LabelControl>(form, "lbReleaseDateTitle").Text);
-                    Assert.Equal(new[] { "1. 修正A", "2. 新增B" }, Get<ListBoxControl>(form, "lbDownContent").Items.Cast<object>().Select(x => x.ToString()));
+                    Assert.Equal("发现新版本 1.12.0（当前版本 1.11.9）", Field<LabelControl>(form, "lbTitle").Text);
+                    Assert.Equal("发布日期：2026-12-01", Field<LabelControl>(form, "lbReleaseDateTitle").Text);
+                    Assert.Equal(new[] { "1. 修正A", "2. 新增B" }, Field<ListBoxControl>(form, "lbDownContent").Items.Cast<object>().Select(x => x.ToString()));
 
-                    SimpleButton update = Get<SimpleButton>(form, "btnUpdate");
+                    SimpleButton update = Field<SimpleButton>(form, "btnUpdate");
                     update.PerformClick();
                     Assert.Equal("立即安装", update.Text);
                     string setup = Path.Combine(PSeeComVariable.ApplicationDataPath, "Update", "PSeeScanSetup_1.12.0.exe");
@@ -214,7 +213,7 @@ namespace ZENTANOR.Tests
                     Click(viewer, "barBtnGoSupport");// 已登记但程序不在：转到下载
                     FormDownload form = DownloadForm();
                     Assert.NotNull(form);
-                    Assert.Equal("发现新版本 15.0（当前版本 1.11.9）", Get<LabelControl>(form, "lbTitle").Text);
+                    Assert.Equal("发现新版本 15.0（当前版本 1.11.9）", Field<LabelControl>(form, "lbTitle").Text);
                     Shot("support-download");
                     form.Close();
 
@@ -277,8 +276,8 @@ namespace ZENTANOR.Tests
                 form = Application.OpenForms.OfType<FormEmail>().FirstOrDefault(f => f.Visible);
                 if (form == null) return;
                 timer.Stop();
-                TextEdit email = Get<TextEdit>(form, "txtEmail"), tax = Get<TextEdit>(form, "TbxTaxNumber"), unit = Get<TextEdit>(form, "TbxUnit");
-                SimpleButton generate = Get<SimpleButton>(form, "butGenerate");
+                TextEdit email = Field<TextEdit>(form, "txtEmail"), tax = Field<TextEdit>(form, "TbxTaxNumber"), unit = Field<TextEdit>(form, "TbxUnit");
+                SimpleButton generate = Field<SimpleButton>(form, "butGenerate");
                 tax.Text = "12345";
                 unit.Text = "某某设计院";
                 generate.PerformClick();// 空邮箱、识别号长度不对：不往下走
@@ -297,7 +296,7 @@ namespace ZENTANOR.Tests
                 Assert.Equal(new[] { "请输入购买账号", "输入识别号长度不正确" }, errors);
                 // 请求走到 PSeeComFunction.RequestInvoice → FaultFunc.LoadFun("RequestInvoice")：授权插件从未载入
                 Assert.Equal("DLL not load.", refused?.Message);
-                Assert.True(Get<SimpleButton>(form, "butGenerate").Enabled);
+                Assert.True(Field<SimpleButton>(form, "butGenerate").Enabled);
                 // 载入插件本身在这里也不行：kernel32 LoadLibrary 在 Linux 上不存在，插件也不在仓库中
                 Assert.Throws<EntryPointNotFoundException>(() => new FaultFunc().LoadDll("ZENTANOR.PseePlus.Plugin.dll"));
             }

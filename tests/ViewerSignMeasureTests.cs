@@ -12,6 +12,8 @@ using PdfSharp.Pdf;
 using Xunit;
 using ZENTANOR.Common.PSee;
 using ZENTANOR.ScanTool;
+using static ZENTANOR.Tests.FormDriver;
+using static ZENTANOR.Tests.ViewerDriver;
 
 namespace ZENTANOR.Tests
 {
@@ -21,27 +23,9 @@ namespace ZENTANOR.Tests
     public class ViewerSignMeasureTests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-        static T F<T>(object o, string name) => (T)FormDriver.Field(o, name);
-        static void Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, Any).Invoke(o, args);
         static void Raise(Control c, string method, EventArgs e) => typeof(Control).GetMethod(method, Any).Invoke(c, new object[] { e });
 
-        static void Pump(int ms = 300)
-        {
-            var clock = Stopwatch.StartNew();
-            while (clock.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-        }
-
-        static void Shot(string name)
-        {
-            using (var p = Process.Start(new ProcessStartInfo("import", "-window root \"" + Path.Combine(Path.GetTempPath(), "viewer-" + name + ".png") + "\"") { UseShellExecute = false }))
-            {
-                p.WaitForExit();
-            }
-        }
+        static void Shot(string name) => Screenshot("viewer-" + name);
 
         /// <summary>一页 400x400 点的 PDF，画一个黑框</summary>
         static string MakePdf(string dir)
@@ -66,21 +50,6 @@ namespace ZENTANOR.Tests
             PSeeComVariable.MessageServerUrl = "http://127.0.0.1:9";
             typeof(SQLiteDataAccess).GetField("appSettingDbSavePath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, Path.Combine(dir, "PSeeSettingData.db"));
             typeof(AppSetting).GetField("_setting", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
-
-        static PDFViewer Open(string file)
-        {
-            var viewer = new PDFViewer(false, new[] { file });
-            viewer.Show();
-            Pump(1500);
-            return viewer;
-        }
-
-        static void Close(PDFViewer viewer)
-        {
-            ((List<PDFViewer>)typeof(PDFViewer).GetField("pdfs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Remove(viewer);
-            viewer.Dispose();
-            Pump(100);
         }
 
         /// <summary>页面 PDF 坐标在视图客户区中的位置</summary>
@@ -195,8 +164,8 @@ namespace ZENTANOR.Tests
                     var forms = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
                     FrmMeasureScale form = forms.OfType<FrmMeasureScale>().FirstOrDefault();
                     if (form == null || forms.Any(f => f.GetType().Name == "MessageBoxForm") || answers.Count == 0) return;
-                    typed.Add(F<TextBox>(form, "_measured").Text);
-                    F<TextBox>(form, "_input").Text = answers.Dequeue();
+                    typed.Add(Field<TextBox>(form, "_measured").Text);
+                    Field<TextBox>(form, "_input").Text = answers.Dequeue();
                     form.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
                 };
                 measureDialog.Start();
@@ -212,14 +181,14 @@ namespace ZENTANOR.Tests
                     calibrate.Show();
                     view.AddFixedProportion(true, Point.Empty, Point.Empty);
                     Raise(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 100, 300)));
-                    F<DevExpress.XtraEditors.SimpleButton>(calibrate, "cbtnValicalRule").PerformClick();
+                    Field<DevExpress.XtraEditors.SimpleButton>(calibrate, "cbtnValicalRule").PerformClick();
                     Raise(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 300, 300)));
                     Pump();
                     Shot("measure-calibrate");
-                    Assert.InRange(double.Parse(F<DevExpress.XtraEditors.TextEdit>(calibrate, "tbPixelDistance").Text), 198, 202);
-                    F<DevExpress.XtraEditors.TextEdit>(calibrate, "tbActualDistance").Text = "100";
-                    F<DevExpress.XtraEditors.ComboBoxEdit>(calibrate, "cbHorizontal").SelectedIndex = 1;
-                    F<DevExpress.XtraEditors.SimpleButton>(calibrate, "btnOk").PerformClick();
+                    Assert.InRange(double.Parse(Field<DevExpress.XtraEditors.TextEdit>(calibrate, "tbPixelDistance").Text), 198, 202);
+                    Field<DevExpress.XtraEditors.TextEdit>(calibrate, "tbActualDistance").Text = "100";
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(calibrate, "cbHorizontal").SelectedIndex = 1;
+                    Field<DevExpress.XtraEditors.SimpleButton>(calibrate, "btnOk").PerformClick();
                     Pump();
                     Assert.InRange(AppSetting.Setting.FixedProportion, 0.495, 0.505);
                     Assert.Equal("毫米", AppSetting.Setting.ProportionsUnit);
@@ -234,12 +203,12 @@ namespace ZENTANOR.Tests
                     Assert.InRange(double.Parse(typed[0]), 9900, 10100);// 图上距离（毫米 ×100）
                     Assert.Contains("实际距离必须为大于零的数字", dialogs.Messages);
                     Assert.Equal(50, PSeeComVariable.MeasureScale);
-                    Assert.Equal(50d, F<DevExpress.XtraBars.BarEditItem>(dv, "barEditCurrentScale").EditValue);
+                    Assert.Equal(50d, Field<DevExpress.XtraBars.BarEditItem>(dv, "barEditCurrentScale").EditValue);
 
                     // 距离：画一条 50 毫米（141.73 点）的直线 → 50 × 50 = 2500 毫米
                     dv.AddLineAnnotation();
                     Drag(view, At(view, 50, 100), At(view, 191.73, 100));
-                    Assert.InRange((double)F<DevExpress.XtraBars.BarEditItem>(dv, "hajH51gXwF").EditValue, 2470, 2530);
+                    Assert.InRange((double)Field<DevExpress.XtraBars.BarEditItem>(dv, "hajH51gXwF").EditValue, 2470, 2530);
 
                     // 直线批注的长度（编辑方式双击直线时所开的窗口）：外框对角线 × 标定比例
                     BaseAnnotationEditor line = view.ActiveAnnotation;
@@ -251,7 +220,7 @@ namespace ZENTANOR.Tests
                         lengthForm.Show(view);
                         Pump();
                         Shot("measure-length");
-                        Assert.Equal(Math.Round(diagonal * AppSetting.Setting.FixedProportion, 2), double.Parse(F<DevExpress.XtraEditors.TextEdit>(lengthForm, "distanceTextEdit").Text), 2);
+                        Assert.Equal(Math.Round(diagonal * AppSetting.Setting.FixedProportion, 2), double.Parse(Field<DevExpress.XtraEditors.TextEdit>(lengthForm, "distanceTextEdit").Text), 2);
                         Assert.InRange(diagonal * 0.5, 71, 73);
                     }
 
@@ -267,8 +236,8 @@ namespace ZENTANOR.Tests
                         Pump();
                         Shot("measure-area");
                         double ratio = AppSetting.Setting.FixedProportion;
-                        Assert.Equal(Math.Floor(box.Width * ratio * box.Height * ratio), double.Parse(F<DevExpress.XtraEditors.TextEdit>(areaForm, "areaTextEdit").Text));
-                        Assert.InRange(double.Parse(F<DevExpress.XtraEditors.TextEdit>(areaForm, "areaTextEdit").Text), 4900, 5100);
+                        Assert.Equal(Math.Floor(box.Width * ratio * box.Height * ratio), double.Parse(Field<DevExpress.XtraEditors.TextEdit>(areaForm, "areaTextEdit").Text));
+                        Assert.InRange(double.Parse(Field<DevExpress.XtraEditors.TextEdit>(areaForm, "areaTextEdit").Text), 4900, 5100);
                     }
                 }
                 finally

@@ -11,6 +11,8 @@ using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using Xunit;
 using ZENTANOR.ScanTool;
+using static ZENTANOR.Tests.FormDriver;
+using static ZENTANOR.Tests.ViewerDriver;
 
 namespace ZENTANOR.Tests
 {
@@ -20,18 +22,6 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class ViewerTests
     {
-        static object Field(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static T C<T>(object o, string name) => (T)Field(o, name);
-
         /// <summary>打开的对话框：记下消息框并按 Answer 应答，打开/保存文件对话框填入 FileName</summary>
         sealed class Dialogs : IDisposable
         {
@@ -67,16 +57,6 @@ namespace ZENTANOR.Tests
             public void Dispose() => timer.Dispose();
         }
 
-        static void Pump(int ms = 300)
-        {
-            var clock = Stopwatch.StartNew();
-            while (clock.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-        }
-
         /// <summary>每页画一个不同宽度的黑框和对角线（页宽 300+100·i 点标出页码）</summary>
         static string MakePdf(string dir, string name, int pages)
         {
@@ -97,34 +77,16 @@ namespace ZENTANOR.Tests
             return path;
         }
 
-        /// <summary>像 PseeObjectManager 在授权检查之后那样建主窗口并显示，等第一页打开</summary>
-        static PDFViewer Open(string file)
-        {
-            ZENTANOR.Common.PSee.PSeeComVariable.MessageServerUrl = "http://127.0.0.1:9";
-            var viewer = new PDFViewer(false, file == null ? null : new[] { file });
-            viewer.Show();
-            Pump(1500);
-            return viewer;
-        }
-
-        /// <summary>关掉窗口（不经过退出询问），并从多窗口列表里去掉</summary>
-        static void Close(PDFViewer viewer)
-        {
-            ((List<PDFViewer>)typeof(PDFViewer).GetField("pdfs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Remove(viewer);
-            viewer.Dispose();
-            Pump(100);
-        }
-
         static void Click(PDFViewer viewer, string item)
         {
-            C<DevExpress.XtraBars.BarItem>(viewer, item).PerformClick();
+            Field<DevExpress.XtraBars.BarItem>(viewer, item).PerformClick();
             Pump();
         }
 
         /// <summary>功能区上编辑项（页码框、缩放框）的编辑控件</summary>
         static Control Editor(PDFViewer viewer, string item)
         {
-            return ((List<ToolStripItem>)Field(C<DevExpress.XtraBars.BarItem>(viewer, item), "views")).OfType<ToolStripControlHost>().Last().Control;
+            return ((List<ToolStripItem>)Field(Field<DevExpress.XtraBars.BarItem>(viewer, item), "views")).OfType<ToolStripControlHost>().Last().Control;
         }
 
         /// <summary>在编辑框里输入文字并回车</summary>
@@ -136,33 +98,12 @@ namespace ZENTANOR.Tests
             Pump();
         }
 
-        static string Page(PDFViewer viewer) => (string)C<DevExpress.XtraBars.BarEditItem>(viewer, "textPage").EditValue;
+        static string Page(PDFViewer viewer) => (string)Field<DevExpress.XtraBars.BarEditItem>(viewer, "textPage").EditValue;
 
-        static void Shot(string name)
-        {
-            string path = Path.Combine(Path.GetTempPath(), "viewer-" + name + ".png");
-            using (var p = Process.Start(new ProcessStartInfo("import", "-window root \"" + path + "\"") { UseShellExecute = false }))
-            {
-                p.WaitForExit();
-            }
-        }
+        static void Shot(string name) => Screenshot("viewer-" + name);
 
         /// <summary>视图里近黑像素的个数（页面的黑框已画出）</summary>
-        static int DarkPixels(Control view)
-        {
-            using (var bmp = new Bitmap(view.Width, view.Height))
-            {
-                view.DrawToBitmap(bmp, new Rectangle(0, 0, view.Width, view.Height));
-                int dark = 0;
-                for (int x = 0; x < bmp.Width; x += 2)
-                    for (int y = 0; y < bmp.Height; y += 2)
-                    {
-                        Color c = bmp.GetPixel(x, y);
-                        if (c.R < 60 && c.G < 60 && c.B < 60) dark++;
-                    }
-                return dark;
-            }
-        }
+        static int DarkPixels(Control view) => Pixels(view, c => c.R < 60 && c.G < 60 && c.B < 60);
 
         [Fact]
         public void Start_RefusesWithoutLicence_ReportsAndExits()
@@ -190,7 +131,7 @@ namespace ZENTANOR.Tests
                     Assert.Equal(file, view.DocFileName());
                     Assert.Equal(0, view.CurrentPage);
                     Assert.Equal("1", Page(viewer));
-                    Assert.Equal("/ 3", C<DevExpress.XtraBars.BarItem>(viewer, "barBtnPageNum").Caption);
+                    Assert.Equal("/ 3", Field<DevExpress.XtraBars.BarItem>(viewer, "barBtnPageNum").Caption);
                     Assert.True(DarkPixels(view) > 100);
                     Shot("open");
                 }
@@ -274,7 +215,7 @@ namespace ZENTANOR.Tests
                     Assert.Equal("2", Page(viewer));
                     Click(viewer, "barBtnLastPage");
                     Assert.Equal("3", Page(viewer));
-                    Assert.Equal("176 x 141 mm", C<DevExpress.XtraBars.BarItem>(viewer, "barPageSize").Caption);
+                    Assert.Equal("176 x 141 mm", Field<DevExpress.XtraBars.BarItem>(viewer, "barPageSize").Caption);
                     Click(viewer, "barBtnNextPage");
                     Assert.Equal(2, view.CurrentPage);
                     Click(viewer, "barBtnPrePage");
@@ -327,11 +268,11 @@ namespace ZENTANOR.Tests
                     combo.SelectedIndex = combo.Items.IndexOf("200%");
                     Pump();
                     Assert.Equal(2, view.Zoom, 3);
-                    Assert.Equal("200%", C<DevExpress.XtraBars.BarEditItem>(viewer, "cboZoom").EditValue);
+                    Assert.Equal("200%", Field<DevExpress.XtraBars.BarEditItem>(viewer, "cboZoom").EditValue);
 
                     Type(viewer, "cboZoom", "150%");
                     Assert.Equal(1.5, view.Zoom, 3);
-                    Assert.Equal("150%", C<DevExpress.XtraBars.BarEditItem>(viewer, "cboZoom").EditValue);
+                    Assert.Equal("150%", Field<DevExpress.XtraBars.BarEditItem>(viewer, "cboZoom").EditValue);
                     Shot("zoom150");
 
                     // 不是数字：缩放不变；超出范围：限制在 800%（大页面按块渲染）
@@ -339,7 +280,7 @@ namespace ZENTANOR.Tests
                     Assert.Equal(1.5, view.Zoom, 3);
                     Type(viewer, "cboZoom", "900%");
                     Assert.Equal(8, view.Zoom, 3);
-                    Assert.Equal("800%", C<DevExpress.XtraBars.BarEditItem>(viewer, "cboZoom").EditValue);
+                    Assert.Equal("800%", Field<DevExpress.XtraBars.BarEditItem>(viewer, "cboZoom").EditValue);
                     Click(viewer, "barBtnNextPage");
                     view.Scroll = new Point(0, view.Scroll.Y);
                     Pump();
@@ -378,7 +319,7 @@ namespace ZENTANOR.Tests
                     Assert.Equal("106 x 141 mm", viewer.MyViewer.PageSizeString());
                     Click(viewer, "barBtnRotateClockwise");
                     Assert.Equal(90, view.Rotation);
-                    Assert.Equal("141 x 106 mm", C<DevExpress.XtraBars.BarItem>(viewer, "barPageSize").Caption);
+                    Assert.Equal("141 x 106 mm", Field<DevExpress.XtraBars.BarItem>(viewer, "barPageSize").Caption);
                     Assert.True(view.IsDocumentChanged);
                     Assert.True(DarkPixels(view) > 100);
                     Shot("rotate90");

@@ -12,6 +12,8 @@ using PdfSharp.Pdf;
 using PdfSharp.Pdf.Advanced;
 using Xunit;
 using ZENTANOR.ScanTool;
+using static ZENTANOR.Tests.FormDriver;
+using static ZENTANOR.Tests.ViewerDriver;
 
 namespace ZENTANOR.Tests
 {
@@ -23,21 +25,7 @@ namespace ZENTANOR.Tests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        static T F<T>(object o, string name) => (T)FormDriver.Field(o, name);
-
-        static void Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, Any).Invoke(o, args);
-
         static void Click(ToolStripItem item) => typeof(ToolStripItem).GetMethod("OnClick", Any).Invoke(item, new object[] { EventArgs.Empty });
-
-        static void Pump(int ms = 300)
-        {
-            var clock = Stopwatch.StartNew();
-            while (clock.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-        }
 
         /// <summary>每页一行 Helvetica 24 点的文字，起点 (72, 700)；outline 为 (标题, 页, 下级标题, 下级页)</summary>
         static string MakeTextPdf(string dir, string name, string[] texts, bool outline)
@@ -71,31 +59,7 @@ namespace ZENTANOR.Tests
             return path;
         }
 
-        static PDFViewer Open(string file)
-        {
-            var viewer = new PDFViewer(false, new[] { file });
-            viewer.Show();
-            Pump(1500);
-            return viewer;
-        }
-
-        static void Shot(string name)
-        {
-            string path = Path.Combine(Path.GetTempPath(), "viewer-tools-" + name + ".png");
-            using (var p = Process.Start(new ProcessStartInfo("import", "-window root \"" + path + "\"") { UseShellExecute = false }))
-            {
-                p.WaitForExit();
-            }
-        }
-
-        static Color PixelAt(Control view, Point p)
-        {
-            using (var bmp = new Bitmap(view.Width, view.Height))
-            {
-                view.DrawToBitmap(bmp, new Rectangle(0, 0, view.Width, view.Height));
-                return bmp.GetPixel(p.X, p.Y);
-            }
-        }
+        static void Shot(string name) => Screenshot("viewer-tools-" + name);
 
         [Fact]
         public void Search_FindsAcrossPages_NextPrevious_NotFoundSaysSo()
@@ -108,7 +72,7 @@ namespace ZENTANOR.Tests
                 {
                     DotNETViewer dv = viewer.MyViewer;
                     DocumentView view = dv.DocView;
-                    var box = F<ToolStripTextBox>(dv, "toolStripTextBoxSearch");
+                    var box = Field<ToolStripTextBox>(dv, "toolStripTextBoxSearch");
                     Action enter = () => { Call(dv, "FindPdfText", box, new KeyEventArgs(Keys.Return)); Pump(); };
 
                     box.Text = "beta";
@@ -135,12 +99,12 @@ namespace ZENTANOR.Tests
                     enter();
                     Assert.Equal(2, view.SearchIndex);
                     Shot("search-third");
-                    Click(F<ToolStripMenuItem>(dv, "FindBackBtn"));
+                    Click(Field<ToolStripMenuItem>(dv, "FindBackBtn"));
                     Assert.Equal(1, view.SearchIndex);
-                    Click(F<ToolStripMenuItem>(dv, "FindBackBtn"));
+                    Click(Field<ToolStripMenuItem>(dv, "FindBackBtn"));
                     Assert.Equal(0, view.SearchIndex);
                     Assert.Equal(0, view.CurrentPage);
-                    Click(F<ToolStripMenuItem>(dv, "FindBackBtn"));
+                    Click(Field<ToolStripMenuItem>(dv, "FindBackBtn"));
                     Assert.Equal(2, view.SearchIndex);
                     Assert.Empty(dialogs.Messages);
 
@@ -176,7 +140,7 @@ namespace ZENTANOR.Tests
                     DotNETViewer dv = viewer.MyViewer;
                     Call(dv, "BookmarksBtn_Click", null, EventArgs.Empty);
                     Pump();
-                    TreeView tree = F<TreeView>(dv, "_bookmarkTree");
+                    TreeView tree = Field<TreeView>(dv, "_bookmarkTree");
                     Assert.True(tree.Visible);
                     Assert.Equal(new[] { "Chapter 1", "Chapter 2" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
                     TreeNode section = tree.Nodes[0].Nodes.Cast<TreeNode>().Single();

@@ -15,6 +15,8 @@ using DotNETViewerComponent;
 using PdfSharp.Pdf;
 using Xunit;
 using ZENTANOR.ScanTool;
+using static ZENTANOR.Tests.FormDriver;
+using static ZENTANOR.Tests.ViewerDriver;
 
 namespace ZENTANOR.Tests
 {
@@ -24,30 +26,11 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class ViewerWindowsTests
     {
-        static T C<T>(object o, string name) => (T)FormDriver.Field(o, name);
+        static void Click(object viewer, string item) => Field<BarItem>(viewer, item).PerformClick();
 
-        static object Call(object o, string method, params object[] args) =>
-            o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        static void Shot(string name) => Screenshot("viewerw-" + name);
 
-        static void Click(object viewer, string item) => C<BarItem>(viewer, item).PerformClick();
-
-        static void Pump(int ms = 300)
-        {
-            var clock = Stopwatch.StartNew();
-            while (clock.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-        }
-
-        static void Shot(string name)
-        {
-            using (var p = Process.Start(new ProcessStartInfo("import", "-window root \"" + Path.Combine(Path.GetTempPath(), "viewerw-" + name + ".png") + "\"") { UseShellExecute = false }))
-            {
-                p.WaitForExit();
-            }
-        }
+        static Color Center(Control view) => PixelAt(view, new Point(view.Width / 2, view.Height / 2));
 
         /// <summary>定时器里对每个可见窗体调用 handle（打开的合并、拆分、选文件夹、打印对话框等）</summary>
         static IDisposable OnForm(Action<Form> handle)
@@ -247,7 +230,7 @@ namespace ZENTANOR.Tests
             try
             {
                 Assert.Equal(h1, Doc(viewer));                                // 启动时打开最后的文件
-                var menu = C<BarSubItem>(viewer, "barBtnHistoryMultiFunction");
+                var menu = Field<BarSubItem>(viewer, "barBtnHistoryMultiFunction");
                 menu.PerformClick();
                 string[] captions = menu.ItemLinks.Select(i => i.Caption).ToArray();
                 Assert.Equal(new[] { h2, h1 }, captions.Where(c => c.StartsWith(dir)));
@@ -348,47 +331,38 @@ namespace ZENTANOR.Tests
                 Assert.True(Center(view).GetBrightness() < 0.2);              // 页中心是黑块
                 Click(viewer, "barBtnProtectEyeModel");                       // 护眼：颜色反转，黑块变亮
                 Pump();
-                Assert.Equal("退出护眼", C<BarItem>(viewer, "barBtnProtectEyeModel").Caption);
+                Assert.Equal("退出护眼", Field<BarItem>(viewer, "barBtnProtectEyeModel").Caption);
                 Assert.True(ZENTANOR.Common.PSee.PSeeComVariable.IsProtectedEyeMode);
                 Assert.True(Center(view).GetBrightness() > 0.8);
                 Shot("eye");
                 Click(viewer, "barBtnProtectEyeModel");
                 Pump();
-                Assert.Equal("护眼模式", C<BarItem>(viewer, "barBtnProtectEyeModel").Caption);
+                Assert.Equal("护眼模式", Field<BarItem>(viewer, "barBtnProtectEyeModel").Caption);
                 Assert.True(Center(view).GetBrightness() < 0.2);
 
                 var panel = (DevExpress.XtraBars.Docking.DockPanel)viewer.DockPanelFolderTabControl.Parent.Parent;
                 Click(viewer, "barBtnFullScreen");                            // 全屏：最大化，文件夹面板自动隐藏
                 Pump();
-                Assert.Equal("退出全屏", C<BarItem>(viewer, "barBtnFullScreen").Caption);
-                Assert.Equal(FormWindowState.Normal, C<FormWindowState>(viewer, "SaveBeforeMaxWindow"));   // 退出时恢复的状态
+                Assert.Equal("退出全屏", Field<BarItem>(viewer, "barBtnFullScreen").Caption);
+                Assert.Equal(FormWindowState.Normal, Field<FormWindowState>(viewer, "SaveBeforeMaxWindow"));   // 退出时恢复的状态
                 Assert.Equal(DevExpress.XtraBars.Docking.DockVisibility.AutoHide, panel.Visibility);
                 Shot("fullscreen");
                 Click(viewer, "barBtnFullScreen");
                 Pump();
-                Assert.Equal("全屏", C<BarItem>(viewer, "barBtnFullScreen").Caption);
+                Assert.Equal("全屏", Field<BarItem>(viewer, "barBtnFullScreen").Caption);
                 Assert.Equal(FormWindowState.Normal, viewer.WindowState);
                 Assert.Equal(DevExpress.XtraBars.Docking.DockVisibility.Visible, panel.Visibility);
 
                 Click(viewer, "barBtnMulti");
-                Assert.Equal("关闭多线程", C<BarItem>(viewer, "barBtnMulti").Caption);
+                Assert.Equal("关闭多线程", Field<BarItem>(viewer, "barBtnMulti").Caption);
                 Assert.True(ZENTANOR.Common.PSee.PSeeComVariable.IsMultiThread);
                 Click(viewer, "barBtnMulti");
-                Assert.Equal("开启多线程", C<BarItem>(viewer, "barBtnMulti").Caption);
+                Assert.Equal("开启多线程", Field<BarItem>(viewer, "barBtnMulti").Caption);
                 Assert.False(ZENTANOR.Common.PSee.PSeeComVariable.IsMultiThread);
             }
             finally
             {
                 viewer.Dispose();
-            }
-        }
-
-        static Color Center(Control view)
-        {
-            using (var bmp = new Bitmap(view.Width, view.Height))
-            {
-                view.DrawToBitmap(bmp, new Rectangle(0, 0, view.Width, view.Height));
-                return bmp.GetPixel(view.Width / 2, view.Height / 2);
             }
         }
 
@@ -406,12 +380,12 @@ namespace ZENTANOR.Tests
                 {
                     if (f is ZENTANOR.PDFMerge.IText5.MainForm)
                     {
-                        seen.Add("merge:" + string.Join(",", C<DataGridView>(f, "catalogGridView").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value)));
+                        seen.Add("merge:" + string.Join(",", Field<DataGridView>(f, "catalogGridView").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value)));
                         f.Close();
                     }
                     else if (f is ZENTANOR.PDFSplit.MainForm split)
                     {
-                        seen.Add("split:" + C<TextBox>(f, "txtFilename").Text + ":" + split.pdfPageCount);
+                        seen.Add("split:" + Field<TextBox>(f, "txtFilename").Text + ":" + split.pdfPageCount);
                         f.Close();
                     }
                 }))
@@ -578,7 +552,7 @@ namespace ZENTANOR.Tests
                 Pump();
                 DocumentView mv = main.MyViewer.DocView, cv = child.MyViewer.DocView;
                 Click(main, "barBtnRelativeComparison");                      // 相对比较：两个窗口的按钮都变“退出比较”
-                Assert.Equal(new[] { "退出比较", "退出比较" }, pdfs.Select(p => C<BarItem>(p, "barBtnRelativeComparison").Caption));
+                Assert.Equal(new[] { "退出比较", "退出比较" }, pdfs.Select(p => Field<BarItem>(p, "barBtnRelativeComparison").Caption));
                 Call(mv, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 50, 50, -240));
                 Pump();
                 Assert.True(mv.AutoScrollPosition.Y < 0);
@@ -592,7 +566,7 @@ namespace ZENTANOR.Tests
                 Assert.True(cv.Zoom > zoom && mv.Zoom > zoom);
                 Shot("compare");
                 Click(main, "barBtnRelativeComparison");
-                Assert.Equal(new[] { "相对比较", "相对比较" }, pdfs.Select(p => C<BarItem>(p, "barBtnRelativeComparison").Caption));
+                Assert.Equal(new[] { "相对比较", "相对比较" }, pdfs.Select(p => Field<BarItem>(p, "barBtnRelativeComparison").Caption));
                 Call(mv, "OnKeyDown", new KeyEventArgs(Keys.Home));           // 退出比较后不再跟随
                 Pump();
                 Assert.Equal(0, mv.CurrentPage);
@@ -603,15 +577,15 @@ namespace ZENTANOR.Tests
                     Click(main, "barBtnFileOverlap");                         // 叠加比较：半透明的 b 盖在 a 上
                     Pump(1500);
                 }
-                var overlay = C<OverlayForm>(main, "_pdfOverlay");
-                Assert.Equal("退出叠加", C<BarItem>(main, "barBtnFileOverlap").Caption);
+                var overlay = Field<OverlayForm>(main, "_pdfOverlay");
+                Assert.Equal("退出叠加", Field<BarItem>(main, "barBtnFileOverlap").Caption);
                 Assert.Equal(0.5, overlay.Opacity);
                 Assert.Equal(b, overlay.MyViewer.DocView.DocFileName());
                 Shot("overlay");
                 Call(overlay, "OnKeyUp", new KeyEventArgs(Keys.Escape));      // Esc 退出叠加
                 Pump();
-                Assert.Equal("叠加比较", C<BarItem>(main, "barBtnFileOverlap").Caption);
-                Assert.Null(C<OverlayForm>(main, "_pdfOverlay"));
+                Assert.Equal("叠加比较", Field<BarItem>(main, "barBtnFileOverlap").Caption);
+                Assert.Null(Field<OverlayForm>(main, "_pdfOverlay"));
                 Assert.True(overlay.IsDisposed || !overlay.Visible);
             }
             finally
