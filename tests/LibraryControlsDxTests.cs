@@ -92,6 +92,7 @@ namespace ZENTANOR.Tests
                 grid.CurrentCell = grid.Rows[0].Cells["ColumnValue"];
                 grid.BeginEdit(false);
                 var box = (ComboBox)grid.EditingControl;
+                Assert.Equal(new object[] { "10", "20" }, box.Items.Cast<object>());   // the row's values, one entry each
                 Assert.True(Refused(box, 'x'));                                // numeric row: letters refused
                 Assert.False(Refused(box, '3'));
                 box.Text = "30";

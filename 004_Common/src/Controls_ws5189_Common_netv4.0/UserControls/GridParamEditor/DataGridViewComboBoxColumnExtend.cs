@@ -27,6 +27,11 @@ namespace ZENTANOR.Common.WinForms
     {
         public bool? Numeric { get; set; }
 
+        public new System.Collections.ArrayList Items
+        {
+            get { return System.Collections.ArrayList.Adapter(base.Items); }
+        }
+
         public override object Clone()
         {
             DataGridViewComboBoxCellExtend cell = (DataGridViewComboBoxCellExtend)base.Clone();
