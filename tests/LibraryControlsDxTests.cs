@@ -160,6 +160,8 @@ namespace ZENTANOR.Tests
                     Assert.Contains("InvalidOperationException", text.Text);
                     Pump(3);
                     Shot("errorsupport-open");
+                    text.Parent.Controls.OfType<Button>().Single().PerformClick();   // a second click hides them
+                    Assert.DoesNotContain("InvalidOperationException", text.Text);
                 }
                 using (var info = new ZentanorErrorSupport(ErrorGrades.Information, "只是提示", null))
                     Assert.False(info.Controls.OfType<GroupBox>().Single().Controls.OfType<Button>().Single().Enabled, "details");   // no exception: no details

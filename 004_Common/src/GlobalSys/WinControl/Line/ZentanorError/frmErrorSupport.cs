@@ -208,7 +208,7 @@ namespace ZENTANOR.Common.WinForms
         private void showWithDetail()
         {
             this.Height += 100;
-            this.btnDetail.Text = "隐藏细节(&D) >>";
+            this.btnDetail.Text = "隐藏细节(&D) <<";
             this.Location = new System.Drawing.Point(this.Location.X, this.Location.Y - 50);
 
             this.m_txtWhatError.Text = this.m_strNotifyMsg + Environment.NewLine + Environment.NewLine + this.m_excForReport.ToString() ;
