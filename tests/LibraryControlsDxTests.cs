@@ -65,6 +65,7 @@ namespace ZENTANOR.Tests
                 Assert.False(grid.PrevButton.Enabled);
                 grid.NextButton.PerformClick();
                 Assert.Equal("N10", first());
+                Assert.Equal("共 3 页/第 2 / 25 条", grid.PageInfoLable.Text);
                 Assert.Equal(11, grid.GridView.Rows[0].Cells[0].Value);
                 grid.LastButton.PerformClick();
                 Assert.Equal(5, grid.GridView.Rows.Count);

@@ -499,7 +499,7 @@ namespace ZENTANOR.Common.WinForms
             #endregion
 
             pageInfoLable.Text =
-                    string.Format("共 {0} 页/第 {1} / {2} 条", PagedDataSourceObject.CurrentPageIndex + 1, PagedDataSourceObject.PageCount, PagedDataSourceObject.DataSourceCount);
+                    string.Format("共 {0} 页/第 {1} / {2} 条", PagedDataSourceObject.PageCount, PagedDataSourceObject.CurrentPageIndex + 1, PagedDataSourceObject.DataSourceCount);
 
 
             #region 开始绑定数据
