@@ -186,6 +186,12 @@ namespace ZENTANOR.Tests
                 cancel.Controls.OfType<Button>().Single().PerformClick();      // cancelled: the parent is told, the form closes
                 Pump(3);
                 Assert.True(cancelled && cancel.m_Cancel && !cancel.Visible);
+                cancelled = false;
+                var closing = new ProgressForm(10, "处理中");
+                closing.DoFreshParenForm += e => cancelled = true;
+                closing.Show();
+                closing.Close();                                               // the close box before the end: the parent is told
+                Assert.True(cancelled);
             });
         }
 

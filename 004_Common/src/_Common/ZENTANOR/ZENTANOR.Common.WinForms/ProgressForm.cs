@@ -260,6 +260,7 @@ namespace ZENTANOR.Common.WinForms
             this.Name = "ProgressForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPF_FormClosing);
             this.Load += new System.EventHandler(this.ProgressForm_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
