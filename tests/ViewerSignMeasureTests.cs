@@ -191,6 +191,7 @@ namespace ZENTANOR.Tests
                     Field<DevExpress.XtraEditors.SimpleButton>(calibrate, "btnOk").PerformClick();
                     Pump();
                     Assert.InRange(AppSetting.Setting.FixedProportion, 0.495, 0.505);
+                    Assert.InRange(AppSettingService.GetAppSettingData().FixedProportion, 0.495, 0.505);// 下次启动时读回的比例
                     Assert.Equal("毫米", AppSetting.Setting.ProportionsUnit);
                     Assert.Empty(view.Controls.OfType<FixedProportion>());
                     Assert.Null(view.m_fixedProportionForm);
