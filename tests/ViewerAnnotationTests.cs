@@ -229,6 +229,7 @@ namespace ZENTANOR.Tests
             doc.Add(new iTextSharp.text.Paragraph(new iTextSharp.text.Chunk("page2").SetLocalGoto("p2")));
             doc.Add(new iTextSharp.text.Paragraph(new iTextSharp.text.Chunk("web").SetAnchor("https://example.com/a")));
             doc.Add(new iTextSharp.text.Paragraph(new iTextSharp.text.Chunk("other").SetRemoteGoto(Path.Combine(dir, "other.pdf"), 1)));
+            doc.Add(new iTextSharp.text.Paragraph(new iTextSharp.text.Chunk("beside").SetRemoteGoto("other.pdf", 1)));  // 相对路径：在打开的 PDF 旁找，不在工作目录
             doc.NewPage();
             doc.Add(new iTextSharp.text.Paragraph(new iTextSharp.text.Chunk("two").SetLocalDestination("p2")));
             doc.Close();
@@ -252,7 +253,7 @@ namespace ZENTANOR.Tests
                     Assert.Equal(1, view.CurrentPage);
                     view.GoToPage(0);
                     Pump(300);
-                    foreach (int i in new[] { 1, 2 })
+                    foreach (int i in new[] { 1, 2, 3 })
                     {
                         var e = Assert.ThrowsAny<Exception>(() => Drag(view, at(i)));
                         Assert.Contains("System.Diagnostics.Process.Start", e.InnerException.StackTrace);

@@ -440,7 +440,7 @@ namespace DotNETViewerComponent
                             }
                             else if (link.Action is RemoteGoToAction)
                             {
-                                string path = Path.GetFullPath((link.Action as RemoteGoToAction).FileSpecification.Path);
+                                string path = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(docView.DocFileName()), (link.Action as RemoteGoToAction).FileSpecification.Path));
                                 if (File.Exists(path) && string.Equals(Path.GetExtension(path), ".pdf", StringComparison.OrdinalIgnoreCase))
                                 {
                                     Process.Start(path);
