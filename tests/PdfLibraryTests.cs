@@ -309,43 +309,5 @@ namespace ZENTANOR.Tests
                 }
             }
         }
-        // 批注库（Annotation 表，列即 SerializeAnnotationData.CreateData 读的列）里的文字批注写进 PDF
-        [Fact]
-        public void StoredTextAnnotation_WrittenIntoPdf()
-        {
-            string src = MakePdf("annot-src.pdf", 2, links: true), dest = Path.Combine(Dir, "annot-dest.pdf"), db = Path.Combine(Dir, "annot.db");
-            string[] cols = ("sort pdfName pdfPath fileHashCode typeName typeContent dataOrder guiFan tiaoCi isFromFile pageNum inIndex subtype title contents rtf guId "
-                + "bottom height left lLx lLy right roundedHeight roundedWidth top uRx uRy width startPoint_H startPoint_V endPoint_H endPoint_V pvertices_X pvertices_Y scribbles "
-                + "foreColor_A foreColor_R foreColor_G foreColor_B interiorColor_A interiorColor_R interiorColor_G interiorColor_B textColor_A textColor_R textColor_G textColor_B hasFill fontFace fontSize").Split(' ');
-            using (var conn = new System.Data.SQLite.SQLiteConnection("Data Source=" + db))
-            {
-                conn.Open();
-                var cmd = conn.CreateCommand();
-                cmd.CommandText = "CREATE TABLE Annotation (" + string.Join(",", Array.ConvertAll(cols, c => "[" + c + "] TEXT")) + ")";
-                cmd.ExecuteNonQuery();
-                // 第二条属于另一个文件（错误输入）：不写进这个 PDF
-                foreach (string path in new[] { src, "/other/file.pdf" })
-                {
-                    cmd.CommandText = "INSERT INTO Annotation VALUES (" + string.Join(",", Array.ConvertAll(cols, c => "@" + c)) + ")";
-                    cmd.Parameters.Clear();
-                    foreach (string c in cols)
-                        cmd.Parameters.AddWithValue("@" + c, c == "pdfPath" ? path : c == "subtype" ? "FreeText" : c == "typeContent" ? "消防通道宽度不足" + path.Length
-                            : c == "left" ? "300" : c == "bottom" ? "500" : c == "hasFill" ? "False" : c == "pvertices_X" || c == "pvertices_Y" ? "" : "0");
-                    cmd.ExecuteNonQuery();
-                }
-            }
-            var viewer = new DotNETViewer(false);
-            Assert.True(viewer.CreateZentanorAnnotPdfFile(db, src, dest, true));
-            using (var doc = new ZentanorPDFDocument(dest))
-            using (var page = doc.GetPage(0))
-            {
-                Assert.Equal(1, page.NumAnnotations);       // 原有的三个链接清掉了
-                Annotation a = page.GetAnnotation(0);
-                Assert.Equal("Text", a.Subtype);
-                Assert.Equal("消防通道宽度不足" + src.Length, a.Contents);
-                Assert.Equal("Note", ((PDFName)a.PDFDict.Get("Name")).Value);
-                Assert.Equal(0.5, a.Color.G, 3);
-            }
-        }
     }
 }

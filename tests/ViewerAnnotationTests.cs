@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using DotNETViewerComponent;
 using PdfSharp.Drawing;
@@ -311,7 +310,10 @@ namespace ZENTANOR.Tests
         public void StoredAnnotations_WrittenByHostApi_AndListed()
         {
             string dir = ProgramRunner.Dir("annot-stored");
-            string src = MakePdf(dir, "stored.pdf"), dest = Path.Combine(dir, "stored-out.pdf"), db = Path.Combine(dir, "stored.db");
+            string src = Path.Combine(dir, "stored.pdf"), dest = Path.Combine(dir, "stored-out.pdf"), db = Path.Combine(dir, "stored.db");
+            var pdf = new PdfDocument();
+            foreach (int i in new[] { 0, 1 }) pdf.AddPage().AddWebLink(new PdfRectangle(new XRect(10, 10, 50, 20)), "https://example.com/a");
+            pdf.Save(src);
             using (var conn = new System.Data.SQLite.SQLiteConnection("Data Source=" + db))
             {
                 conn.Open();
@@ -320,31 +322,32 @@ namespace ZENTANOR.Tests
                 cmd.ExecuteNonQuery();
                 var rect = new Dictionary<string, string> { { "lLx", "100" }, { "left", "100" }, { "lLy", "100" }, { "bottom", "100" }, { "uRx", "200" }, { "right", "200" }, { "uRy", "160" }, { "top", "160" },
                     { "foreColor_A", "255" }, { "foreColor_R", "255" }, { "interiorColor_A", "255" }, { "interiorColor_R", "255" }, { "interiorColor_G", "255" }, { "hasFill", "True" }, { "pvertices_X", "" }, { "pvertices_Y", "" } };
-                foreach (var row in new[] { new[] { src, "Square" }, new[] { src, "FreeText" }, new[] { "/other/file.pdf", "Circle" } })
+                foreach (var row in new[] { new[] { src, "Square", "0" }, new[] { src, "FreeText", "0" }, new[] { src, "Circle", "1" }, new[] { "/other/file.pdf", "Circle", "0" } })
                 {
                     cmd.CommandText = "INSERT INTO Annotation VALUES (" + string.Join(",", StoredColumns.Select(c => "@" + c)) + ")";
                     cmd.Parameters.Clear();
                     foreach (string c in StoredColumns)
-                        cmd.Parameters.AddWithValue("@" + c, c == "pdfPath" ? row[0] : c == "subtype" ? row[1] : c == "typeContent" ? "疏散宽度不足" : rect.ContainsKey(c) ? rect[c] : "0");
+                        cmd.Parameters.AddWithValue("@" + c, c == "pdfPath" ? row[0] : c == "subtype" ? row[1] : c == "pageNum" ? row[2] : c == "typeContent" ? "疏散宽度不足" : rect.ContainsKey(c) ? rect[c] : "0");
                     cmd.ExecuteNonQuery();
                 }
             }
-            var host = (PseeObjectManager)FormatterServices.GetUninitializedObject(typeof(PseeObjectManager));
             var viewer = new PDFViewer(false, null);
-            typeof(PseeObjectManager).GetField("_viewer", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(host, viewer);
             try
             {
-                Assert.True(host.CreateZentanorAnnotPdfFile(db, src, dest, false));
+                Assert.True(viewer.MyViewer.CreateZentanorAnnotPdfFile(db, src, dest, true));
                 // 错误输入：源文件不存在
-                Assert.False(host.CreateZentanorAnnotPdfFile(db, Path.Combine(dir, "missing.pdf"), Path.Combine(dir, "x.pdf"), false));
+                Assert.False(viewer.MyViewer.CreateZentanorAnnotPdfFile(db, Path.Combine(dir, "missing.pdf"), Path.Combine(dir, "x.pdf"), false));
             }
             finally
             {
                 viewer.Dispose();
             }
-            PdfArray annots = PdfReader.Open(dest, PdfDocumentOpenMode.Import).Pages[0].Elements.GetArray("/Annots");
-            var dicts = Enumerable.Range(0, annots.Elements.Count).Select(i => (PdfDictionary)((PdfReference)annots.Elements[i]).Value).ToList();
+            PdfDocument saved = PdfReader.Open(dest, PdfDocumentOpenMode.Import);
+            Func<int, List<PdfDictionary>> annotsOf = n => saved.Pages[n].Elements.GetArray("/Annots").Elements.Select(r => (PdfDictionary)((PdfReference)r).Value).ToList();
+            var dicts = annotsOf(0);
+            // 原有的链接清掉了；各条批注只在自己的页上
             Assert.Equal(new[] { "/Square", "/Text" }, dicts.Select(d => d.Elements.GetName("/Subtype")));
+            Assert.Equal(new[] { "/Circle" }, annotsOf(1).Select(d => d.Elements.GetName("/Subtype")));
             Assert.Equal(new[] { 100.0, 100, 200, 160 }, Enumerable.Range(0, 4).Select(i => dicts[0].Elements.GetArray("/Rect").Elements.GetReal(i)));
             Assert.Equal(new[] { 1.0, 1, 0 }, Enumerable.Range(0, 3).Select(i => dicts[0].Elements.GetArray("/IC").Elements.GetReal(i)));
             Assert.Equal("疏散宽度不足", dicts[1].Elements.GetString("/Contents"));

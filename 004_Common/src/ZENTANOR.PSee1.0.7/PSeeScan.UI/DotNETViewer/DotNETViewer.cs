@@ -59,7 +59,7 @@ namespace DotNETViewerComponent
 
                             foreach (var anno in serializeAnnotationList)
                             {
-                                if (PSeeComFunction.IsMatchedFileAndAnnot(srcPdfFullFileName, anno.PDFPath))
+                                if (anno.PageNum == pageNum && PSeeComFunction.IsMatchedFileAndAnnot(srcPdfFullFileName, anno.PDFPath))
                                 {
 
 
