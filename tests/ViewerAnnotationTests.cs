@@ -269,38 +269,6 @@ namespace ZENTANOR.Tests
             }
         }
 
-        // 5 复制选中的批注到剪贴板并贴上
-        [Fact]
-        public void Annotation_CopiedToClipboardAndPasted()
-        {
-            string file = MakePdf(ProgramRunner.Dir("annot-clip"), "clip.pdf");
-            PDFViewer viewer = Open(file);
-            try
-            {
-                DocumentView view = viewer.MyViewer.DocView;
-                // 错误输入：剪贴板上只有文字，不贴批注
-                Clipboard.SetText("不是批注");
-                Assert.Null(view.PasteAnnotation());
-                viewer.MyViewer.AddCircleAnnotation();
-                Drag(view, Client(view, 100, 300), Client(view, 200, 200));
-                view.SelectAnnotation(0, 0, false);
-                view.ActiveProps.ForeColor = Color.Green;
-                view.CopyAnnotation();
-                BaseAnnotationEditor pasted = view.PasteAnnotation();
-                Assert.Equal(1, pasted.Index);
-                Datalogics.PDFL.Annotation copy = view.Document.GetPage(0).GetAnnotation(1);
-                Assert.Equal("Circle", copy.Subtype);
-                Assert.Equal(new[] { 110.0, 190, 210, 290 }, new[] { copy.Rect.LLx, copy.Rect.LLy, copy.Rect.URx, copy.Rect.URy }.Select(x => Math.Round(x)));
-                Assert.Equal(0.5, copy.Color.G, 1);
-                Pump(300);
-                Shot("paste");
-            }
-            finally
-            {
-                viewer.Dispose();
-            }
-        }
-
         static readonly string[] StoredColumns = ("sort pdfName pdfPath fileHashCode typeName typeContent dataOrder guiFan tiaoCi isFromFile pageNum inIndex subtype title contents rtf guId "
             + "bottom height left lLx lLy right roundedHeight roundedWidth top uRx uRy width startPoint_H startPoint_V endPoint_H endPoint_V pvertices_X pvertices_Y scribbles "
             + "foreColor_A foreColor_R foreColor_G foreColor_B interiorColor_A interiorColor_R interiorColor_G interiorColor_B textColor_A textColor_R textColor_G textColor_B hasFill fontFace fontSize").Split(' ');

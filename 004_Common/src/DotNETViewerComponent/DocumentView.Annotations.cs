@@ -232,31 +232,6 @@ namespace DotNETViewerComponent
         }
 
         /// <summary>
-        /// 选中的批注复制到剪贴板
-        /// </summary>
-        public void CopyAnnotation()
-        {
-            ZentanorTools.SetClipboardData(ActiveAnnotation);
-        }
-
-        /// <summary>
-        /// 剪贴板上的批注贴到当前编辑页（向右下错开 10 点）；剪贴板上没有批注时返回 null
-        /// </summary>
-        public BaseAnnotationEditor PasteAnnotation()
-        {
-            SerializeAnnotationData data = ZentanorTools.GetClipboardData();
-            if (data == null || Document == null || EditPage < 0)
-            {
-                return null;
-            }
-            AnnotationProperties props = data.AnnotationProperties;
-            BaseAnnotationEditor pasted = CreateAnnotation(EditPage, props);
-            pasted.Transform(new PDFL.Matrix().Translate(10, -10));
-            AnnotationsChanged();
-            return ActiveAnnotation = EditorsOf(EditPage)[pasted.Index];
-        }
-
-        /// <summary>
         /// 批注失去焦点（文字编辑框离开）
         /// </summary>
         public event EventHandler AnnotationLoseFocus;
