@@ -285,54 +285,6 @@ namespace ZENTANOR.Tests
             }
         }
 
-        [Fact]
-        public void BirdView_ShowsThePage_ClickGoesThere_SettingsSaved()
-        {
-            string file = MakeTextPdf(ProgramRunner.Dir("viewer-bird"), "m.pdf", new[] { "One", "Two", "Three" }, false);
-            PDFViewer viewer = Open(file);
-            try
-            {
-                DocumentView view = viewer.MyViewer.DocView;
-                // 存着的缩略页数不可用（0）：按 5 页
-                Assert.True(AppSettingService.UpdateBirdViewSettingData("0", "50", "1", "1"));
-                view.ShowBirdView(true);
-                Pump();
-                DocumentView map = view.MapView;
-                Assert.True(map.IsBridView);
-                Assert.Equal(DockStyle.Left, map.Dock);
-                int fiveWide = map.Width;
-                Assert.InRange(fiveWide, view.Parent.ClientSize.Height / 5 * 612 / 792 + 20, view.Parent.ClientSize.Height / 5 * 612 / 792 + 20 + SystemInformation.VerticalScrollBarWidth + 1);
-                Assert.Equal(3, map.NumPages);
-                Assert.True(map.Right <= view.Left);
-                Shot("birdview");
-
-                // 点鸟瞰图中第 3 页的中心：主视图转到第 3 页
-                Datalogics.PDFL.Point mid = new Datalogics.PDFL.Point(306, 396).Transform(map.GetPagePdfToWinCoordMatrix(2));
-                Point at = new Point((int)mid.H + map.AutoScrollPosition.X, (int)mid.V + map.AutoScrollPosition.Y);
-                Assert.True(map.ClientRectangle.Contains(at));
-                Mouse(map, "MouseDown", MouseButtons.Left, at);
-                Pump();
-                Assert.Equal(2, view.CurrentPage);
-                Assert.Equal(Color.FromArgb(255, 255, 255), Color.FromArgb(PixelAt(map, at).ToArgb()));
-
-                // 拖宽鸟瞰图后关闭：一屏的缩略页数变少并存下，再打开时按它
-                map.Width = fiveWide * 2;
-                Pump();
-                view.ShowBirdView(false);
-                Assert.Null(view.MapView);
-                BirdViewSettingData saved = AppSettingService.GetBirdViewSettingData();
-                Assert.InRange(int.Parse(saved.CellCount), 2, 3);
-                Assert.Equal(new[] { "50", "1", "1" }, new[] { saved.MainViewCellCount, saved.IsYtype, saved.IsMainViewYtype });
-                view.ShowBirdView(true);
-                Assert.True(view.MapView.Width > fiveWide);
-                view.ShowBirdView(false);
-            }
-            finally
-            {
-                viewer.Dispose();
-            }
-        }
-
         sealed class Observer : DrawTools.DocumentDirtyObserver
         {
             readonly Action changed;

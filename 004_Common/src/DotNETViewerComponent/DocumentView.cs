@@ -374,7 +374,6 @@ namespace DotNETViewerComponent
                 e.Graphics.DrawRectangle(Pens.Black, r.X - 1, r.Y - 1, r.Width + 1, r.Height + 1);
             }
             DrawSearchRects(e.Graphics);
-            DrawMainViewFrame(e.Graphics);
             DrawGuides(e.Graphics);
         }
 
