@@ -78,33 +78,42 @@ namespace ZENTANOR.Tests
                     enter();
                     Assert.Equal(new[] { 0, 2, 2 }, view.SearchResults.Select(r => r.Key));
                     Assert.True(view.IsSerchRectDraw);
-                    Assert.Equal(0, view.SearchIndex);
                     // "Beta" 在 "Alpha " 之后、基线 700 附近
                     Datalogics.PDFL.Rect first = view.SearchResults[0].Value;
                     Assert.InRange(first.LLx, 130, 150);
                     Assert.InRange(first.URx, 175, 200);
                     Assert.InRange(first.LLy, 690, 702);
                     Assert.InRange(first.URy, 712, 725);
-                    // 标出：第一处的中心偏橙红，页面空白处仍是白色
-                    Datalogics.PDFL.Rect win = first.Transform(view.GetPagePdfToWinCoordMatrix(0));
-                    Point mid = new Point((int)((win.LLx + win.URx) / 2) + view.AutoScrollPosition.X, (int)(win.LLy + 2) + view.AutoScrollPosition.Y);
-                    Color c = PixelAt(view, mid);
-                    Assert.True(c.R > 200 && c.B < 150, c.ToString());
+                    // 视图在第 i 处所在的页上，标出：第 i 处的中心偏橙红，同页的其余几处黄色
+                    Action<int> shown = i =>
+                    {
+                        int page = view.SearchResults[i].Key;
+                        Assert.Equal(page, view.CurrentPage);
+                        for (int j = 0; j < view.SearchResults.Count; j++)
+                        {
+                            if (view.SearchResults[j].Key == page)
+                            {
+                                Datalogics.PDFL.Rect win = view.SearchResults[j].Value.Transform(view.GetPagePdfToWinCoordMatrix(page));
+                                Point mid = new Point((int)((win.LLx + win.URx) / 2) + view.AutoScrollPosition.X, (int)(win.LLy + 2) + view.AutoScrollPosition.Y);
+                                Color c = PixelAt(view, mid);
+                                Assert.True(j == i ? c.R > 200 && c.G < 210 && c.B < 150 : c.R > 200 && c.G > 230 && c.B < 200, j + ": " + c);
+                            }
+                        }
+                    };
+                    shown(0);
                     Shot("search-first");
 
                     enter();
-                    Assert.Equal(1, view.SearchIndex);
-                    Assert.Equal(2, view.CurrentPage);
+                    shown(1);
                     enter();
-                    Assert.Equal(2, view.SearchIndex);
+                    shown(2);
                     Shot("search-third");
                     Click(Field<ToolStripMenuItem>(dv, "FindBackBtn"));
-                    Assert.Equal(1, view.SearchIndex);
+                    shown(1);
                     Click(Field<ToolStripMenuItem>(dv, "FindBackBtn"));
-                    Assert.Equal(0, view.SearchIndex);
-                    Assert.Equal(0, view.CurrentPage);
+                    shown(0);
                     Click(Field<ToolStripMenuItem>(dv, "FindBackBtn"));
-                    Assert.Equal(2, view.SearchIndex);
+                    shown(2);
                     Assert.Empty(dialogs.Messages);
 
                     box.Text = "Omega";

@@ -24,14 +24,6 @@ namespace DotNETViewerComponent
         public List<KeyValuePair<int, Rect>> SearchResults { get; } = new List<KeyValuePair<int, Rect>>();
 
         /// <summary>
-        /// 当前找到的位置在 SearchResults 中的序号，没有时为 -1
-        /// </summary>
-        public int SearchIndex
-        {
-            get { return _searchIndex; }
-        }
-
-        /// <summary>
         /// 向前（往文档开头）搜索
         /// </summary>
         public bool SearchBackward { get; set; }
