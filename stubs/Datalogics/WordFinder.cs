@@ -83,15 +83,11 @@ namespace Datalogics.PDFL
     {
         internal Quad(Rect r)
         {
-            TopLeft = new Point(r.LLx, r.URy);
             TopRight = new Point(r.URx, r.URy);
             BottomLeft = new Point(r.LLx, r.LLy);
-            BottomRight = new Point(r.URx, r.LLy);
         }
 
-        public Point TopLeft { get; }
         public Point TopRight { get; }
         public Point BottomLeft { get; }
-        public Point BottomRight { get; }
     }
 }
