@@ -176,6 +176,7 @@ namespace DevExpress.XtraBars
 	public class BarItemLinkCollection : Collection<BarItem>
 	{
 		public void AddRange(IEnumerable<BarItem> items) { foreach (var item in items) Add(item); }
+		public void Add(BarItem item, string keyTip) { Add(item); }// 提示键只用于键盘访问
 
 		internal void AddViews(ToolStripItemCollection target, ViewKind kind)
 		{
