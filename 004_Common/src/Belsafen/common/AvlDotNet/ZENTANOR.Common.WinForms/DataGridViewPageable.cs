@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Data.Common;
 using ZENTANOR.Common.Shared;
 using System.Collections;
-using PagedDataSource = System.Web.UI.WebControls.PagedDataSource;
 
 
 namespace ZENTANOR.Common.WinForms
