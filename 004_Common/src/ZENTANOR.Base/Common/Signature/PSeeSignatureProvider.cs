@@ -88,7 +88,8 @@ namespace ZENTANOR.Common.PSee
         private void loadPKCS12()
         {
             string _alias = null;
-            Pkcs12Store _pk12 = new Pkcs12StoreBuilder().Build(); _pk12.Load(new FileStream(Pkcs12file_path, FileMode.Open, FileAccess.Read), pkcs12file_password.ToCharArray());
+            Pkcs12Store _pk12 = new Pkcs12StoreBuilder().Build();
+            _pk12.Load(new FileStream(Pkcs12file_path, FileMode.Open, FileAccess.Read), pkcs12file_password.ToCharArray());
 
             IEnumerator _userkeys = _pk12.Aliases.GetEnumerator();
             while (_userkeys.MoveNext())
@@ -108,7 +109,8 @@ namespace ZENTANOR.Common.PSee
         private void loadPKCS12(Stream _stream)
         {
             string _alias = null;
-            Pkcs12Store _pk12 = new Pkcs12StoreBuilder().Build(); _pk12.Load(_stream, pkcs12file_password.ToCharArray());
+            Pkcs12Store _pk12 = new Pkcs12StoreBuilder().Build();
+            _pk12.Load(_stream, pkcs12file_password.ToCharArray());
 
             IEnumerator _userkeys = _pk12.Aliases.GetEnumerator();
             while (_userkeys.MoveNext())
@@ -374,7 +376,8 @@ namespace ZENTANOR.Common.PSee
             sap.Contact = _contact;
             sap.Location = _location;
 
-            MemoryStream _png = new MemoryStream(); img.Save(_png, ImageFormat.Png);
+            MemoryStream _png = new MemoryStream();
+            img.Save(_png, ImageFormat.Png);
             iTextSharp.text.Image _image = iTextSharp.text.Image.GetInstance(_png.ToArray());
             sap.Image = _image;
             sap.Layer2Text = "";
