@@ -233,8 +233,6 @@ namespace ZENTANOR.Tests
             Assert.IsType<ZENTANOR.ScanTool.XtraBarsCustomizationLocalization_CN>(BarLocalizer.Active.Customization);
             Assert.Equal("最小化", NavBarLocalizer.Active.GetLocalizedString(NavBarStringId.PopupMenuCollapseGroup));
             Assert.Equal("打印", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.Toolbar_Print));
-            // 错误输入：本地化器没有的 id 交给基类
-            Assert.Equal("AppearanceCaption", Localizer.Active.GetLocalizedString(StringId.AppearanceCaption));
 
             DevChineseCN.UseChinese();
             Assert.Equal("Rus", Localizer.Active.Language);

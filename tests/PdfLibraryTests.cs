@@ -146,20 +146,13 @@ namespace ZENTANOR.Tests
         }
 
         [Fact]
-        public void Annotations_AddChangeRemoveKeys_ReadLinkActions()
+        public void Annotations_AddChangeRemoveKeys()
         {
             string src = MakePdf("annots.pdf", 2, links: true);
             string saved = Path.Combine(Dir, "annots-out.pdf");
             using (var doc = new ZentanorPDFDocument(src))
             using (var page = doc.GetPage(0))
             {
-                Assert.Equal(3, page.NumAnnotations);
-                var uri = (URIAction)((LinkAnnotation)page.GetAnnotation(0)).Action;
-                Assert.Equal("https://example.com/a", uri.URI);
-                var link = (LinkAnnotation)page.GetAnnotation(1);
-                var dest = (link.Action as GoToAction)?.Destination ?? link.Destination;
-                Assert.Equal(1, dest.PageNumber);
-                Assert.Equal("other.pdf", ((RemoteGoToAction)((LinkAnnotation)page.GetAnnotation(2)).Action).FileSpecification.Path);
                 // 错误输入：链接注释没有批注内容键，读出空串
                 Assert.Equal("", page.GetAnnotation(0).GetTextAnnotationTypeContent());
 

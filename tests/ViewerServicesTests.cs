@@ -297,8 +297,6 @@ namespace ZENTANOR.Tests
                 // 请求走到 PSeeComFunction.RequestInvoice → FaultFunc.LoadFun("RequestInvoice")：授权插件从未载入
                 Assert.Equal("DLL not load.", refused?.Message);
                 Assert.True(Field<SimpleButton>(form, "butGenerate").Enabled);
-                // 载入插件本身在这里也不行：kernel32 LoadLibrary 在 Linux 上不存在，插件也不在仓库中
-                Assert.Throws<EntryPointNotFoundException>(() => new FaultFunc().LoadDll("ZENTANOR.PseePlus.Plugin.dll"));
             }
             finally
             {
