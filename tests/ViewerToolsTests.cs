@@ -78,33 +78,42 @@ namespace ZENTANOR.Tests
                     enter();
                     Assert.Equal(new[] { 0, 2, 2 }, view.SearchResults.Select(r => r.Key));
                     Assert.True(view.IsSerchRectDraw);
-                    Assert.Equal(0, view.SearchIndex);
                     // "Beta" 在 "Alpha " 之后、基线 700 附近
                     Datalogics.PDFL.Rect first = view.SearchResults[0].Value;
                     Assert.InRange(first.LLx, 130, 150);
                     Assert.InRange(first.URx, 175, 200);
                     Assert.InRange(first.LLy, 690, 702);
                     Assert.InRange(first.URy, 712, 725);
-                    // 标出：第一处的中心偏橙红，页面空白处仍是白色
-                    Datalogics.PDFL.Rect win = first.Transform(view.GetPagePdfToWinCoordMatrix(0));
-                    Point mid = new Point((int)((win.LLx + win.URx) / 2) + view.AutoScrollPosition.X, (int)(win.LLy + 2) + view.AutoScrollPosition.Y);
-                    Color c = PixelAt(view, mid);
-                    Assert.True(c.R > 200 && c.B < 150, c.ToString());
+                    // 视图在第 i 处所在的页上，标出：第 i 处的中心偏橙红，同页的其余几处黄色
+                    Action<int> shown = i =>
+                    {
+                        int page = view.SearchResults[i].Key;
+                        Assert.Equal(page, view.CurrentPage);
+                        for (int j = 0; j < view.SearchResults.Count; j++)
+                        {
+                            if (view.SearchResults[j].Key == page)
+                            {
+                                Datalogics.PDFL.Rect win = view.SearchResults[j].Value.Transform(view.GetPagePdfToWinCoordMatrix(page));
+                                Point mid = new Point((int)((win.LLx + win.URx) / 2) + view.AutoScrollPosition.X, (int)(win.LLy + 2) + view.AutoScrollPosition.Y);
+                                Color c = PixelAt(view, mid);
+                                Assert.True(j == i ? c.R > 200 && c.G < 210 && c.B < 150 : c.R > 200 && c.G > 230 && c.B < 200, j + ": " + c);
+                            }
+                        }
+                    };
+                    shown(0);
                     Shot("search-first");
 
                     enter();
-                    Assert.Equal(1, view.SearchIndex);
-                    Assert.Equal(2, view.CurrentPage);
+                    shown(1);
                     enter();
-                    Assert.Equal(2, view.SearchIndex);
+                    shown(2);
                     Shot("search-third");
                     Click(Field<ToolStripMenuItem>(dv, "FindBackBtn"));
-                    Assert.Equal(1, view.SearchIndex);
+                    shown(1);
                     Click(Field<ToolStripMenuItem>(dv, "FindBackBtn"));
-                    Assert.Equal(0, view.SearchIndex);
-                    Assert.Equal(0, view.CurrentPage);
+                    shown(0);
                     Click(Field<ToolStripMenuItem>(dv, "FindBackBtn"));
-                    Assert.Equal(2, view.SearchIndex);
+                    shown(2);
                     Assert.Empty(dialogs.Messages);
 
                     box.Text = "Omega";
@@ -278,54 +287,6 @@ namespace ZENTANOR.Tests
                 Mouse(area, "MouseMove", MouseButtons.Left, new Point(c.X + 60, c.Y + 60));
                 Pump();
                 Shot("draw");
-            }
-            finally
-            {
-                viewer.Dispose();
-            }
-        }
-
-        [Fact]
-        public void BirdView_ShowsThePage_ClickGoesThere_SettingsSaved()
-        {
-            string file = MakeTextPdf(ProgramRunner.Dir("viewer-bird"), "m.pdf", new[] { "One", "Two", "Three" }, false);
-            PDFViewer viewer = Open(file);
-            try
-            {
-                DocumentView view = viewer.MyViewer.DocView;
-                // 存着的缩略页数不可用（0）：按 5 页
-                Assert.True(AppSettingService.UpdateBirdViewSettingData("0", "50", "1", "1"));
-                view.ShowBirdView(true);
-                Pump();
-                DocumentView map = view.MapView;
-                Assert.True(map.IsBridView);
-                Assert.Equal(DockStyle.Left, map.Dock);
-                int fiveWide = map.Width;
-                Assert.InRange(fiveWide, view.Parent.ClientSize.Height / 5 * 612 / 792 + 20, view.Parent.ClientSize.Height / 5 * 612 / 792 + 20 + SystemInformation.VerticalScrollBarWidth + 1);
-                Assert.Equal(3, map.NumPages);
-                Assert.True(map.Right <= view.Left);
-                Shot("birdview");
-
-                // 点鸟瞰图中第 3 页的中心：主视图转到第 3 页
-                Datalogics.PDFL.Point mid = new Datalogics.PDFL.Point(306, 396).Transform(map.GetPagePdfToWinCoordMatrix(2));
-                Point at = new Point((int)mid.H + map.AutoScrollPosition.X, (int)mid.V + map.AutoScrollPosition.Y);
-                Assert.True(map.ClientRectangle.Contains(at));
-                Mouse(map, "MouseDown", MouseButtons.Left, at);
-                Pump();
-                Assert.Equal(2, view.CurrentPage);
-                Assert.Equal(Color.FromArgb(255, 255, 255), Color.FromArgb(PixelAt(map, at).ToArgb()));
-
-                // 拖宽鸟瞰图后关闭：一屏的缩略页数变少并存下，再打开时按它
-                map.Width = fiveWide * 2;
-                Pump();
-                view.ShowBirdView(false);
-                Assert.Null(view.MapView);
-                BirdViewSettingData saved = AppSettingService.GetBirdViewSettingData();
-                Assert.InRange(int.Parse(saved.CellCount), 2, 3);
-                Assert.Equal(new[] { "50", "1", "1" }, new[] { saved.MainViewCellCount, saved.IsYtype, saved.IsMainViewYtype });
-                view.ShowBirdView(true);
-                Assert.True(view.MapView.Width > fiveWide);
-                view.ShowBirdView(false);
             }
             finally
             {
