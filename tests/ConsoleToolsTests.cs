@@ -21,6 +21,7 @@ namespace ZENTANOR.Tests
                 string values = File.ReadAllText(Path.Combine(ShellKey(reg, parent), "command", "values.xml"));
                 Assert.Contains("ZENTANOR.PSeeScan.exe %1", values);
                 Assert.Contains("logo.ico", File.ReadAllText(Path.Combine(ShellKey(reg, parent), "values.xml")));
+                Assert.True(File.Exists(System.Xml.Linq.XElement.Load(Path.Combine(ShellKey(reg, parent), "values.xml")).Element("value").Value));
             }
 
             Assert.Equal(0, ProgramRunner.Run("ZENTANOR.DesktopMenuRemove.PSeeScan.exe", "", reg));
