@@ -30,10 +30,10 @@ namespace ZENTANOR.Tests
             Assert.Equal(0, ProgramRunner.Run("ZENTANOR.DesktopMenuRemove.PSeeScan.exe", "", reg));
         }
 
-        static string MakePdf(string dir, string name, params string[] pages)
+        static string MakePdf(string dir, string name, Rectangle size, params string[] pages)
         {
             string path = Path.Combine(dir, name);
-            var doc = new Document(PageSize.A4);
+            var doc = new Document(size);
             PdfWriter.GetInstance(doc, new FileStream(path, FileMode.Create));
             doc.Open();
             foreach (string text in pages)
@@ -60,14 +60,18 @@ namespace ZENTANOR.Tests
         public void PdfcpuMerge_JoinsAllPagesInOrder_AndNeedsTwoInputs()
         {
             string dir = ProgramRunner.Dir("merge");
-            string a = MakePdf(dir, "a.pdf", "alpha one", "alpha two");
-            string b = MakePdf(dir, "b.pdf", "beta one");
+            string a = MakePdf(dir, "a.pdf", PageSize.A4, "alpha one", "alpha two");
+            string b = MakePdf(dir, "b.pdf", new Rectangle(842, 595), "beta one");
+            string c = MakePdf(dir, "c.pdf", PageSize.A4.Rotate(), "gamma one");
             string output = Path.Combine(dir, "out.pdf");
 
-            Assert.Equal(0, ProgramRunner.Run("pdfcpu.exe", $"merge \"{output}\" \"{a}\" \"{b}\""));
-            Assert.Equal(3, new PdfReader(output).NumberOfPages);
+            Assert.Equal(0, ProgramRunner.Run("pdfcpu.exe", $"merge \"{output}\" \"{a}\" \"{b}\" \"{c}\""));
+            var merged = new PdfReader(output);
+            Assert.Equal(4, merged.NumberOfPages);
+            // 每页保持自己的大小和旋转：横向页 842 宽，旋转页 595 宽转 90°
+            Assert.Equal(new[] { 595f, 842, 595, 90 }, new[] { merged.GetPageSize(1).Width, merged.GetPageSize(3).Width, merged.GetPageSize(4).Width, merged.GetPageRotation(4) });
             string text = PdfText(output);
-            Assert.True(text.IndexOf("alpha two") < text.IndexOf("beta one") && text.IndexOf("alpha one") < text.IndexOf("alpha two"));
+            Assert.True(text.IndexOf("alpha two") < text.IndexOf("beta one") && text.IndexOf("alpha one") < text.IndexOf("alpha two") && text.IndexOf("beta one") < text.IndexOf("gamma one"));
 
             // 只有一个输入：什么也不做
             string single = Path.Combine(dir, "single.pdf");
@@ -79,7 +83,7 @@ namespace ZENTANOR.Tests
         public void PdfcpuWatermark_StampsTextOnEveryPage_WithTheConfiguredFont()
         {
             string dir = ProgramRunner.Dir("watermark");
-            string input = MakePdf(dir, "in.pdf", "page one", "page two");
+            string input = MakePdf(dir, "in.pdf", PageSize.A4, "page one", "page two");
             string output = Path.Combine(dir, "out.pdf");
             const string font = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
 

@@ -61,7 +61,9 @@ namespace pdfcpu
                 int numberOfPages = reader.NumberOfPages;
                 for (int j = 1; j <= numberOfPages; j++)
                 {
+                    document.SetPageSize(reader.GetPageSize(j));
                     document.NewPage();
+                    writer.PageDictionary.Put(PdfName.Rotate, new PdfNumber(reader.GetPageRotation(j)));
                     PdfImportedPage page = writer.GetImportedPage(reader, j);
                     cb.AddTemplate(page, 0, 0);
                 }
