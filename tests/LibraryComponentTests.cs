@@ -91,6 +91,19 @@ namespace ZENTANOR.Tests
                 Assert.Equal("hello 客户端", m2.Message);
                 Assert.True(atServer.TryTake(out var m3, 5000));
                 Assert.Equal("second", m3.Message);
+
+                // 一次读取读不完的长消息：完整到达，其后的消息也完整
+                byte[] big = new byte[600 * 1024];
+                new Random(1).NextBytes(big);
+                Assert.True(client.SendMessage(5, big) && client.SendMessage(6, "after"));
+                Assert.True(server.SendMessage(5, big) && server.SendMessage(6, "after"));
+                foreach (var queue in new[] { atServer, atClient })
+                {
+                    Assert.True(queue.TryTake(out var l, 5000));
+                    Assert.Equal(big, l.Buffer);
+                    Assert.True(queue.TryTake(out var n, 5000));
+                    Assert.Equal("after", n.Message);
+                }
             }
         }
 
@@ -118,6 +131,13 @@ namespace ZENTANOR.Tests
             Assert.True(one.SendMessage(4, "from one")); // 现在才连上 two 的服务端
             Assert.True(atTwo.TryTake(out var m2, 5000));
             Assert.Equal("from one", m2.Message);
+            byte[] big = new byte[600 * 1024];
+            new Random(1).NextBytes(big);
+            Assert.True(one.SendMessage(5, big) && one.SendMessage(6, "after")); // 长消息之后的消息也完整
+            Assert.True(atTwo.TryTake(out var l, 5000));
+            Assert.Equal(big, l.Buffer);
+            Assert.True(atTwo.TryTake(out var n, 5000));
+            Assert.Equal("after", n.Message);
             // 不调用 Dispose：服务端在对方仍连着时释放，挂起的 BeginRead 回调里 EndRead 抛 ObjectDisposedException，
             // 该异常无人捕获，进程终止（NamedPipeServer.PipeReadCallback）。
             GC.KeepAlive(one);

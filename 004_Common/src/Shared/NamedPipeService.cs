@@ -59,6 +59,10 @@ namespace ZENTANOR.Common.Shared
         {
             ReadState info = ar.AsyncState as ReadState;
             var resultLength = this.m_pipeScanner.EndRead(ar);
+            for (int n = resultLength; n > 0 && resultLength < info.Buffer.Length; resultLength += n)
+            {
+                n = this.m_pipeScanner.Read(info.Buffer, resultLength, info.Buffer.Length - resultLength);
+            }
             if (resultLength == 0) return;
             if (!info.IsBuffer)
             {

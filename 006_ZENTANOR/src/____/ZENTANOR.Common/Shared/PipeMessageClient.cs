@@ -142,6 +142,10 @@ namespace ZENTANOR.Common.Shared
                 try
                 {
                     bytesOfRead = stream.EndRead(ar);
+                    for (int n = bytesOfRead; n > 0 && bytesOfRead < state.Buffer.Length; bytesOfRead += n) //读满头部给出的长度
+                    {
+                        n = stream.Read(state.Buffer, bytesOfRead, state.Buffer.Length - bytesOfRead);
+                    }
                 }
                 catch
                 {
