@@ -19,10 +19,10 @@ namespace ZENTANOR.Tests
             AppSettingData app = AppSettingData.CreateData(SQLiteDataAccess.GetAppSettingData().Rows[0]);
             Assert.True(File.Exists(Path.Combine(dir, "PSeeSettingData.db")));
             Assert.Equal("1:4", app.AnnotSpec);
-            Assert.True(SQLiteDataAccess.UpdateAppSettingData("规格", "预审意见;其他", "", "2:3"));
+            Assert.True(SQLiteDataAccess.UpdateAppSettingData("规格", "预审意见;未知", "", "2:3"));
             app = AppSettingData.CreateData(SQLiteDataAccess.GetAppSettingData().Rows[0]);
             Assert.Equal("规格", app.DefaultSpecs);
-            Assert.Equal("预审意见;其他", app.AnnotTypes);
+            Assert.Equal("预审意见;未知", app.AnnotTypes);
 
             Assert.Equal("5", SQLiteDataAccess.GetBirdViewSettingData().Rows[0]["CellCount"].ToString());
             Assert.True(SQLiteDataAccess.UpdateBirdViewSettingData("7", "60", "0", "1"));
@@ -49,6 +49,9 @@ namespace ZENTANOR.Tests
             Assert.Equal(2, SQLiteDataAccess.GetCommentTitleData().Rows.Count);
             Assert.True(SQLiteDataAccess.AddCommentTitleData("新标题", "三", null));
             Assert.Equal(3, SQLiteDataAccess.GetAnnotationDataList(annotDb)[1].Rows.Count);
+            // 新标题排在已有标题之后，“未知”始终排在最后
+            DataTable titles = SQLiteDataAccess.GetCommentTitleData();
+            Assert.Equal("新标题 2 未知 3", titles.Rows[1]["TitelName"] + " " + titles.Rows[1]["DataOrder"] + " " + titles.Rows[2]["TitelName"] + " " + titles.Rows[2]["DataOrder"]);
             // 错误输入：不存在的批注库文件
             Assert.Null(SQLiteDataAccess.GetAnnotationDataList(Path.Combine(dir, "none.db"))[0]);
         }

@@ -1030,7 +1030,7 @@ namespace ZENTANOR.Common.PSee
                         strSql = string.Format(@"INSERT INTO T_AnnotationTitle (GUID,TitelName,TitleNumber,CommentTitleType,DataOrder) VALUES ('{0}','{1}','{2}',{3}, ((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1))", new object[] { PubMethod.GuidTo16String(), EscapeSqlText(titelName), EscapeSqlText(strTitleNumber), 1 });
                     }
 
-                    strSql += "; UPDATE T_AnnotationTitle SET DataOrder='((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1)' WHERE TitelName='未知'";
+                    strSql += "; UPDATE T_AnnotationTitle SET DataOrder=((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1) WHERE TitelName='未知'";
 
                     targetDataAccess.ExecuteSql(strSql);
                     targetDataAccess.Dispose();
