@@ -408,6 +408,12 @@ namespace ZENTANOR.Tests
             Assert.True(b.Nodes.Remove(c));
             Assert.Null(c.Parent);
             Assert.Equal(4, tree.AllNodes.Count);
+
+            // 按索引替换：新节点挂到原处，旧节点脱离
+            var f = new ZentanorTreeNode(6, "F");
+            b.Nodes[0] = f;
+            Assert.Equal("A\\B\\F", f.Path);
+            Assert.Null(d.Parent);
         }
 
         // 9 撤消/重做顺序；多管理器按键登记切换

@@ -47,7 +47,9 @@ namespace ZENTANOR.Common.Component
             }
             set
             {
+                this.list[index].Parent = null;
                 this.list[index] = value;
+                value.Parent = this.owner;
             }
         }
 
