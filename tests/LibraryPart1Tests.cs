@@ -282,6 +282,8 @@ namespace ZENTANOR.Tests
             Assert.Equal("二", pairs[1].Text);
             Assert.Equal("附加值", Color3.Red.GetAttachedData("k"));
             Assert.Single(ReflectionHelper.GetAttribute<AttachDataAttribute>(typeof(Color3).GetField("Red")));
+            Assert.Equal("7", CalculateExpress.Execute2("1+2*3"));
+            Assert.Equal("2", CalculateExpress.Execute2("-3+5"));
         }
 
         [Fact]

@@ -20,7 +20,7 @@ namespace ZENTANOR.Common.Shared
         //存储表达式的数组
         OpereateItem[] opereateArray2 = new OpereateItem[22];
         //分隔符集合
-        string spritString = "*-+/";
+        string spritString = "*-+/)";
         //存储将要计算的语句
         ItemInfo[] stackArray = new ItemInfo[2000];
         #region  类的构造函数
@@ -468,8 +468,8 @@ namespace ZENTANOR.Common.Shared
                 expression = expression + ")";
             }
 
-            string strLastResult = "+-/*";
-            string strFrontResult = "+-|&SIQLCAT";
+            string strLastResult = "ASIN,ACOS,ATAN,ACOT,SIN,COS,TAN,COT,SQRT,SQR,ABS";
+            string strFrontResult = "+-/*";
             int CurrentOpereateIndex = 1;
             int curIndex = 0;
             int resultIndex = 0;
