@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
@@ -411,6 +410,8 @@ namespace ZENTANOR.Tests
             }
         }
 
+        static int Start(params string[] args) => (int)Type.GetType("ZENTANOR.PSeeScan.Program, ZENTANOR.PSeeScan").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { args });
+
         [Fact]
         public void SecondStart_HandsItsFilesToTheRunningWindow()
         {
@@ -425,9 +426,8 @@ namespace ZENTANOR.Tests
             {
                 using (var dialogs = new Dialogs())
                 {
-                    // 第二次启动写下要打开的路径（每行一个）并置位信号；运行中的窗口读出、清空、打开、最大化
-                    File.WriteAllLines(list, new[] { sub, f1, f2 }, Encoding.UTF8);
-                    AppSignal.ShowWindowEvent.Set();
+                    // 第二次启动（Program 的入口）写下要打开的路径（每行一个）并置位信号后退出；运行中的窗口读出、清空、打开、最大化
+                    Assert.Equal(0, Start(sub, f1, f2));
                     Pump(2000);
                     Assert.Empty(dialogs.Messages);
                     Assert.Equal(f1, Doc(viewer));
@@ -436,8 +436,7 @@ namespace ZENTANOR.Tests
                     Assert.Equal(new[] { "s1.pdf", "s2.pdf" }, Names(Tabs(viewer).TabPages.Single(t => t.Text == Id(321750))));
                     Shot("second-start");
 
-                    File.WriteAllLines(list, new[] { Path.Combine(dir, "missing.pdf") }, Encoding.UTF8);   // 不存在的路径：提示
-                    AppSignal.ShowWindowEvent.Set();
+                    Start(Path.Combine(dir, "missing.pdf"));                  // 不存在的路径：提示
                     Pump(2000);
                     Assert.Equal(new[] { "文件或文件夹不存在！" }, dialogs.Messages);
                     Assert.Equal(f1, Doc(viewer));

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using ZENTANOR.Common.PSee;
 using ZENTANOR.ScanTool;
@@ -13,6 +15,13 @@ namespace ZENTANOR.PSeeScan
         [STAThread]
         static int Main(string[] args)
         {
+            if (EventWaitHandle.TryOpenExisting(AppSignal.Name, out EventWaitHandle running))
+            {
+                // 已有实例在运行：文件交给它（写入临时文件并置位信号）后退出
+                File.WriteAllLines(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PSeeScan", "OpenFiles.tmp"), args);
+                running.Set();
+                return 0;
+            }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             PseeObjectManager manager;
