@@ -557,7 +557,7 @@ namespace ZENTANOR.Tests
                 Assert.Equal(mv.AutoScrollPosition.Y, cv.AutoScrollPosition.Y);                // 另一个窗口跟着滚
                 Call(mv, "OnKeyDown", new KeyEventArgs(Keys.End));
                 Pump();
-                Assert.Equal(4, cv.CurrentPage);                               // 按键也跟着
+                Assert.Equal(new[] { 4, 4 }, new[] { mv.CurrentPage, cv.CurrentPage });  // 按键：本窗口与另一个窗口都翻
                 double zoom = cv.Zoom;
                 Click(main, "barBtnViewZoomIn");                               // 放大：每个窗口都放大
                 Pump();

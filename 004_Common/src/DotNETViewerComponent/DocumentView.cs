@@ -646,11 +646,8 @@ namespace DotNETViewerComponent
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            InvokeOnKeyDown(e);
             base.OnKeyDown(e);
-            if (!e.Handled)
-            {
-                InvokeOnKeyDown(e);
-            }
         }
         #endregion
 
