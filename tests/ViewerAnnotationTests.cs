@@ -236,7 +236,7 @@ namespace ZENTANOR.Tests
             try
             {
                 DocumentView view = viewer.MyViewer.DocView;
-                view.FunctionMode = ApplicationFunctionMode.AnnotationEditMode;
+                Call(viewer.MyViewer, "i4c2tTMr0H", null, EventArgs.Empty);   // 查看器的“编辑”方式处理：控制器切到编辑方式
                 Func<int, Point> at = i =>
                 {
                     Datalogics.PDFL.Rect r = view.Document.GetPage(0).GetAnnotation(i).Rect;

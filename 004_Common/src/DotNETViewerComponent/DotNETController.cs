@@ -96,7 +96,6 @@ namespace DotNETViewerComponent
         public void changeDotNETViewerApplicationMode(ApplicationFunctionMode mode)
         {
             _view.FunctionMode = mode;
-            _view.ViewMode = new ViewMode(_view);
         }
 
         /// <summary>
