@@ -138,6 +138,16 @@ namespace ZENTANOR.Tests
                     Assert.Equal(0, view.Document.GetPage(0).NumAnnotations);
                     Assert.Equal(0, Widgets(file));
                     Shot("sign-removed");
+
+                    // 页面 /Rotate 90、视图不转：签名后文件不再被改写，整个文件都在签名里
+                    string turned = MakePdf(Directory.CreateDirectory(Path.Combine(dir, "turned")).FullName);
+                    PSeeComFunction.SetPdfRotate(turned, 90);
+                    viewer.OpenFile(turned);
+                    viewer.MyViewer.CreateSign();
+                    Raise(view, "OnMouseMove", Mouse(MouseButtons.None, center));
+                    Raise(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
+                    Pump(800);
+                    Assert.Contains("Total document signed", PdfSigTests(turned));
                     Assert.Empty(dialogs.Messages);
                 }
                 finally

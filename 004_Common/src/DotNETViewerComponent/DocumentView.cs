@@ -100,7 +100,7 @@ namespace DotNETViewerComponent
             Document = doc;
             OriginalFileName = fileName;
             IsDocumentChanged = false;
-            Rotation = 0;
+            ViewRotation = 0;
             _pageSizes.Clear();
             for (int i = 0; i < doc.NumPages; i++)
             {
@@ -137,7 +137,7 @@ namespace DotNETViewerComponent
             Document.Dispose();
             Document = null;
             IsDocumentChanged = false;
-            Rotation = 0;
+            ViewRotation = 0;
             _pageSizes.Clear();
             _pageRects.Clear();
             _currentPage = 0;
@@ -220,13 +220,13 @@ namespace DotNETViewerComponent
             try
             {
                 Document.Save(Datalogics.PDFL.SaveFlags.Full, path);
-                if (Rotation != 0)
+                if (ViewRotation != 0)
                 {
                     for (int i = 0; i < NumPages; i++)
                     {
                         using (Datalogics.PDFL.Page page = Document.GetPage(i))
                         {
-                            PSeeComFunction.SetPdfRotate(path, ((int)page.Rotation + Rotation) % 360, i + 1);
+                            PSeeComFunction.SetPdfRotate(path, ((int)page.Rotation + ViewRotation) % 360, i + 1);
                         }
                     }
                 }
@@ -272,7 +272,21 @@ namespace DotNETViewerComponent
         /// <summary>
         /// 视图旋转角度（顺时针 0/90/180/270）
         /// </summary>
-        public int Rotation { get; private set; }
+        public int ViewRotation { get; private set; }
+
+        /// <summary>
+        /// 编辑页显示的旋转角度：页面的 /Rotate 加视图旋转
+        /// </summary>
+        public int Rotation
+        {
+            get
+            {
+                using (Datalogics.PDFL.Page page = GetEditPage())
+                {
+                    return ((page == null ? 0 : (int)page.Rotation) + ViewRotation) % 360;
+                }
+            }
+        }
 
         public ZENTANOR.Common.PSee.RightMenuType RightMenuType { get; set; }
 
@@ -301,7 +315,7 @@ namespace DotNETViewerComponent
         private SizeF RotatedSize(int index)
         {
             SizeF s = _pageSizes[index];
-            return Rotation % 180 == 0 ? s : new SizeF(s.Height, s.Width);
+            return ViewRotation % 180 == 0 ? s : new SizeF(s.Height, s.Width);
         }
 
         /// <summary>
@@ -447,7 +461,7 @@ namespace DotNETViewerComponent
                 return;
             }
             int page = CurrentPage;
-            Rotation = (Rotation + degrees) % 360;
+            ViewRotation = (ViewRotation + degrees) % 360;
             IsDocumentChanged = true;
             TileManager.InvalidateCache();
             if (TileManager.Fit != FitModes.FitNone)
@@ -556,7 +570,7 @@ namespace DotNETViewerComponent
             {
                 Datalogics.PDFL.Matrix m = ZentanorTools.CreateMatrix(page, 0, 0, scale, scale);
                 Datalogics.PDFL.Matrix view = new Datalogics.PDFL.Matrix();
-                switch (Rotation)
+                switch (ViewRotation)
                 {
                     case 90: view = view.Translate(r.Width, 0).Rotate(90); break;
                     case 180: view = view.Translate(r.Width, r.Height).Rotate(180); break;

@@ -90,7 +90,7 @@ namespace DotNETViewerComponent
         /// </summary>
         private Bitmap Render(int index, Rectangle tile, bool whole, Size rotatedSize)
         {
-            int rotation = _view.Rotation;
+            int rotation = _view.ViewRotation;
             bool turned = rotation % 180 != 0;
             int w = turned ? rotatedSize.Height : rotatedSize.Width;
             int h = turned ? rotatedSize.Width : rotatedSize.Height;
