@@ -277,6 +277,7 @@ namespace ZENTANOR.Tests
                     // 不是数字：缩放不变；超出范围：限制在 800%（大页面按块渲染）
                     Type(viewer, "cboZoom", "abc");
                     Assert.Equal(1.5, view.Zoom, 3);
+                    Assert.Equal("150%", Editor(viewer, "cboZoom").Text);
                     Type(viewer, "cboZoom", "900%");
                     Assert.Equal(8, view.Zoom, 3);
                     Assert.Equal("800%", Field<DevExpress.XtraBars.BarEditItem>(viewer, "cboZoom").EditValue);

@@ -159,7 +159,7 @@ namespace DevExpress.XtraEditors
 			set
 			{
 				int i = value == null ? -1 : Items.IndexOf(value);
-				if (i >= 0) { syncing = true; SelectedIndex = i; syncing = false; }
+				if (i >= 0) { syncing = true; SelectedIndex = i; Text = value.ToString(); syncing = false; }
 				else Text = value == null ? "" : value.ToString();
 			}
 		}
