@@ -127,6 +127,7 @@ namespace DevExpress.XtraBars
 			if (Edit is RepositoryItemComboBox combo) editor = new ComboBoxEdit(combo) { EditValue = editValue };
 			else editor = new TextEdit(Edit as RepositoryItemTextEdit ?? new RepositoryItemTextEdit()) { EditValue = editValue };
 			editor.Width = EditWidth;
+			editor.MinimumSize = new Size(EditWidth, 0);// Mono 的工具条按首选宽度排列（文本框的首选宽度只有几个像素）
 			editor.TextChanged += (s, e) => editValue = editor.Text;
 			editor.KeyDown += (s, e) => { if (e.KeyCode == Keys.Return) EditValue = editor.Text; };// 回车提交编辑值
 			editor.DoubleClick += (s, e) => OnItemDoubleClick();
@@ -349,7 +350,7 @@ namespace DevExpress.XtraBars.Ribbon
 			}
 			var headerLinks = new ToolStrip().Items;
 			PageHeaderItemLinks.AddViews(headerLinks, ViewKind.Small);
-			foreach (var v in headerLinks.Cast<ToolStripItem>().ToArray()) { v.Alignment = ToolStripItemAlignment.Right; header.Items.Add(v); }
+			foreach (var v in headerLinks.Cast<ToolStripItem>().ToArray()) { v.Alignment = ToolStripItemAlignment.Right; v.DisplayStyle = ToolStripItemDisplayStyle.Text; header.Items.Add(v); }
 			foreach (var item in page.Items.Cast<ToolStripItem>().ToArray()) item.Dispose();
 			if (selected == null) return;
 			foreach (var g in selected.Groups)
