@@ -367,8 +367,9 @@ namespace ZENTANOR.Tests
 
             Assert.True(AnnotationService.CreateAnnotationsDB(Path.Combine(ProgramRunner.Dir("annot-titles"), "titles.db")));
             Assert.True(AnnotationService.AddCommentTitleData("审查意见", "一", "5"));
+            int next = AnnotationService.GetCommentTitleData().Max(t => t.DataOrder) + 1;
             Assert.True(AnnotationService.AddCommentTitleData("复核意见", "二", ""));
-            Assert.Equal(new[] { 5, 6 }, AnnotationService.GetCommentTitleData().Where(t => t.TitleName.EndsWith("意见") && t.TitleNumber != "").Select(t => t.DataOrder).Where(o => o >= 5));
+            Assert.Equal(new[] { 5, next }, AnnotationService.GetCommentTitleData().Where(t => t.TitleName == "审查意见" || t.TitleName == "复核意见").Select(t => t.DataOrder));
             CommentTitleData title = AnnotationService.GetCommentTitleData("审查意见");
             Assert.Equal("1", title.TitleType);
             Assert.True(AnnotationService.UpdateCommentTitleData(title.GuId, "设计意见", "三", 7, "审查意见"));
