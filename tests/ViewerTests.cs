@@ -21,41 +21,6 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class ViewerTests
     {
-        /// <summary>打开的对话框：记下消息框并按 Answer 应答，打开/保存文件对话框填入 FileName</summary>
-        sealed class Dialogs : IDisposable
-        {
-            public readonly List<string> Messages = new List<string>();
-            public DialogResult Answer = DialogResult.OK;
-            public string FileName;
-            readonly Timer timer = new Timer { Interval = 50 };
-
-            public Dialogs()
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Visible) continue;
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            Messages.Add((string)Field(f, "msgbox_text"));
-                            Button[] buttons = ((Button[])Field(f, "buttons")).Where(x => x != null).ToArray();
-                            Button b = buttons.FirstOrDefault(x => x.Text.Replace("&", "") == Answer.ToString()) ?? buttons.Last();
-                            b.PerformClick();
-                        }
-                        else if (f.GetType().Name == "DialogForm" && Field(f, "owner") is FileDialog fd)
-                        {
-                            ((ComboBox)Field(fd, "fileNameComboBox")).Text = FileName;
-                            ((Button)Field(fd, "openSaveButton")).PerformClick();
-                        }
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose() => timer.Dispose();
-        }
-
         /// <summary>每页画一个不同宽度的黑框和对角线（页宽 300+100·i 点标出页码）</summary>
         static string MakePdf(string dir, string name, int pages)
         {
@@ -167,11 +132,11 @@ namespace ZENTANOR.Tests
                 try
                 {
                     DocumentView view = viewer.MyViewer.DocView;
-                    dialogs.FileName = file;
+                    dialogs.OpenFile = file;
                     Click(viewer, "barBtnFileOpen");
                     Assert.Equal(file, view.DocFileName());
 
-                    dialogs.FileName = copy;
+                    dialogs.SaveFile = copy;
                     Click(viewer, "barBtnFileSaveAs");
                     Assert.True(File.Exists(copy));
 
@@ -179,7 +144,7 @@ namespace ZENTANOR.Tests
                     Assert.Null(view.Document);
                     Assert.False(viewer.MyViewer.IsDocumentOpened);
 
-                    dialogs.FileName = copy;
+                    dialogs.OpenFile = copy;
                     Click(viewer, "barBtnFileOpen");
                     Assert.Equal(copy, view.DocFileName());
                     Assert.Equal(3, view.Document.NumPages);
@@ -187,7 +152,7 @@ namespace ZENTANOR.Tests
 
                     // 不是 PDF 的文件：报错，原文档也已关闭
                     int before = dialogs.Messages.Count;
-                    dialogs.FileName = bad;
+                    dialogs.OpenFile = bad;
                     Click(viewer, "barBtnFileOpen");
                     Assert.True(dialogs.Messages.Count > before);
                     Assert.Null(view.Document);
@@ -310,7 +275,7 @@ namespace ZENTANOR.Tests
         public void Rotate_Clockwise_Anticlockwise_NoDocumentIgnored()
         {
             string file = MakePdf(ProgramRunner.Dir("viewer"), "a.pdf", 1);
-            using (var dialogs = new Dialogs { Answer = DialogResult.No })
+            using (var dialogs = new Dialogs { Answer = text => 1 })
             {
                 PDFViewer viewer = Open(file);
                 try
@@ -344,7 +309,7 @@ namespace ZENTANOR.Tests
         public void Exit_WithChangedDocument_AsksBeforeClosing()
         {
             string file = MakePdf(ProgramRunner.Dir("viewer"), "a.pdf", 1);
-            using (var dialogs = new Dialogs { Answer = DialogResult.Cancel })
+            using (var dialogs = new Dialogs { Answer = text => 2 })
             {
                 PDFViewer viewer = Open(file);
                 try
@@ -362,7 +327,7 @@ namespace ZENTANOR.Tests
 
                     // 不保存：再问是否退出，取消则不关
                     dialogs.Messages.Clear();
-                    dialogs.Answer = DialogResult.No;
+                    dialogs.Answer = text => 1;
                     viewer.Close();
                     Pump();
                     Assert.Contains(dialogs.Messages, m => m.StartsWith("文档已修改"));
