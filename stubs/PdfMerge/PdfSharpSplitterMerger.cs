@@ -22,7 +22,6 @@ namespace PdfMerge.SplitMergeLib
     {
         readonly PdfDocument output = new PdfDocument();
         readonly Dictionary<string, int> firstPage = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
-        readonly List<PdfOutline> lastAtLevel = new List<PdfOutline>();
 
         /// <summary>导入文件的全部页</summary>
         public void Add(string file)
@@ -35,17 +34,18 @@ namespace PdfMerge.SplitMergeLib
             }
         }
 
-        /// <summary>在该文件的第一页加书签 title（level 0 为顶层）；addFileBookmarks 时把文件自己的书签挂在它下面</summary>
+        /// <summary>在该文件的第一页加顶层书签 title（合并窗体只传 level 0）；addFileBookmarks 时把文件自己的书签挂在它下面</summary>
         public void AddBookmarksFromFile(string title, int level, bool addFileBookmarks, string file)
         {
+            if (level != 0)
+            {
+                throw new NotSupportedException("This stand-in adds top-level bookmarks only.");
+            }
             if (!firstPage.TryGetValue(file, out int start))
             {
                 throw new InvalidOperationException("File not added: " + file);
             }
-            PdfOutlineCollection parent = level == 0 ? output.Outlines : lastAtLevel[level - 1].Outlines;
-            PdfOutline mark = parent.Add(title, output.Pages[start]);
-            lastAtLevel.RemoveRange(level, lastAtLevel.Count - level);
-            lastAtLevel.Add(mark);
+            PdfOutline mark = output.Outlines.Add(title, output.Pages[start]);
             if (addFileBookmarks)
             {
                 PdfDocument input = PdfReader.Open(file, PdfDocumentOpenMode.Import);
