@@ -33,7 +33,14 @@ namespace Datalogics.PDFL
 
         internal static Annotation Wrap(Page page, PdfDictionary dict)
         {
-            return dict.Elements.GetName("/Subtype") == "/Link" ? new LinkAnnotation(page, dict) : Typed(page, dict);
+            switch (dict.Elements.GetName("/Subtype"))
+            {
+                case "/Link": return new LinkAnnotation(page, dict);
+                case "/Line": return new LineAnnotation(page, dict);
+                case "/Ink": return new InkAnnotation(page, dict);
+                case "/PolyLine": return new PolyLineAnnotation(page, dict);
+                default: return new Annotation(page, dict);
+            }
         }
 
         public string Subtype => Dict.Elements.GetName("/Subtype").TrimStart('/');

@@ -11,17 +11,6 @@ namespace Datalogics.PDFL
 {
     public partial class Annotation
     {
-        internal static Annotation Typed(Page page, PdfDictionary dict)
-        {
-            switch (dict.Elements.GetName("/Subtype"))
-            {
-                case "/Line": return new LineAnnotation(page, dict);
-                case "/Ink": return new InkAnnotation(page, dict);
-                case "/PolyLine": return new PolyLineAnnotation(page, dict);
-                default: return new Annotation(page, dict);
-            }
-        }
-
         internal PdfArray Reals(IEnumerable<double> values)
         {
             return new PdfArray(Page.Document.Pdf, values.Select(x => (PdfItem)new PdfReal(x)).ToArray());
