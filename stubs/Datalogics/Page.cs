@@ -34,8 +34,8 @@ namespace Datalogics.PDFL
         {
             get
             {
-                Rect media = Box("/MediaBox") ?? new Rect(0, 0, 612, 792);
-                Rect crop = Box("/CropBox");
+                Rect media = Box(PdfPage, "/MediaBox") ?? new Rect(0, 0, 612, 792);
+                Rect crop = Box(PdfPage, "/CropBox");
                 if (crop == null)
                 {
                     return media;
@@ -44,13 +44,13 @@ namespace Datalogics.PDFL
             }
         }
 
-        private Rect Box(string key)
+        internal static Rect Box(PdfDictionary dict, string key)
         {
-            if (!PdfPage.Elements.ContainsKey(key))
+            if (!dict.Elements.ContainsKey(key))
             {
                 return null;
             }
-            PdfRectangle r = PdfPage.Elements.GetRectangle(key);
+            PdfRectangle r = dict.Elements.GetRectangle(key);
             return new Rect(Math.Min(r.X1, r.X2), Math.Min(r.Y1, r.Y2), Math.Max(r.X1, r.X2), Math.Max(r.Y1, r.Y2));
         }
 

@@ -34,11 +34,7 @@ namespace Datalogics.PDFL
 
         public Rect Rect
         {
-            get
-            {
-                List<double> r = Numbers(Dict.Elements.GetArray("/Rect"));
-                return new Rect(System.Math.Min(r[0], r[2]), System.Math.Min(r[1], r[3]), System.Math.Max(r[0], r[2]), System.Math.Max(r[1], r[3]));
-            }
+            get { return Page.Box(Dict, "/Rect"); }
             set
             {
                 Dict.Elements["/Rect"] = Reals(new[] { value.LLx, value.LLy, value.URx, value.URy });
