@@ -62,7 +62,7 @@ namespace DotNETViewerComponent
             DocView = new DocumentView { Dock = DockStyle.Fill };
             pnlPDFView.Controls.Add(DocView);
             pnlPDFView.Visible = true;
-            h9dpdEHgwQ = new DotNETController(DocView);
+            h9dpdEHgwQ = DocView.Controller;
 
             string[] patterns = { "实线", "虚线 1", "虚线 2", "虚线 3", "虚线 4" };
             EventHandler[] patternHandlers = { rKV2sPNun4, lOp2gdh7Cd, qlx2XsoFyt, kCa2xyijnQ, ffa20MZXn5 };
