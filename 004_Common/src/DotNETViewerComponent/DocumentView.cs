@@ -18,9 +18,9 @@ namespace DotNETViewerComponent
         public delegate void TestFunction();
 
         /// <summary>
-        /// 每个文档上次的页码与缩放（切换文档时保存/恢复）
+        /// 每个文档上次的页码与缩放（切换文档时保存/恢复；ZoomTxt 记适应方式）
         /// </summary>
-        private static readonly Dictionary<string, KeyValuePair<int, double>> Stations = new Dictionary<string, KeyValuePair<int, double>>();
+        private static readonly Dictionary<string, FileOpenHistoryEntity> Stations = new Dictionary<string, FileOpenHistoryEntity>();
 
         private readonly List<Rectangle> _pageRects = new List<Rectangle>();
         private readonly List<SizeF> _pageSizes = new List<SizeF>();
@@ -244,17 +244,17 @@ namespace DotNETViewerComponent
         {
             if (Document != null)
             {
-                Stations[Document.FullFileName] = new KeyValuePair<int, double>(CurrentPage, TileManager.Fit == FitModes.FitNone ? Zoom : -(int)TileManager.Fit);
+                Stations[Document.FullFileName] = new FileOpenHistoryEntity(Document.FullFileName, TileManager.Fit.ToString()) { PageIndex = CurrentPage, Zoom = Zoom };
             }
         }
 
         public void SettingToDocumentStation(string fullFileName)
         {
-            KeyValuePair<int, double> station;
+            FileOpenHistoryEntity station;
             if (Document != null && fullFileName != null && Stations.TryGetValue(fullFileName, out station))
             {
-                setZoom(station.Value < 0 ? (FitModes)(int)-station.Value : FitModes.FitNone, station.Value);
-                GoToPage(station.Key);
+                setZoom((FitModes)Enum.Parse(typeof(FitModes), station.ZoomTxt), station.Zoom);
+                GoToPage(station.PageIndex);
             }
         }
         #endregion
