@@ -212,16 +212,11 @@ namespace DotNETViewerComponent
             _checkPointRect = null;
             int pageNum = ActiveAnnotation.Page.PageNumber;
             int index = ActiveAnnotation.Index;
-            bool done = false;
-            CommandStack.Execute(() =>
+            CommandStack.Register(() =>
             {
-                if (done)
-                {
-                    EditorsOf(pageNum)[index].Transform(RectToRect(before, after));
-                    AnnotationsChanged();
-                    ActiveAnnotation = EditorsOf(pageNum)[index];
-                }
-                done = true;
+                EditorsOf(pageNum)[index].Transform(RectToRect(before, after));
+                AnnotationsChanged();
+                ActiveAnnotation = EditorsOf(pageNum)[index];
             }, () =>
             {
                 EditorsOf(pageNum)[index].Transform(RectToRect(after, before));

@@ -27,7 +27,7 @@ namespace DotNETViewerComponent
             Register(doAction, undoAction);
         }
 
-        private void Register(Action doAction, Action undoAction)
+        public void Register(Action doAction, Action undoAction)
         {
             _manager.Push<Action>(a =>
             {
