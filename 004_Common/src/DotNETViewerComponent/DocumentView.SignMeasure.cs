@@ -33,7 +33,7 @@ namespace DotNETViewerComponent
         /// </summary>
         public PDFL.Point PointToPdfPoint(System.Drawing.Point clientPoint)
         {
-            return ViewToPdf(new System.Drawing.Point(clientPoint.X - AutoScrollPosition.X, clientPoint.Y - AutoScrollPosition.Y), EditPage);
+            return ViewToPdf(ToDocument(clientPoint), EditPage);
         }
 
         /// <summary>
