@@ -168,8 +168,7 @@ namespace DotNETViewerComponent
             if ((guide.Layout & GuideLayout.E) != 0) rt = Math.Max(position.H, l + 1);
             if ((guide.Layout & GuideLayout.S) != 0) b = Math.Min(position.V, t - 1);
             if ((guide.Layout & GuideLayout.N) != 0) t = Math.Max(position.V, b + 1);
-            PDFL.Matrix m = new PDFL.Matrix().Translate(l, b).Scale((rt - l) / r.Width, (t - b) / r.Height).Translate(-r.LLx, -r.LLy);
-            Transform(m);
+            Transform(DocumentView.RectToRect(r, new PDFL.Rect(l, b, rt, t)));
             return Guides.First(g => g.Layout == guide.Layout);
         }
     }

@@ -191,7 +191,7 @@ namespace DotNETViewerComponent
             return moved;
         }
 
-        private static PDFL.Matrix RectToRect(PDFL.Rect from, PDFL.Rect to)
+        internal static PDFL.Matrix RectToRect(PDFL.Rect from, PDFL.Rect to)
         {
             return new PDFL.Matrix().Translate(to.LLx, to.LLy).Scale(to.Width / from.Width, to.Height / from.Height).Translate(-from.LLx, -from.LLy);
         }
