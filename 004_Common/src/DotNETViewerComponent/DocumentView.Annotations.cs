@@ -191,7 +191,7 @@ namespace DotNETViewerComponent
             return moved;
         }
 
-        private static PDFL.Matrix RectToRect(PDFL.Rect from, PDFL.Rect to)
+        internal static PDFL.Matrix RectToRect(PDFL.Rect from, PDFL.Rect to)
         {
             return new PDFL.Matrix().Translate(to.LLx, to.LLy).Scale(to.Width / from.Width, to.Height / from.Height).Translate(-from.LLx, -from.LLy);
         }
@@ -212,16 +212,11 @@ namespace DotNETViewerComponent
             _checkPointRect = null;
             int pageNum = ActiveAnnotation.Page.PageNumber;
             int index = ActiveAnnotation.Index;
-            bool done = false;
-            CommandStack.Execute(() =>
+            CommandStack.Register(() =>
             {
-                if (done)
-                {
-                    EditorsOf(pageNum)[index].Transform(RectToRect(before, after));
-                    AnnotationsChanged();
-                    ActiveAnnotation = EditorsOf(pageNum)[index];
-                }
-                done = true;
+                EditorsOf(pageNum)[index].Transform(RectToRect(before, after));
+                AnnotationsChanged();
+                ActiveAnnotation = EditorsOf(pageNum)[index];
             }, () =>
             {
                 EditorsOf(pageNum)[index].Transform(RectToRect(after, before));
