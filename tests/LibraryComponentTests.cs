@@ -5,14 +5,12 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Web;
 using Xunit;
 using ZENTANOR.Common.Caching;
 using ZENTANOR.Common.Caching.Net;
 using ZENTANOR.Common.Component;
-using ZENTANOR.Common.EventBrokers;
 using ZENTANOR.Common.FileTransfers;
 using ZENTANOR.Common.Shared;
 using ZENTANOR.Common.UndoLibrary;
@@ -20,7 +18,7 @@ using ZENTANOR.Common.UndoLibrary;
 namespace ZENTANOR.Tests
 {
     /// <summary>
-    /// 公共库第二部分：消息、文件传输、文件监视、对象生命周期、定时任务、异步工作、树、撤消、事件代理、缓存。
+    /// 公共库第二部分：消息、文件传输、文件监视、对象生命周期、定时任务、异步工作、树、撤消、缓存。
     /// 网络只用 127.0.0.1，所有等待都有上限。
     /// </summary>
     public class LibraryComponentTests
@@ -454,23 +452,6 @@ namespace ZENTANOR.Tests
             Assert.Same(m2, MultiUndoRedoManagers.ActiveInstance);
             MultiUndoRedoManagers.UnRegiste(k2);
             Assert.Throws<ArgumentException>(() => MultiUndoRedoManagers.GetInstance(k2));
-        }
-
-        // 10 事件代理：主题登记在注册表中
-        [Fact]
-        public void EventBroker_TopicsRegister()
-        {
-            Assembly lib = typeof(EventTopic).Assembly;
-            Func<string, string, ManagedObjectCollection<EventTopic>> registry = (type, prop) =>
-                (ManagedObjectCollection<EventTopic>)lib.GetType(type).GetProperty(prop, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var shared = registry("ZENTANOR.Common.EventBrokers.EventTopicRegistry", "Topics");
-            var broker = registry("ZENTANOR.Common.EventBrokers.EventBroker", "EventTopics");
-            string name = "topic://" + Guid.NewGuid();
-            var topic = new EventTopic(name);
-            shared.Add(name, topic);
-            Assert.Same(topic, shared.Get(name));
-            Assert.False(broker.Contains(name));
-            Assert.Throws<ArgumentException>(() => shared.Add(name, new EventTopic(name))); // 错误输入：重复登记
         }
 
         class FastViewStateCacheManager : ViewStateCacheManager

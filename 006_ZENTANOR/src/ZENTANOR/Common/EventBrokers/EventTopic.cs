@@ -1,15 +1,9 @@
 namespace ZENTANOR.Common.EventBrokers
 {
     /// <summary>
-    /// 事件主题（按名称登记在 EventBroker / EventTopicRegistry 中）。
+    /// 事件主题（EventBroker / EventTopicRegistry 集合的元素类型；无处创建）。
     /// </summary>
     public class EventTopic
     {
-        public EventTopic(string name)
-        {
-            this.Name = name;
-        }
-
-        public string Name { get; private set; }
     }
 }
