@@ -31,10 +31,11 @@ using System.Net;
 
 namespace ZENTANOR.ScanTool
 {
-    public partial class PDFViewer : DevExpress.XtraBars.Ribbon.RibbonForm
+    public class PDFViewer : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         #region ============================================ 全局变量定义 ============================================
         private PSeeMainUcManager m_PSeeMainUcManager;//主界面UC
+        private RegisteredWaitHandle m_ShowWindowWait;//第二次启动信号的登记，窗体销毁时注销（否则已关闭的窗体仍会抢走信号）
 
         /// <summary>
         /// 是否自动初始化

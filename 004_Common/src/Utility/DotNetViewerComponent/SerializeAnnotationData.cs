@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 
 namespace DotNETViewerComponent
 {
@@ -10,7 +11,7 @@ namespace DotNETViewerComponent
     /// 可序列化的注释标注内容
     /// </summary>
     [Serializable]
-    public partial class SerializeAnnotationData
+    public class SerializeAnnotationData
     {
         internal string sort;
         public string Sort
@@ -461,6 +462,18 @@ namespace DotNETViewerComponent
 
         public SerializeAnnotationData()
         { }
+
+        /// <summary>
+        /// 由批注数据库的一行构造（与 CreateData 读取相同的列）
+        /// </summary>
+        public SerializeAnnotationData(DataRow dr)
+        {
+            SerializeAnnotationData data = CreateData(dr);
+            foreach (FieldInfo field in typeof(SerializeAnnotationData).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                field.SetValue(this, field.GetValue(data));
+            }
+        }
 
         public SerializeAnnotationData(string atype, string content)
         {

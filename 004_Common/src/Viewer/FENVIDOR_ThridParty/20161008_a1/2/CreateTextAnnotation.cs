@@ -106,9 +106,19 @@ namespace CreateTextAnnotation
     /// <summary>
     /// Adding Text Note to page
     /// </summary>
-    public partial class TextAnnotation : Annotation
+    public class TextAnnotation : Annotation
     {
         private ZentanorPDFDocument _document;
+
+        /// <summary>
+        /// 在页面上新建一个文字注释（Text），内容为 contents
+        /// </summary>
+        public TextAnnotation(ZentanorPDFDocument document, Page page, Rect rect, string contents)
+            : base(page, "Text", rect)
+        {
+            _document = document;
+            Contents = contents;
+        }
 
         /// <summary>
         /// Icon identifier

@@ -5,7 +5,7 @@ using Datalogics.PDFL;
 
 namespace DotNETViewerComponent
 {
-    public partial class ZentanorPDFDocument : Document
+    public class ZentanorPDFDocument : Document
     {
         /// <summary>
         /// 返回当前打开的文件的全路径名
@@ -31,6 +31,20 @@ namespace DotNETViewerComponent
             _fullFileName = fileName;
             _isHiddenFile = (System.IO.File.GetAttributes(fileName) & FileAttributes.Hidden) == FileAttributes.Hidden;
             _isReadonlyFile = (System.IO.File.GetAttributes(fileName) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly;
+        }
+        /// <summary>
+        /// 从流打开；文件流时记下文件名（可见、可写）
+        /// </summary>
+        public ZentanorPDFDocument(Stream stream) : base(stream)
+        {
+            FileStream fileStream = stream as FileStream;
+            if (fileStream != null)
+            {
+                _fullFileName = fileStream.Name;
+                FileAttributes attributes = File.GetAttributes(fileStream.Name);
+                _isHiddenFile = (attributes & FileAttributes.Hidden) == FileAttributes.Hidden;
+                _isReadonlyFile = (attributes & FileAttributes.ReadOnly) == FileAttributes.ReadOnly;
+            }
         }
         public ZentanorPDFDocument(string XPSFilename, XPSConvertParams ConversionParams)
                     : base(XPSFilename, ConversionParams)
