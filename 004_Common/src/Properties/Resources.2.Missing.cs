@@ -1,7 +1,7 @@
 namespace DotNETViewerComponent.Properties
 {
     /// <summary>
-    /// 查看器工具栏用到而资源类缺少的图像（空白占位图）
+    /// 查看器用到而资源类缺少的图像（空白占位图）
     /// </summary>
     internal partial class Resources
     {
@@ -39,6 +39,12 @@ namespace DotNETViewerComponent.Properties
         internal static System.Drawing.Bitmap 调色板_32 => Get("调色板_32");
         internal static System.Drawing.Bitmap 选色板 => Get("选色板");
         internal static System.Drawing.Bitmap 页码Jump => Get("页码Jump");
+
+        /// <summary>
+        /// 知识库锁定图标（KnowledgeLibraryData.LockingImage）
+        /// </summary>
+        internal static System.Drawing.Bitmap _40 => Get("_40");
+        internal static System.Drawing.Bitmap _41 => Get("_41");
 
         /// <summary>
         /// 虚线按钮的图像
