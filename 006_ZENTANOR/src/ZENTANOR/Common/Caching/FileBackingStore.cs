@@ -2,8 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Cryptography;
-using System.Text;
+using ZENTANOR.Common.Shared;
 
 namespace ZENTANOR.Common.Caching
 {
@@ -137,11 +136,7 @@ namespace ZENTANOR.Common.Caching
         // 键可含任意字符，文件名取键的 MD5
         private string GetFileName(string key)
         {
-            using (MD5 md5 = MD5.Create())
-            {
-                byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(key));
-                return Path.Combine(storePath, BitConverter.ToString(hash).Replace("-", "") + FileExtension);
-            }
+            return Path.Combine(storePath, StringOperate.GetStringMD5(key) + FileExtension);
         }
     }
 }
