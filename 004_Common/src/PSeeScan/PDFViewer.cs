@@ -963,7 +963,7 @@ namespace ZENTANOR.ScanTool
                 var updateTime = jojo[StringTable.Get(15288)][StringTable.Get(15318)].ToString();
                 var bInstall = jojo[StringTable.Get(15288)][StringTable.Get(15346)].ToString();
                 var previewUrl = jojo[StringTable.Get(15288)][StringTable.Get(15370)].ToString();
-                FormDownload dialog = new FormDownload(bInstall, updateTime, previewUrl, updateFileUrl);
+                FormDownload dialog = new FormDownload(updateFileUrl, updateTime, bInstall, previewUrl);
                 dialog.Show();
             }
             catch (Exception ex)
@@ -1012,7 +1012,7 @@ namespace ZENTANOR.ScanTool
                     var updateTime = jojo[StringTable.Get(15288)][StringTable.Get(15318)].ToString();
                     var bInstall = jojo[StringTable.Get(15288)][StringTable.Get(15346)].ToString();
                     var previewUrl = jojo[StringTable.Get(15288)][StringTable.Get(15370)].ToString();
-                    FormDownload dialog = new FormDownload(bInstall, updateTime, previewUrl, updateFileUrl);
+                    FormDownload dialog = new FormDownload(updateFileUrl, updateTime, bInstall, previewUrl);
                     dialog.Show();
                 }
             }
