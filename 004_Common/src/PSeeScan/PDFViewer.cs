@@ -31,10 +31,11 @@ using System.Net;
 
 namespace ZENTANOR.ScanTool
 {
-    public partial class PDFViewer : DevExpress.XtraBars.Ribbon.RibbonForm
+    public class PDFViewer : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         #region ============================================ 全局变量定义 ============================================
         private PSeeMainUcManager m_PSeeMainUcManager;//主界面UC
+        private RegisteredWaitHandle m_ShowWindowWait;//第二次启动信号的登记，窗体销毁时注销（否则已关闭的窗体仍会抢走信号）
 
         /// <summary>
         /// 是否自动初始化
@@ -962,7 +963,7 @@ namespace ZENTANOR.ScanTool
                 var updateTime = jojo[StringTable.Get(15288)][StringTable.Get(15318)].ToString();
                 var bInstall = jojo[StringTable.Get(15288)][StringTable.Get(15346)].ToString();
                 var previewUrl = jojo[StringTable.Get(15288)][StringTable.Get(15370)].ToString();
-                FormDownload dialog = new FormDownload(bInstall, updateTime, previewUrl, updateFileUrl);
+                FormDownload dialog = new FormDownload(updateFileUrl, updateTime, bInstall, previewUrl);
                 dialog.Show();
             }
             catch (Exception ex)
@@ -1011,7 +1012,7 @@ namespace ZENTANOR.ScanTool
                     var updateTime = jojo[StringTable.Get(15288)][StringTable.Get(15318)].ToString();
                     var bInstall = jojo[StringTable.Get(15288)][StringTable.Get(15346)].ToString();
                     var previewUrl = jojo[StringTable.Get(15288)][StringTable.Get(15370)].ToString();
-                    FormDownload dialog = new FormDownload(bInstall, updateTime, previewUrl, updateFileUrl);
+                    FormDownload dialog = new FormDownload(updateFileUrl, updateTime, bInstall, previewUrl);
                     dialog.Show();
                 }
             }
