@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.Advanced;
@@ -63,12 +62,8 @@ namespace ZENTANOR.Tests
         static string[] Names(MergeForm form) =>
             C<DataGridView>(form, "catalogGridView").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToArray();
 
-        static void ClickHeader(MergeForm form, int column)
-        {
-            var grid = C<DataGridView>(form, "catalogGridView");
-            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(column, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
-        }
+        static void ClickHeader(MergeForm form, int column) =>
+            ViewerDriver.Call(C<DataGridView>(form, "catalogGridView"), "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(column, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
 
         /// <summary>鼠标点工具栏按钮：工具栏收到移动、按下、松开（Mono 在松开时先发 ItemClicked，再交给按钮）</summary>
         static void Click(MergeForm form, string button)
@@ -77,8 +72,7 @@ namespace ZENTANOR.Tests
             int x = item.Bounds.X + item.Bounds.Width / 2, y = item.Bounds.Y + item.Bounds.Height / 2;
             foreach (string name in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
             {
-                typeof(ToolStrip).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(item.Owner, new object[] { new MouseEventArgs(name == "OnMouseMove" ? MouseButtons.None : MouseButtons.Left, 1, x, y, 0) });
+                ViewerDriver.Call(item.Owner, name, new MouseEventArgs(name == "OnMouseMove" ? MouseButtons.None : MouseButtons.Left, 1, x, y, 0));
             }
         }
 

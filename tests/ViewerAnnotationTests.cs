@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DotNETViewerComponent;
 using PdfSharp.Drawing;
@@ -51,8 +50,7 @@ namespace ZENTANOR.Tests
         /// <summary>像用户那样在视图上按下、经过各点、松开左键</summary>
         static void Drag(DocumentView view, params Point[] points)
         {
-            Action<string, Point> send = (name, p) => typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0) });
+            Action<string, Point> send = (name, p) => Call(view, name, new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
             send("OnMouseDown", points[0]);
             foreach (Point p in points.Skip(1))
             {
@@ -62,10 +60,7 @@ namespace ZENTANOR.Tests
             Pump(100);
         }
 
-        static void Click(object dotNetViewer, string item)
-        {
-            ((ToolStripMenuItem)dotNetViewer.GetType().GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dotNetViewer)).PerformClick();
-        }
+        static void Click(object dotNetViewer, string item) => ((ToolStripMenuItem)FormDriver.Field(dotNetViewer, item)).PerformClick();
 
         // 1 形状批注：公开调用与批注按钮进入创建方式，拖动画出矩形、圆、直线、自由线；保存后在 PDF 里
         [Fact]

@@ -22,9 +22,6 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class ViewerSignMeasureTests
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-        static void Raise(Control c, string method, EventArgs e) => typeof(Control).GetMethod(method, Any).Invoke(c, new object[] { e });
-
         static void Shot(string name) => Screenshot("viewer-" + name);
 
         /// <summary>一页 400x400 点的 PDF，画一个黑框</summary>
@@ -68,9 +65,9 @@ namespace ZENTANOR.Tests
         /// <summary>在视图上按下、拖动、松开</summary>
         static void Drag(DocumentView view, Point from, Point to)
         {
-            Raise(view, "OnMouseDown", Mouse(MouseButtons.Left, from));
-            Raise(view, "OnMouseMove", Mouse(MouseButtons.Left, to));
-            Raise(view, "OnMouseUp", Mouse(MouseButtons.Left, to));
+            Call(view, "OnMouseDown", Mouse(MouseButtons.Left, from));
+            Call(view, "OnMouseMove", Mouse(MouseButtons.Left, to));
+            Call(view, "OnMouseUp", Mouse(MouseButtons.Left, to));
             Pump();
         }
 
@@ -107,7 +104,7 @@ namespace ZENTANOR.Tests
                     Cursor.Position = view.PointToScreen(center);
                     // Esc：收起签名图，不签
                     viewer.MyViewer.CreateSign();
-                    Raise(view, "OnMouseMove", Mouse(MouseButtons.None, center));
+                    Call(view, "OnMouseMove", Mouse(MouseButtons.None, center));
                     Assert.NotNull(view.Controls["pictureBoxTest"]);
                     view.ViewMode.KeyDown(new KeyEventArgs(Keys.Escape));
                     Assert.Null(view.Controls["pictureBoxTest"]);
@@ -115,10 +112,10 @@ namespace ZENTANOR.Tests
 
                     // 签名图跟着鼠标，单击处签名：文件里有一个有效的签名，重新打开后页上有签名控件
                     viewer.MyViewer.CreateSign();
-                    Raise(view, "OnMouseMove", Mouse(MouseButtons.None, center));
+                    Call(view, "OnMouseMove", Mouse(MouseButtons.None, center));
                     Pump();
                     Shot("sign-follow");
-                    Raise(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
+                    Call(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
                     Pump(800);
                     Assert.Null(view.Controls["pictureBoxTest"]);
                     string report = PdfSigTests(file);
@@ -144,8 +141,8 @@ namespace ZENTANOR.Tests
                     PSeeComFunction.SetPdfRotate(turned, 90);
                     viewer.OpenFile(turned);
                     viewer.MyViewer.CreateSign();
-                    Raise(view, "OnMouseMove", Mouse(MouseButtons.None, center));
-                    Raise(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
+                    Call(view, "OnMouseMove", Mouse(MouseButtons.None, center));
+                    Call(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
                     Pump(800);
                     Assert.Contains("Total document signed", PdfSigTests(turned));
                     Assert.Empty(dialogs.Messages);
@@ -190,9 +187,9 @@ namespace ZENTANOR.Tests
                     view.m_fixedProportionForm = calibrate;
                     calibrate.Show();
                     view.AddFixedProportion(true, Point.Empty, Point.Empty);
-                    Raise(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 100, 300)));
+                    Call(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 100, 300)));
                     Field<DevExpress.XtraEditors.SimpleButton>(calibrate, "cbtnValicalRule").PerformClick();
-                    Raise(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 300, 300)));
+                    Call(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 300, 300)));
                     Pump();
                     Shot("measure-calibrate");
                     Assert.InRange(double.Parse(Field<DevExpress.XtraEditors.TextEdit>(calibrate, "tbPixelDistance").Text), 198, 202);

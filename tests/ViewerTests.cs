@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DotNETViewerComponent;
 using PdfSharp.Drawing;
@@ -58,7 +57,7 @@ namespace ZENTANOR.Tests
         {
             Control editor = Editor(viewer, item);
             editor.Text = text;
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { new KeyEventArgs(Keys.Return) });
+            Call(editor, "OnKeyDown", new KeyEventArgs(Keys.Return));
             Pump();
         }
 

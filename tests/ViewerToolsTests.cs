@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using DotNETViewerComponent;
@@ -22,9 +21,7 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class ViewerToolsTests
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        static void Click(ToolStripItem item) => typeof(ToolStripItem).GetMethod("OnClick", Any).Invoke(item, new object[] { EventArgs.Empty });
+        static void Click(ToolStripItem item) => Call(item, "OnClick", EventArgs.Empty);
 
         /// <summary>每页一行 Helvetica 24 点的文字，起点 (72, 700)；outline 为 (标题, 页, 下级标题, 下级页)</summary>
         static string MakeTextPdf(string dir, string name, string[] texts, bool outline)
@@ -156,7 +153,7 @@ namespace ZENTANOR.Tests
 
                     Action<TreeNode> click = n =>
                     {
-                        typeof(TreeView).GetMethod("OnNodeMouseClick", Any).Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(n, MouseButtons.Left, 1, 0, 0) });
+                        Call(tree, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(n, MouseButtons.Left, 1, 0, 0));
                         Pump();
                     };
                     click(tree.Nodes[1]);
@@ -224,7 +221,7 @@ namespace ZENTANOR.Tests
         }
 
         static void Mouse(Control c, string what, MouseButtons button, Point p) =>
-            typeof(Control).GetMethod("On" + what, Any).Invoke(c, new object[] { new MouseEventArgs(button, 1, p.X, p.Y, 0) });
+            Call(c, "On" + what, new MouseEventArgs(button, 1, p.X, p.Y, 0));
 
         [Fact]
         public void Faces_PickingAFaceRaisesTheHandlerOnce()
