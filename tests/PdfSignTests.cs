@@ -44,7 +44,7 @@ namespace ZENTANOR.Tests
             }
         }
 
-        static string PdfSig(string path)
+        internal static string PdfSig(string path)
         {
             return Run("pdfsig", "\"" + path + "\"");
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -118,7 +117,7 @@ namespace ZENTANOR.Tests
                     Call(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
                     Pump(800);
                     Assert.Null(view.Controls["pictureBoxTest"]);
-                    string report = PdfSigTests(file);
+                    string report = PdfSignTests.PdfSig(file);
                     Assert.Contains("Signature is Valid", report);
                     var fields = new iTextSharp.text.pdf.PdfReader(file).AcroFields;
                     float[] at = fields.GetFieldPositions(fields.GetSignatureNames()[0]);
@@ -144,7 +143,7 @@ namespace ZENTANOR.Tests
                     Call(view, "OnMouseMove", Mouse(MouseButtons.None, center));
                     Call(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
                     Pump(800);
-                    Assert.Contains("Total document signed", PdfSigTests(turned));
+                    Assert.Contains("Total document signed", PdfSignTests.PdfSig(turned));
                     Assert.Empty(dialogs.Messages);
                 }
                 finally
@@ -252,17 +251,6 @@ namespace ZENTANOR.Tests
                 {
                     Close(viewer);
                 }
-            }
-        }
-
-        static string PdfSigTests(string path)
-        {
-            var psi = new ProcessStartInfo("pdfsig", "\"" + path + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
-            using (var p = Process.Start(psi))
-            {
-                string text = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return text;
             }
         }
     }
