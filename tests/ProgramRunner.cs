@@ -38,12 +38,12 @@ namespace ZENTANOR.Tests
             }
         }
 
-        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(string name);
-        [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
+        [DllImport("libX11.so.6")] internal static extern IntPtr XOpenDisplay(string name);
+        [DllImport("libX11.so.6")] internal static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
         [DllImport("libX11.so.6")] static extern int XFlush(IntPtr display);
-        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
-        [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
-        [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, IntPtr delay);
+        [DllImport("libX11.so.6")] internal static extern int XCloseDisplay(IntPtr display);
+        [DllImport("libXtst.so.6")] internal static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
+        [DllImport("libXtst.so.6")] internal static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, IntPtr delay);
 
         /// <summary>
         /// 像用户那样启动程序，在它自己的 X 显示上（别的窗口不抢键盘）；mono 的 trace 记下 traceMethods 的调用；

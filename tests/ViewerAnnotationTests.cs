@@ -193,20 +193,14 @@ namespace ZENTANOR.Tests
             }
         }
 
-        [System.Runtime.InteropServices.DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [System.Runtime.InteropServices.DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
-        [System.Runtime.InteropServices.DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, IntPtr delay);
-
         /// <summary>像用户那样把鼠标移到视图上，按住或松开 Ctrl（X 测试扩展；没有窗口管理器时键盘跟随鼠标）</summary>
         static void Ctrl(Control view, bool press)
         {
-            IntPtr d = XOpenDisplay(IntPtr.Zero);
+            IntPtr d = ProgramRunner.XOpenDisplay(null);
             Point p = view.PointToScreen(new Point(view.Width / 2, view.Height / 2));
-            XTestFakeMotionEvent(d, 0, p.X, p.Y, IntPtr.Zero);
-            XTestFakeKeyEvent(d, XKeysymToKeycode(d, (IntPtr)0xffe3), press, IntPtr.Zero);
-            XCloseDisplay(d);
+            ProgramRunner.XTestFakeMotionEvent(d, 0, p.X, p.Y, IntPtr.Zero);
+            ProgramRunner.XTestFakeKeyEvent(d, ProgramRunner.XKeysymToKeycode(d, (IntPtr)0xffe3), press, IntPtr.Zero);
+            ProgramRunner.XCloseDisplay(d);
             Pump(300);
         }
 
