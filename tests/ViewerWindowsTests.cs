@@ -64,16 +64,12 @@ namespace ZENTANOR.Tests
         }
 
         /// <summary>像 PseeObjectManager 那样建主窗口；先清掉别的测试留下的窗口表与已打开目录</summary>
-        static PDFViewer Open(params string[] files)
+        static PDFViewer Open(string file = null)
         {
             ((IList)typeof(PDFViewer).GetField("pdfs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Clear();
             typeof(PDFViewer).GetField("isCreateCompare", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
-            ZENTANOR.Common.PSee.PSeeComVariable.MessageServerUrl = "http://127.0.0.1:9";
             AppSetting.Setting.RemoveOpenedDirectory();
-            var viewer = new PDFViewer(false, files.Length == 0 ? null : files);
-            viewer.Show();
-            Pump(1500);
-            return viewer;
+            return ViewerDriver.Open(file);
         }
 
         static XtraTabControl Tabs(PDFViewer v) => v.DockPanelFolderTabControl;
