@@ -88,7 +88,7 @@ namespace ZENTANOR.Tests
         {
             var viewer = new PDFViewer(false, null);
             viewer.Show();
-            WaitFor(() => false, 1000);
+            ViewerDriver.Pump(1000);
             return viewer;
         }
 
@@ -98,11 +98,8 @@ namespace ZENTANOR.Tests
 
         static void Shot(string name)
         {
-            WaitFor(() => false, 400);
-            using (var p = Process.Start(new ProcessStartInfo("import", "-window root \"" + Path.Combine(Path.GetTempPath(), "services-" + name + ".png") + "\"") { UseShellExecute = false }))
-            {
-                p.WaitForExit(10000);
-            }
+            ViewerDriver.Pump(400);
+            ViewerDriver.Screenshot("services-" + name);
         }
 
         [Fact]
