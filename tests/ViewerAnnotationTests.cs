@@ -21,21 +21,6 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class ViewerAnnotationTests
     {
-        static string MakePdf(string dir, string name)
-        {
-            var doc = new PdfDocument();
-            PdfPage page = doc.AddPage();
-            page.Width = XUnit.FromPoint(400);
-            page.Height = XUnit.FromPoint(400);
-            using (XGraphics g = XGraphics.FromPdfPage(page))
-            {
-                g.DrawRectangle(new XPen(XColors.Black, 4), 20, 20, 360, 360);
-            }
-            string path = Path.Combine(dir, name);
-            doc.Save(path);
-            return path;
-        }
-
         static void Shot(string name) => Screenshot("viewer-annot-" + name);
 
         static int RedPixels(Control view) => Pixels(view, c => c.R > 180 && c.G < 90 && c.B < 90);
@@ -66,7 +51,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void Shapes_DrawnWithViewerCallsAndButtons_SavedInPdf()
         {
-            string file = MakePdf(ProgramRunner.Dir("annot-shapes"), "shapes.pdf");
+            string file = MakePdf(ProgramRunner.Dir("annot-shapes"), "shapes.pdf", 1, 400);
             PDFViewer viewer = Open(file);
             try
             {
@@ -114,7 +99,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void TextNote_AddedAndTextEdited_SavedInPdf()
         {
-            string file = MakePdf(ProgramRunner.Dir("annot-note"), "note.pdf");
+            string file = MakePdf(ProgramRunner.Dir("annot-note"), "note.pdf", 1, 400);
             PDFViewer viewer = Open(file);
             try
             {
@@ -145,7 +130,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void Annotation_EditedThenUndoneAndRedone()
         {
-            string file = MakePdf(ProgramRunner.Dir("annot-edit"), "edit.pdf");
+            string file = MakePdf(ProgramRunner.Dir("annot-edit"), "edit.pdf", 1, 400);
             PDFViewer viewer = Open(file);
             try
             {
@@ -209,7 +194,7 @@ namespace ZENTANOR.Tests
         public void Links_CtrlClickFollowsGoToUriAndOtherPdf()
         {
             string dir = ProgramRunner.Dir("annot-link");
-            File.Copy(MakePdf(dir, "other.pdf"), Path.Combine(dir, "other-copy.pdf"));
+            File.Copy(MakePdf(dir, "other.pdf", 1, 400), Path.Combine(dir, "other-copy.pdf"));
             string file = Path.Combine(dir, "links.pdf");
             var doc = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(400, 400));
             iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(file, FileMode.Create));

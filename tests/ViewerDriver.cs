@@ -5,6 +5,8 @@ using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using PdfSharp.Drawing;
+using PdfSharp.Pdf;
 using ZENTANOR.ScanTool;
 
 namespace ZENTANOR.Tests
@@ -14,6 +16,25 @@ namespace ZENTANOR.Tests
     /// </summary>
     static class ViewerDriver
     {
+        /// <summary>每页一个黑块；页高 400 点，页宽 width+100·i 点标出页码</summary>
+        public static string MakePdf(string dir, string name, int pages = 1, int width = 300)
+        {
+            var doc = new PdfDocument();
+            for (int i = 0; i < pages; i++)
+            {
+                PdfPage page = doc.AddPage();
+                page.Width = XUnit.FromPoint(width + 100 * i);
+                page.Height = XUnit.FromPoint(400);
+                using (XGraphics g = XGraphics.FromPdfPage(page))
+                {
+                    g.DrawRectangle(XBrushes.Black, 20, 20, page.Width.Point - 40, 360);
+                }
+            }
+            string path = Path.Combine(dir, name);
+            doc.Save(path);
+            return path;
+        }
+
         public static void Pump(int ms = 300)
         {
             var clock = Stopwatch.StartNew();

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DotNETViewerComponent;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 using Xunit;
 using ZENTANOR.Common.PSee;
 using ZENTANOR.ScanTool;
@@ -22,22 +20,6 @@ namespace ZENTANOR.Tests
     public class ViewerSignMeasureTests
     {
         static void Shot(string name) => Screenshot("viewer-" + name);
-
-        /// <summary>一页 400x400 点的 PDF，画一个黑框</summary>
-        static string MakePdf(string dir)
-        {
-            var doc = new PdfDocument();
-            PdfPage page = doc.AddPage();
-            page.Width = XUnit.FromPoint(400);
-            page.Height = XUnit.FromPoint(400);
-            using (XGraphics g = XGraphics.FromPdfPage(page))
-            {
-                g.DrawRectangle(new XPen(XColors.Black, 6), 20, 20, 360, 360);
-            }
-            string path = Path.Combine(dir, "a.pdf");
-            doc.Save(path);
-            return path;
-        }
 
         /// <summary>设置库放到测试目录（没有用户证书：用安装目录下的默认证书）</summary>
         static void FreshSettings(string dir)
@@ -77,7 +59,7 @@ namespace ZENTANOR.Tests
         {
             string dir = ProgramRunner.Dir("viewer-sign");
             FreshSettings(dir);
-            string file = MakePdf(dir);
+            string file = MakePdf(dir, "a.pdf", 1, 400);
             string png = Path.Combine(dir, "sign.png");
             using (var image = new Bitmap(160, 80))
             {
@@ -136,7 +118,7 @@ namespace ZENTANOR.Tests
                     Shot("sign-removed");
 
                     // 页面 /Rotate 90、视图不转：签名后文件不再被改写，整个文件都在签名里
-                    string turned = MakePdf(Directory.CreateDirectory(Path.Combine(dir, "turned")).FullName);
+                    string turned = MakePdf(Directory.CreateDirectory(Path.Combine(dir, "turned")).FullName, "a.pdf", 1, 400);
                     PSeeComFunction.SetPdfRotate(turned, 90);
                     viewer.OpenFile(turned);
                     viewer.MyViewer.CreateSign();
@@ -158,7 +140,7 @@ namespace ZENTANOR.Tests
         {
             string dir = ProgramRunner.Dir("viewer-measure");
             FreshSettings(dir);
-            string file = MakePdf(dir);
+            string file = MakePdf(dir, "a.pdf", 1, 400);
             var answers = new Queue<string>(new[] { "0", "5000" });
             var typed = new List<string>();
             using (var dialogs = new Dialogs())

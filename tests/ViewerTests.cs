@@ -5,8 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DotNETViewerComponent;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 using Xunit;
 using ZENTANOR.ScanTool;
 using static ZENTANOR.Tests.FormDriver;
@@ -20,26 +18,6 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class ViewerTests
     {
-        /// <summary>每页画一个不同宽度的黑框和对角线（页宽 300+100·i 点标出页码）</summary>
-        static string MakePdf(string dir, string name, int pages)
-        {
-            var doc = new PdfDocument();
-            for (int i = 0; i < pages; i++)
-            {
-                PdfPage page = doc.AddPage();
-                page.Width = XUnit.FromPoint(300 + 100 * i);
-                page.Height = XUnit.FromPoint(400);
-                using (XGraphics g = XGraphics.FromPdfPage(page))
-                {
-                    g.DrawRectangle(new XPen(XColors.Black, 8), 20, 20, page.Width.Point - 40, 360);
-                    g.DrawLine(new XPen(XColors.Red, 6), 20, 20, page.Width.Point - 20, 380);
-                }
-            }
-            string path = Path.Combine(dir, name);
-            doc.Save(path);
-            return path;
-        }
-
         static void Click(PDFViewer viewer, string item)
         {
             Field<DevExpress.XtraBars.BarItem>(viewer, item).PerformClick();

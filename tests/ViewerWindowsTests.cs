@@ -10,7 +10,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using DotNETViewerComponent;
-using PdfSharp.Pdf;
 using Xunit;
 using ZENTANOR.ScanTool;
 using static ZENTANOR.Tests.FormDriver;
@@ -43,24 +42,6 @@ namespace ZENTANOR.Tests
             };
             timer.Start();
             return timer;
-        }
-
-        static string MakePdf(string dir, string name, int pages)
-        {
-            var doc = new PdfDocument();
-            for (int i = 0; i < pages; i++)
-            {
-                PdfPage page = doc.AddPage();
-                page.Width = PdfSharp.Drawing.XUnit.FromPoint(300 + 100 * i);
-                page.Height = PdfSharp.Drawing.XUnit.FromPoint(400);
-                using (var g = PdfSharp.Drawing.XGraphics.FromPdfPage(page))
-                {
-                    g.DrawRectangle(PdfSharp.Drawing.XBrushes.Black, 20, 20, page.Width.Point - 40, 360);
-                }
-            }
-            string path = Path.Combine(dir, name);
-            doc.Save(path);
-            return path;
         }
 
         /// <summary>像 PseeObjectManager 那样建主窗口；先清掉别的测试留下的窗口表与已打开目录</summary>
