@@ -103,7 +103,7 @@ namespace ZENTANOR.Tests
                 ex.Text = "500";
                 Call(ex, "OnLostFocus", EventArgs.Empty);       // above MaxValue: clamped, then kept in the history
                 Assert.Equal("100", ex.Text);
-                var history = (List<string>)typeof(ComboBoxEx).GetField("historyItems", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ex);
+                var history = (List<string>)FormDriver.Field(ex, "historyItems");
                 Assert.Equal(new[] { "100" }, history);
             }, memory, ex);
 
@@ -255,7 +255,7 @@ namespace ZENTANOR.Tests
 
                 using (var save = new SaveFileDialogEx("s" + flag)) { save.FileName = Path.Combine(dir, "new.txt"); Assert.EndsWith("new.txt", save.FileName); }
                 var saveDialog = new SaveFileDialogEx("s" + flag);
-                Assert.Equal(dir, ((SaveFileDialog)typeof(SaveFileDialogEx).GetField("m_SaveFileDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(saveDialog)).InitialDirectory);
+                Assert.Equal(dir, ((SaveFileDialog)FormDriver.Field(saveDialog, "m_SaveFileDialog")).InitialDirectory);
 
                 using (var folder = new FolderBrowserDialogEx()) { folder.SelectedPath = dir; Assert.Equal(dir, folder.SelectedPath); }
                 using (var folder = new FolderBrowserDialogEx()) Assert.Equal(dir, folder.SelectedPath);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Localization;
 using DevExpress.XtraEditors.Controls;
@@ -209,12 +208,10 @@ namespace ZENTANOR.Tests
                 Assert.Contains("比例", changed);
 
                 // 错误输入：数字框不收字母；非数值写成 0，离开时拉回最小值
-                var key = new KeyPressEventArgs('x');
-                typeof(NumericTextBox).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(number.Control, new object[] { key });
-                Assert.True(key.Handled);
+                Assert.True(LibraryControlsTests.Refused(number.Control, 'x'));
                 number.Value = "abc";
                 Assert.Equal(0, editor.GetDouble("比例"));
-                typeof(NumericTextBox).GetMethod("OnLostFocus", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(number.Control, new object[] { EventArgs.Empty });
+                LibraryControlsTests.Call(number.Control, "OnLostFocus", EventArgs.Empty);
                 Assert.Equal(0.5, editor.GetDouble("比例"));
             }
         }
