@@ -105,7 +105,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void MultFolderBrowsers_ReturnsCheckedFolders()
         {
-            string root = TempDir();
+            string root = ProgramRunner.Dir("lib14");
             Directory.CreateDirectory(Path.Combine(root, "a"));
             Directory.CreateDirectory(Path.Combine(root, "c"));
             try

@@ -71,13 +71,6 @@ namespace ZENTANOR.Tests
             return e.Handled;
         }
 
-        internal static string TempDir()
-        {
-            string d = Path.Combine(Path.GetTempPath(), "lib14-" + Guid.NewGuid().ToString("N").Substring(0, 8));
-            Directory.CreateDirectory(d);
-            return d;
-        }
-
         [Fact]
         public void ComboBoxMemory_And_ComboBoxEx_KeepHistory_RefuseForbiddenText()
         {
@@ -210,7 +203,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void Browser_ShowsFolders_SelectsPath_CreatesFolder()
         {
-            string root = TempDir();
+            string root = ProgramRunner.Dir("lib14");
             string b = Path.Combine(root, "a", "b");
             Directory.CreateDirectory(b);
             File.WriteAllText(Path.Combine(root, "a", "f.txt"), "x");
@@ -244,7 +237,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void FileDialogsEx_RememberTheLastFolder()
         {
-            string dir = TempDir(), file = Path.Combine(dir, "x.txt");
+            string dir = ProgramRunner.Dir("lib14"), file = Path.Combine(dir, "x.txt");
             File.WriteAllText(file, "x");
             string flag = Guid.NewGuid().ToString("N");
             try
@@ -307,7 +300,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void ControlDataAdapters_ValuesGoToAndComeFromTheConfig()
         {
-            string dir = TempDir(), path = Path.Combine(dir, "form.config");
+            string dir = ProgramRunner.Dir("lib14"), path = Path.Combine(dir, "form.config");
             var combo = new ComboBox { Name = "combo", DropDownStyle = ComboBoxStyle.DropDownList };
             var comboEx = new ComboBoxEx { Name = "comboEx" };
             var picture = new PictureBox { Name = "picture", Image = Plain(Color.Teal, 8, 8) };

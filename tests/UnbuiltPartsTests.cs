@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Reflection;
 using DotNETViewerComponent;
@@ -22,8 +21,7 @@ namespace ZENTANOR.Tests
             FieldInfo dbPath = typeof(SQLiteDataAccess).GetField("appSettingDbSavePath", BindingFlags.NonPublic | BindingFlags.Static);
             FieldInfo setting = typeof(AppSetting).GetField("_setting", BindingFlags.NonPublic | BindingFlags.Static);
             object oldPath = dbPath.GetValue(null), oldSetting = setting.GetValue(null);
-            string dir = Path.Combine(Path.GetTempPath(), "zt_u16_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string dir = ProgramRunner.Dir("u16");
             try
             {
                 dbPath.SetValue(null, Path.Combine(dir, "PSeeSettingData.db"));
