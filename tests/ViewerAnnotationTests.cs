@@ -25,26 +25,6 @@ namespace ZENTANOR.Tests
 
         static int RedPixels(Control view) => Pixels(view, c => c.R > 180 && c.G < 90 && c.B < 90);
 
-        /// <summary>PDF 坐标 → 视图客户区坐标</summary>
-        static Point Client(DocumentView view, double h, double v)
-        {
-            Datalogics.PDFL.Point p = new Datalogics.PDFL.Point(h, v).Transform(view.GetPagePdfToWinCoordMatrix(0));
-            return new Point((int)Math.Round(p.H) - view.Scroll.X, (int)Math.Round(p.V) - view.Scroll.Y);
-        }
-
-        /// <summary>像用户那样在视图上按下、经过各点、松开左键</summary>
-        static void Drag(DocumentView view, params Point[] points)
-        {
-            Action<string, Point> send = (name, p) => Call(view, name, new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
-            send("OnMouseDown", points[0]);
-            foreach (Point p in points.Skip(1))
-            {
-                send("OnMouseMove", p);
-            }
-            send("OnMouseUp", points.Last());
-            Pump(100);
-        }
-
         static void Click(object dotNetViewer, string item) => ((ToolStripMenuItem)FormDriver.Field(dotNetViewer, item)).PerformClick();
 
         // 1 形状批注：公开调用与批注按钮进入创建方式，拖动画出矩形、圆、直线、自由线；保存后在 PDF 里

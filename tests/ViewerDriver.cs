@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DotNETViewerComponent;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using ZENTANOR.ScanTool;
@@ -61,6 +63,26 @@ namespace ZENTANOR.Tests
             ((List<PDFViewer>)typeof(PDFViewer).GetField("pdfs", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Remove(viewer);
             viewer.Dispose();
             Pump(100);
+        }
+
+        /// <summary>PDF 坐标 → 视图客户区坐标（第一页）</summary>
+        public static Point Client(DocumentView view, double h, double v)
+        {
+            Datalogics.PDFL.Point p = new Datalogics.PDFL.Point(h, v).Transform(view.GetPagePdfToWinCoordMatrix(0));
+            return new Point((int)Math.Round(p.H) - view.Scroll.X, (int)Math.Round(p.V) - view.Scroll.Y);
+        }
+
+        /// <summary>像用户那样在视图上按下、经过各点、松开左键</summary>
+        public static void Drag(DocumentView view, params Point[] points)
+        {
+            Action<string, Point> send = (name, p) => Call(view, name, new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
+            send("OnMouseDown", points[0]);
+            foreach (Point p in points.Skip(1))
+            {
+                send("OnMouseMove", p);
+            }
+            send("OnMouseUp", points.Last());
+            Pump();
         }
 
         public static object Call(object o, string method, params object[] args) =>

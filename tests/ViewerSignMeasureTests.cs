@@ -30,27 +30,7 @@ namespace ZENTANOR.Tests
             typeof(AppSetting).GetField("_setting", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
-        /// <summary>页面 PDF 坐标在视图客户区中的位置</summary>
-        static Point At(DocumentView view, double h, double v)
-        {
-            Datalogics.PDFL.Matrix m = view.GetPagePdfToWinCoordMatrix(0);
-            Datalogics.PDFL.Point p = Utils.Transform(new Point(0, 0), m.Invert());
-            // 由两点反推：逐像素找最接近（矩阵只有平移与缩放）
-            Datalogics.PDFL.Point q = Utils.Transform(new Point(100, 100), m.Invert());
-            double sx = 100 / (q.H - p.H), sy = 100 / (q.V - p.V);
-            return new Point((int)Math.Round((h - p.H) * sx) + view.AutoScrollPosition.X, (int)Math.Round((v - p.V) * sy) + view.AutoScrollPosition.Y);
-        }
-
         static MouseEventArgs Mouse(MouseButtons b, Point p) => new MouseEventArgs(b, 1, p.X, p.Y, 0);
-
-        /// <summary>在视图上按下、拖动、松开</summary>
-        static void Drag(DocumentView view, Point from, Point to)
-        {
-            Call(view, "OnMouseDown", Mouse(MouseButtons.Left, from));
-            Call(view, "OnMouseMove", Mouse(MouseButtons.Left, to));
-            Call(view, "OnMouseUp", Mouse(MouseButtons.Left, to));
-            Pump();
-        }
 
         static int Widgets(string file) => new iTextSharp.text.pdf.PdfReader(file).GetPageN(1).GetAsArray(iTextSharp.text.pdf.PdfName.Annots)?.Size ?? 0;
 
@@ -81,7 +61,7 @@ namespace ZENTANOR.Tests
                 try
                 {
                     DocumentView view = viewer.MyViewer.DocView;
-                    Point center = At(view, 200, 200);
+                    Point center = Client(view, 200, 200);
                     Cursor.Position = view.PointToScreen(center);
                     // Esc：收起签名图，不签
                     viewer.MyViewer.CreateSign();
@@ -168,9 +148,9 @@ namespace ZENTANOR.Tests
                     view.m_fixedProportionForm = calibrate;
                     calibrate.Show();
                     view.AddFixedProportion(true, Point.Empty, Point.Empty);
-                    Call(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 100, 300)));
+                    Call(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, Client(view, 100, 300)));
                     Field<DevExpress.XtraEditors.SimpleButton>(calibrate, "cbtnValicalRule").PerformClick();
-                    Call(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 300, 300)));
+                    Call(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, Client(view, 300, 300)));
                     Pump();
                     Shot("measure-calibrate");
                     Assert.InRange(double.Parse(Field<DevExpress.XtraEditors.TextEdit>(calibrate, "tbPixelDistance").Text), 198, 202);
@@ -186,7 +166,7 @@ namespace ZENTANOR.Tests
 
                     // 比例尺：测距按钮，画 100 毫米（283.46 点）的一段，输入实际距离 5000 → 比例 1:50
                     ((ToolStripButton)FormDriver.Field(dv, "t4sHXhcoxD")).PerformClick();
-                    Drag(view, At(view, 50, 200), At(view, 333.46, 200));
+                    Drag(view, Client(view, 50, 200), Client(view, 333.46, 200));
                     Pump(600);
                     Assert.Equal(2, typed.Count);
                     Assert.InRange(double.Parse(typed[0]), 9900, 10100);// 图上距离（毫米 ×100）
@@ -196,7 +176,7 @@ namespace ZENTANOR.Tests
 
                     // 距离：画一条 50 毫米（141.73 点）的直线 → 50 × 50 = 2500 毫米
                     dv.AddLineAnnotation();
-                    Drag(view, At(view, 50, 100), At(view, 191.73, 100));
+                    Drag(view, Client(view, 50, 100), Client(view, 191.73, 100));
                     Assert.InRange((double)Field<DevExpress.XtraBars.BarEditItem>(dv, "hajH51gXwF").EditValue, 2470, 2530);
 
                     // 直线批注的长度（编辑方式双击直线时所开的窗口）：外框对角线 × 标定比例
@@ -215,7 +195,7 @@ namespace ZENTANOR.Tests
 
                     // 矩形批注的面积（双击矩形时所开的窗口）：宽、高 × 比例，面积取整
                     dv.AddRectAnnotation();
-                    Drag(view, At(view, 100, 100), At(view, 300, 200));
+                    Drag(view, Client(view, 100, 100), Client(view, 300, 200));
                     BaseAnnotationEditor rect = view.ActiveAnnotation;
                     Assert.Equal(ZentanorAnnotWidgetTypeNames.Rect, rect.Properties.Subtype);
                     box = rect.Properties.BoundingRect;
