@@ -8,7 +8,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Microsoft.Win32;
-using PdfSharp.Pdf;
 using Xunit;
 using ZENTANOR.Common;
 using ZENTANOR.Common.PSee;
@@ -151,13 +150,7 @@ namespace ZENTANOR.Tests
         public void OpenFile_PostsUsageMessage()
         {
             string dir = ProgramRunner.Dir("usage");
-            string[] files = { Path.Combine(dir, "a.pdf"), Path.Combine(dir, "b.pdf") };
-            foreach (string f in files)
-            {
-                var doc = new PdfDocument();
-                doc.AddPage();
-                doc.Save(f);
-            }
+            string[] files = { ViewerDriver.MakePdf(dir, "a.pdf"), ViewerDriver.MakePdf(dir, "b.pdf") };
             using (var server = new Server())
             using (var dialogs = new Dialogs())
             {
