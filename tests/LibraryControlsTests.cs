@@ -71,13 +71,6 @@ namespace ZENTANOR.Tests
             return e.Handled;
         }
 
-        internal static string TempDir()
-        {
-            string d = Path.Combine(Path.GetTempPath(), "lib14-" + Guid.NewGuid().ToString("N").Substring(0, 8));
-            Directory.CreateDirectory(d);
-            return d;
-        }
-
         [Fact]
         public void ComboBoxMemory_And_ComboBoxEx_KeepHistory_RefuseForbiddenText()
         {
@@ -103,7 +96,7 @@ namespace ZENTANOR.Tests
                 ex.Text = "500";
                 Call(ex, "OnLostFocus", EventArgs.Empty);       // above MaxValue: clamped, then kept in the history
                 Assert.Equal("100", ex.Text);
-                var history = (List<string>)typeof(ComboBoxEx).GetField("historyItems", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ex);
+                var history = (List<string>)FormDriver.Field(ex, "historyItems");
                 Assert.Equal(new[] { "100" }, history);
             }, memory, ex);
 
@@ -210,7 +203,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void Browser_ShowsFolders_SelectsPath_CreatesFolder()
         {
-            string root = TempDir();
+            string root = ProgramRunner.Dir("lib14");
             string b = Path.Combine(root, "a", "b");
             Directory.CreateDirectory(b);
             File.WriteAllText(Path.Combine(root, "a", "f.txt"), "x");
@@ -244,7 +237,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void FileDialogsEx_RememberTheLastFolder()
         {
-            string dir = TempDir(), file = Path.Combine(dir, "x.txt");
+            string dir = ProgramRunner.Dir("lib14"), file = Path.Combine(dir, "x.txt");
             File.WriteAllText(file, "x");
             string flag = Guid.NewGuid().ToString("N");
             try
@@ -255,7 +248,7 @@ namespace ZENTANOR.Tests
 
                 using (var save = new SaveFileDialogEx("s" + flag)) { save.FileName = Path.Combine(dir, "new.txt"); Assert.EndsWith("new.txt", save.FileName); }
                 var saveDialog = new SaveFileDialogEx("s" + flag);
-                Assert.Equal(dir, ((SaveFileDialog)typeof(SaveFileDialogEx).GetField("m_SaveFileDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(saveDialog)).InitialDirectory);
+                Assert.Equal(dir, ((SaveFileDialog)FormDriver.Field(saveDialog, "m_SaveFileDialog")).InitialDirectory);
 
                 using (var folder = new FolderBrowserDialogEx()) { folder.SelectedPath = dir; Assert.Equal(dir, folder.SelectedPath); }
                 using (var folder = new FolderBrowserDialogEx()) Assert.Equal(dir, folder.SelectedPath);
@@ -307,7 +300,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void ControlDataAdapters_ValuesGoToAndComeFromTheConfig()
         {
-            string dir = TempDir(), path = Path.Combine(dir, "form.config");
+            string dir = ProgramRunner.Dir("lib14"), path = Path.Combine(dir, "form.config");
             var combo = new ComboBox { Name = "combo", DropDownStyle = ComboBoxStyle.DropDownList };
             var comboEx = new ComboBoxEx { Name = "comboEx" };
             var picture = new PictureBox { Name = "picture", Image = Plain(Color.Teal, 8, 8) };

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DotNETViewerComponent;
 using PdfSharp.Drawing;
@@ -22,56 +21,17 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class ViewerAnnotationTests
     {
-        static string MakePdf(string dir, string name)
-        {
-            var doc = new PdfDocument();
-            PdfPage page = doc.AddPage();
-            page.Width = XUnit.FromPoint(400);
-            page.Height = XUnit.FromPoint(400);
-            using (XGraphics g = XGraphics.FromPdfPage(page))
-            {
-                g.DrawRectangle(new XPen(XColors.Black, 4), 20, 20, 360, 360);
-            }
-            string path = Path.Combine(dir, name);
-            doc.Save(path);
-            return path;
-        }
-
         static void Shot(string name) => Screenshot("viewer-annot-" + name);
 
         static int RedPixels(Control view) => Pixels(view, c => c.R > 180 && c.G < 90 && c.B < 90);
 
-        /// <summary>PDF 坐标 → 视图客户区坐标</summary>
-        static Point Client(DocumentView view, double h, double v)
-        {
-            Datalogics.PDFL.Point p = new Datalogics.PDFL.Point(h, v).Transform(view.GetPagePdfToWinCoordMatrix(0));
-            return new Point((int)Math.Round(p.H) - view.Scroll.X, (int)Math.Round(p.V) - view.Scroll.Y);
-        }
-
-        /// <summary>像用户那样在视图上按下、经过各点、松开左键</summary>
-        static void Drag(DocumentView view, params Point[] points)
-        {
-            Action<string, Point> send = (name, p) => typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0) });
-            send("OnMouseDown", points[0]);
-            foreach (Point p in points.Skip(1))
-            {
-                send("OnMouseMove", p);
-            }
-            send("OnMouseUp", points.Last());
-            Pump(100);
-        }
-
-        static void Click(object dotNetViewer, string item)
-        {
-            ((ToolStripMenuItem)dotNetViewer.GetType().GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dotNetViewer)).PerformClick();
-        }
+        static void Click(object dotNetViewer, string item) => ((ToolStripMenuItem)FormDriver.Field(dotNetViewer, item)).PerformClick();
 
         // 1 形状批注：公开调用与批注按钮进入创建方式，拖动画出矩形、圆、直线、自由线；保存后在 PDF 里
         [Fact]
         public void Shapes_DrawnWithViewerCallsAndButtons_SavedInPdf()
         {
-            string file = MakePdf(ProgramRunner.Dir("annot-shapes"), "shapes.pdf");
+            string file = MakePdf(ProgramRunner.Dir("annot-shapes"), "shapes.pdf", 1, 400);
             PDFViewer viewer = Open(file);
             try
             {
@@ -119,7 +79,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void TextNote_AddedAndTextEdited_SavedInPdf()
         {
-            string file = MakePdf(ProgramRunner.Dir("annot-note"), "note.pdf");
+            string file = MakePdf(ProgramRunner.Dir("annot-note"), "note.pdf", 1, 400);
             PDFViewer viewer = Open(file);
             try
             {
@@ -150,7 +110,7 @@ namespace ZENTANOR.Tests
         [Fact]
         public void Annotation_EditedThenUndoneAndRedone()
         {
-            string file = MakePdf(ProgramRunner.Dir("annot-edit"), "edit.pdf");
+            string file = MakePdf(ProgramRunner.Dir("annot-edit"), "edit.pdf", 1, 400);
             PDFViewer viewer = Open(file);
             try
             {
@@ -198,20 +158,14 @@ namespace ZENTANOR.Tests
             }
         }
 
-        [System.Runtime.InteropServices.DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [System.Runtime.InteropServices.DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
-        [System.Runtime.InteropServices.DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
-        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, IntPtr delay);
-
         /// <summary>像用户那样把鼠标移到视图上，按住或松开 Ctrl（X 测试扩展；没有窗口管理器时键盘跟随鼠标）</summary>
         static void Ctrl(Control view, bool press)
         {
-            IntPtr d = XOpenDisplay(IntPtr.Zero);
+            IntPtr d = ProgramRunner.XOpenDisplay(null);
             Point p = view.PointToScreen(new Point(view.Width / 2, view.Height / 2));
-            XTestFakeMotionEvent(d, 0, p.X, p.Y, IntPtr.Zero);
-            XTestFakeKeyEvent(d, XKeysymToKeycode(d, (IntPtr)0xffe3), press, IntPtr.Zero);
-            XCloseDisplay(d);
+            ProgramRunner.XTestFakeMotionEvent(d, 0, p.X, p.Y, IntPtr.Zero);
+            ProgramRunner.XTestFakeKeyEvent(d, ProgramRunner.XKeysymToKeycode(d, (IntPtr)0xffe3), press, IntPtr.Zero);
+            ProgramRunner.XCloseDisplay(d);
             Pump(300);
         }
 
@@ -220,7 +174,7 @@ namespace ZENTANOR.Tests
         public void Links_CtrlClickFollowsGoToUriAndOtherPdf()
         {
             string dir = ProgramRunner.Dir("annot-link");
-            File.Copy(MakePdf(dir, "other.pdf"), Path.Combine(dir, "other-copy.pdf"));
+            File.Copy(MakePdf(dir, "other.pdf", 1, 400), Path.Combine(dir, "other-copy.pdf"));
             string file = Path.Combine(dir, "links.pdf");
             var doc = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(400, 400));
             iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(file, FileMode.Create));

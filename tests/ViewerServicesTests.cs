@@ -8,7 +8,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Microsoft.Win32;
-using PdfSharp.Pdf;
 using Xunit;
 using ZENTANOR.Common;
 using ZENTANOR.Common.PSee;
@@ -88,7 +87,7 @@ namespace ZENTANOR.Tests
         {
             var viewer = new PDFViewer(false, null);
             viewer.Show();
-            WaitFor(() => false, 1000);
+            ViewerDriver.Pump(1000);
             return viewer;
         }
 
@@ -98,11 +97,8 @@ namespace ZENTANOR.Tests
 
         static void Shot(string name)
         {
-            WaitFor(() => false, 400);
-            using (var p = Process.Start(new ProcessStartInfo("import", "-window root \"" + Path.Combine(Path.GetTempPath(), "services-" + name + ".png") + "\"") { UseShellExecute = false }))
-            {
-                p.WaitForExit(10000);
-            }
+            ViewerDriver.Pump(400);
+            ViewerDriver.Screenshot("services-" + name);
         }
 
         [Fact]
@@ -154,13 +150,7 @@ namespace ZENTANOR.Tests
         public void OpenFile_PostsUsageMessage()
         {
             string dir = ProgramRunner.Dir("usage");
-            string[] files = { Path.Combine(dir, "a.pdf"), Path.Combine(dir, "b.pdf") };
-            foreach (string f in files)
-            {
-                var doc = new PdfDocument();
-                doc.AddPage();
-                doc.Save(f);
-            }
+            string[] files = { ViewerDriver.MakePdf(dir, "a.pdf"), ViewerDriver.MakePdf(dir, "b.pdf") };
             using (var server = new Server())
             using (var dialogs = new Dialogs())
             {

@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DotNETViewerComponent;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 using Xunit;
 using ZENTANOR.Common.PSee;
 using ZENTANOR.ScanTool;
@@ -22,26 +19,7 @@ namespace ZENTANOR.Tests
     /// </summary>
     public class ViewerSignMeasureTests
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-        static void Raise(Control c, string method, EventArgs e) => typeof(Control).GetMethod(method, Any).Invoke(c, new object[] { e });
-
         static void Shot(string name) => Screenshot("viewer-" + name);
-
-        /// <summary>一页 400x400 点的 PDF，画一个黑框</summary>
-        static string MakePdf(string dir)
-        {
-            var doc = new PdfDocument();
-            PdfPage page = doc.AddPage();
-            page.Width = XUnit.FromPoint(400);
-            page.Height = XUnit.FromPoint(400);
-            using (XGraphics g = XGraphics.FromPdfPage(page))
-            {
-                g.DrawRectangle(new XPen(XColors.Black, 6), 20, 20, 360, 360);
-            }
-            string path = Path.Combine(dir, "a.pdf");
-            doc.Save(path);
-            return path;
-        }
 
         /// <summary>设置库放到测试目录（没有用户证书：用安装目录下的默认证书）</summary>
         static void FreshSettings(string dir)
@@ -52,27 +30,7 @@ namespace ZENTANOR.Tests
             typeof(AppSetting).GetField("_setting", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
-        /// <summary>页面 PDF 坐标在视图客户区中的位置</summary>
-        static Point At(DocumentView view, double h, double v)
-        {
-            Datalogics.PDFL.Matrix m = view.GetPagePdfToWinCoordMatrix(0);
-            Datalogics.PDFL.Point p = Utils.Transform(new Point(0, 0), m.Invert());
-            // 由两点反推：逐像素找最接近（矩阵只有平移与缩放）
-            Datalogics.PDFL.Point q = Utils.Transform(new Point(100, 100), m.Invert());
-            double sx = 100 / (q.H - p.H), sy = 100 / (q.V - p.V);
-            return new Point((int)Math.Round((h - p.H) * sx) + view.AutoScrollPosition.X, (int)Math.Round((v - p.V) * sy) + view.AutoScrollPosition.Y);
-        }
-
         static MouseEventArgs Mouse(MouseButtons b, Point p) => new MouseEventArgs(b, 1, p.X, p.Y, 0);
-
-        /// <summary>在视图上按下、拖动、松开</summary>
-        static void Drag(DocumentView view, Point from, Point to)
-        {
-            Raise(view, "OnMouseDown", Mouse(MouseButtons.Left, from));
-            Raise(view, "OnMouseMove", Mouse(MouseButtons.Left, to));
-            Raise(view, "OnMouseUp", Mouse(MouseButtons.Left, to));
-            Pump();
-        }
 
         static int Widgets(string file) => new iTextSharp.text.pdf.PdfReader(file).GetPageN(1).GetAsArray(iTextSharp.text.pdf.PdfName.Annots)?.Size ?? 0;
 
@@ -81,7 +39,7 @@ namespace ZENTANOR.Tests
         {
             string dir = ProgramRunner.Dir("viewer-sign");
             FreshSettings(dir);
-            string file = MakePdf(dir);
+            string file = MakePdf(dir, "a.pdf", 1, 400);
             string png = Path.Combine(dir, "sign.png");
             using (var image = new Bitmap(160, 80))
             {
@@ -103,11 +61,11 @@ namespace ZENTANOR.Tests
                 try
                 {
                     DocumentView view = viewer.MyViewer.DocView;
-                    Point center = At(view, 200, 200);
+                    Point center = Client(view, 200, 200);
                     Cursor.Position = view.PointToScreen(center);
                     // Esc：收起签名图，不签
                     viewer.MyViewer.CreateSign();
-                    Raise(view, "OnMouseMove", Mouse(MouseButtons.None, center));
+                    Call(view, "OnMouseMove", Mouse(MouseButtons.None, center));
                     Assert.NotNull(view.Controls["pictureBoxTest"]);
                     view.ViewMode.KeyDown(new KeyEventArgs(Keys.Escape));
                     Assert.Null(view.Controls["pictureBoxTest"]);
@@ -115,13 +73,13 @@ namespace ZENTANOR.Tests
 
                     // 签名图跟着鼠标，单击处签名：文件里有一个有效的签名，重新打开后页上有签名控件
                     viewer.MyViewer.CreateSign();
-                    Raise(view, "OnMouseMove", Mouse(MouseButtons.None, center));
+                    Call(view, "OnMouseMove", Mouse(MouseButtons.None, center));
                     Pump();
                     Shot("sign-follow");
-                    Raise(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
+                    Call(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
                     Pump(800);
                     Assert.Null(view.Controls["pictureBoxTest"]);
-                    string report = PdfSigTests(file);
+                    string report = PdfSignTests.PdfSig(file);
                     Assert.Contains("Signature is Valid", report);
                     var fields = new iTextSharp.text.pdf.PdfReader(file).AcroFields;
                     float[] at = fields.GetFieldPositions(fields.GetSignatureNames()[0]);
@@ -140,14 +98,14 @@ namespace ZENTANOR.Tests
                     Shot("sign-removed");
 
                     // 页面 /Rotate 90、视图不转：签名后文件不再被改写，整个文件都在签名里
-                    string turned = MakePdf(Directory.CreateDirectory(Path.Combine(dir, "turned")).FullName);
+                    string turned = MakePdf(Directory.CreateDirectory(Path.Combine(dir, "turned")).FullName, "a.pdf", 1, 400);
                     PSeeComFunction.SetPdfRotate(turned, 90);
                     viewer.OpenFile(turned);
                     viewer.MyViewer.CreateSign();
-                    Raise(view, "OnMouseMove", Mouse(MouseButtons.None, center));
-                    Raise(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
+                    Call(view, "OnMouseMove", Mouse(MouseButtons.None, center));
+                    Call(view, "OnMouseDown", Mouse(MouseButtons.Left, center));
                     Pump(800);
-                    Assert.Contains("Total document signed", PdfSigTests(turned));
+                    Assert.Contains("Total document signed", PdfSignTests.PdfSig(turned));
                     Assert.Empty(dialogs.Messages);
                 }
                 finally
@@ -162,7 +120,7 @@ namespace ZENTANOR.Tests
         {
             string dir = ProgramRunner.Dir("viewer-measure");
             FreshSettings(dir);
-            string file = MakePdf(dir);
+            string file = MakePdf(dir, "a.pdf", 1, 400);
             var answers = new Queue<string>(new[] { "0", "5000" });
             var typed = new List<string>();
             using (var dialogs = new Dialogs())
@@ -190,9 +148,9 @@ namespace ZENTANOR.Tests
                     view.m_fixedProportionForm = calibrate;
                     calibrate.Show();
                     view.AddFixedProportion(true, Point.Empty, Point.Empty);
-                    Raise(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 100, 300)));
+                    Call(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, Client(view, 100, 300)));
                     Field<DevExpress.XtraEditors.SimpleButton>(calibrate, "cbtnValicalRule").PerformClick();
-                    Raise(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, At(view, 300, 300)));
+                    Call(view.Controls.OfType<FixedProportion>().Single(), "OnMouseDown", Mouse(MouseButtons.Left, Client(view, 300, 300)));
                     Pump();
                     Shot("measure-calibrate");
                     Assert.InRange(double.Parse(Field<DevExpress.XtraEditors.TextEdit>(calibrate, "tbPixelDistance").Text), 198, 202);
@@ -208,7 +166,7 @@ namespace ZENTANOR.Tests
 
                     // 比例尺：测距按钮，画 100 毫米（283.46 点）的一段，输入实际距离 5000 → 比例 1:50
                     ((ToolStripButton)FormDriver.Field(dv, "t4sHXhcoxD")).PerformClick();
-                    Drag(view, At(view, 50, 200), At(view, 333.46, 200));
+                    Drag(view, Client(view, 50, 200), Client(view, 333.46, 200));
                     Pump(600);
                     Assert.Equal(2, typed.Count);
                     Assert.InRange(double.Parse(typed[0]), 9900, 10100);// 图上距离（毫米 ×100）
@@ -218,7 +176,7 @@ namespace ZENTANOR.Tests
 
                     // 距离：画一条 50 毫米（141.73 点）的直线 → 50 × 50 = 2500 毫米
                     dv.AddLineAnnotation();
-                    Drag(view, At(view, 50, 100), At(view, 191.73, 100));
+                    Drag(view, Client(view, 50, 100), Client(view, 191.73, 100));
                     Assert.InRange((double)Field<DevExpress.XtraBars.BarEditItem>(dv, "hajH51gXwF").EditValue, 2470, 2530);
 
                     // 直线批注的长度（编辑方式双击直线时所开的窗口）：外框对角线 × 标定比例
@@ -237,7 +195,7 @@ namespace ZENTANOR.Tests
 
                     // 矩形批注的面积（双击矩形时所开的窗口）：宽、高 × 比例，面积取整
                     dv.AddRectAnnotation();
-                    Drag(view, At(view, 100, 100), At(view, 300, 200));
+                    Drag(view, Client(view, 100, 100), Client(view, 300, 200));
                     BaseAnnotationEditor rect = view.ActiveAnnotation;
                     Assert.Equal(ZentanorAnnotWidgetTypeNames.Rect, rect.Properties.Subtype);
                     box = rect.Properties.BoundingRect;
@@ -255,17 +213,6 @@ namespace ZENTANOR.Tests
                 {
                     Close(viewer);
                 }
-            }
-        }
-
-        static string PdfSigTests(string path)
-        {
-            var psi = new ProcessStartInfo("pdfsig", "\"" + path + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
-            using (var p = Process.Start(psi))
-            {
-                string text = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return text;
             }
         }
     }
