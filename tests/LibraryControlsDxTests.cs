@@ -13,8 +13,7 @@ using static ZENTANOR.Tests.LibraryControlsTests;
 namespace ZENTANOR.Tests
 {
     /// <summary>
-    /// Controls whose files wait for the DevExpress-based project forms (ScrollGrid, BaseForm, FormDataProvide, TUserControl…):
-    /// out of the test build until "pending: 06-devexpress" and the rest of "pending: 14-controls" are built.
+    /// Controls built on the DevExpress-based project forms (ScrollGrid, BaseForm, FormDataProvide, TUserControl…).
     /// </summary>
     public class LibraryControlsDxTests
     {
