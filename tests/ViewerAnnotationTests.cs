@@ -158,6 +158,38 @@ namespace ZENTANOR.Tests
             }
         }
 
+        // 3b 建、删批注与文字批注编辑框离开：查看器把事件交给像 PseeObjectManager.ConnectEvent 那样订阅的调用者，各一次
+        [Fact]
+        public void AnnotationEvents_AddDeleteAndLoseFocus_ReachTheCaller()
+        {
+            PDFViewer viewer = Open(MakePdf(ProgramRunner.Dir("annot-events"), "events.pdf", 1, 400));
+            try
+            {
+                DotNETViewer dv = viewer.MyViewer;
+                DocumentView view = dv.DocView;
+                var raised = new List<string>();
+                dv.EventAddAnnotation += (s, e) => raised.Add("add " + ((BaseAnnotationEditor)s).Properties.Subtype);
+                dv.EventDeleteAnnotation += (s, e) => raised.Add("delete " + ((BaseAnnotationEditor)s).Properties.Subtype);
+                dv.EventAnnotationLoseFocus += (s, e) => raised.Add("lose focus " + ((BaseAnnotationEditor)s).Properties.Subtype);
+                dv.AddRectAnnotation();
+                Drag(view, Client(view, 50, 350), Client(view, 150, 250));
+                view.InvokeOnKeyDown(new KeyEventArgs(Keys.Escape));
+                view.SelectAnnotation(0, 0, false);
+                view.InvokeOnKeyDown(new KeyEventArgs(Keys.Delete));
+                view.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.FreeText);
+                Drag(view, Client(view, 100, 300));
+                RichTextBox box = view.Controls.OfType<RichTextBox>().Single();
+                box.Text = "疏散宽度";
+                Call(box, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+                Pump();
+                Assert.Equal(new[] { "add Square", "delete Square", "add FreeText", "lose focus FreeText" }, raised);
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+        }
+
         /// <summary>像用户那样把鼠标移到视图上，按住或松开 Ctrl（X 测试扩展；没有窗口管理器时键盘跟随鼠标）</summary>
         static void Ctrl(Control view, bool press)
         {

@@ -351,7 +351,7 @@ namespace DevExpress.XtraBars.Ribbon
 			}
 			var headerLinks = new ToolStrip().Items;
 			PageHeaderItemLinks.AddViews(headerLinks, ViewKind.Small);
-			foreach (var v in headerLinks.Cast<ToolStripItem>().ToArray()) { v.Alignment = ToolStripItemAlignment.Right; v.DisplayStyle = ToolStripItemDisplayStyle.Text; header.Items.Add(v); }
+			foreach (var v in headerLinks.Cast<ToolStripItem>().Reverse().ToArray()) { v.Alignment = ToolStripItemAlignment.Right; v.DisplayStyle = ToolStripItemDisplayStyle.Text; header.Items.Add(v); }
 			foreach (var item in page.Items.Cast<ToolStripItem>().ToArray()) item.Dispose();
 			if (selected == null) return;
 			foreach (var g in selected.Groups)

@@ -129,6 +129,7 @@ namespace DotNETViewerComponent
             });
             EditPage = pageNum;
             ActiveAnnotation = EditorsOf(pageNum)[index];
+            AnnotationAdded?.Invoke(ActiveAnnotation, EventArgs.Empty);
             return ActiveAnnotation;
         }
 
@@ -157,6 +158,7 @@ namespace DotNETViewerComponent
                 index = page.NumAnnotations - 1;
                 AnnotationsChanged();
             });
+            AnnotationDeleted?.Invoke(editor, EventArgs.Empty);
         }
 
         private void KeepCheckPoint()
@@ -230,6 +232,11 @@ namespace DotNETViewerComponent
         /// 批注失去焦点（文字编辑框离开）
         /// </summary>
         public event EventHandler AnnotationLoseFocus;
+
+        /// <summary>
+        /// 建了批注、删了批注（发送者为该批注的编辑器）
+        /// </summary>
+        public event EventHandler AnnotationAdded, AnnotationDeleted;
 
         public void DoEventAnnotationLoseFocus(BaseAnnotationEditor editor)
         {

@@ -94,6 +94,9 @@ namespace DotNETViewerComponent
             DocView.PageChanged += (s, e) => pageTextBox1.Text = GetCurPageString();
             DocView.ZoomChanged += (s, e) => toolStripZoom.Text = Math.Round(DocView.Zoom * 100, 2) + "%";
             DocView.MouseWheel += (s, e) => LT1pU2M5iY?.Invoke(e, EventArgs.Empty);
+            DocView.AnnotationLoseFocus += (s, e) => xVJpTNncoc?.Invoke(s, e);
+            DocView.AnnotationAdded += (s, e) => Mrhp0E2CgH?.Invoke(s, e);
+            DocView.AnnotationDeleted += (s, e) => eDop1hmPme?.Invoke(s, e);
             DocView.MouseDown += (s, e) =>
             {
                 A1EpG4sPpu?.Invoke(e, EventArgs.Empty);

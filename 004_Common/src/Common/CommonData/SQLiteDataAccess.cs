@@ -1103,7 +1103,7 @@ namespace ZENTANOR.Common.PSee
                 ZentanorDataAccess targetDataAccess = ZentanorDataAccess(PseeDbType.AnnotationDatabase);
                 if (targetDataAccess != null)
                 {
-                    targetDataAccess.ExecuteSql(string.Format(@"UPDATE T_AnnotationTitle set TitelName='{0}',TitleNumber='{1}',DataOrder={2} WHERE GUID='{3}'", new object[] { EscapeSqlText(strPresentTitelName), EscapeSqlText(strTitleNumber), strDataOrder, EscapeSqlText(strGuId) }) + "; UPDATE T_AnnotationTitle SET DataOrder='((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1)' WHERE TitelName='未知'");
+                    targetDataAccess.ExecuteSql(string.Format(@"UPDATE T_AnnotationTitle set TitelName='{0}',TitleNumber='{1}',DataOrder={2} WHERE GUID='{3}'", new object[] { EscapeSqlText(strPresentTitelName), EscapeSqlText(strTitleNumber), strDataOrder, EscapeSqlText(strGuId) }) + "; UPDATE T_AnnotationTitle SET DataOrder=((SELECT MAX(DataOrder) FROM T_AnnotationTitle)+1) WHERE TitelName='未知'");
 
                     if (strPresentTitelName != titelNameUsedBefore)
                     {

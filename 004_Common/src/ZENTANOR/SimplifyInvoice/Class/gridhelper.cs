@@ -175,7 +175,7 @@ namespace ZENTANOR.Common.WinForms
             if (rows == null || rows.Length == 0)
                 throw new Exception("服务器忙，请稍后再试!!");
             if (columns.Length != rows[0].Split(Convert.ToChar(Keys.Tab)).Length)
-            { throw new Exception("目标列数:" + columns.Length + "\n来源列数:" + rows.Length); }
+            { throw new Exception("目标列数:" + columns.Length + "\n来源列数:" + rows[0].Split(Convert.ToChar(Keys.Tab)).Length); }
             int IntValue;
             decimal DecimalValue = 0.0M;
             int rowhandle;
