@@ -54,7 +54,8 @@ namespace ZENTANOR.Tests
             Assert.Equal("新标题 2 未知 3", titles.Rows[1]["TitelName"] + " " + titles.Rows[1]["DataOrder"] + " " + titles.Rows[2]["TitelName"] + " " + titles.Rows[2]["DataOrder"]);
             // 改了标题之后“未知”仍排在最后，次序是数
             Assert.True(SQLiteDataAccess.UpdateCommentTitleData(titles.Rows[1]["GUID"].ToString(), "新标题", "三", 5, "新标题"));
-            Assert.Equal("未知 6", SQLiteDataAccess.GetCommentTitleData().Rows[2]["TitelName"] + " " + SQLiteDataAccess.GetCommentTitleData().Rows[2]["DataOrder"]);
+            titles = SQLiteDataAccess.GetCommentTitleData();
+            Assert.Equal("未知 6", titles.Rows[2]["TitelName"] + " " + titles.Rows[2]["DataOrder"]);
             // 错误输入：不存在的批注库文件
             Assert.Null(SQLiteDataAccess.GetAnnotationDataList(Path.Combine(dir, "none.db"))[0]);
         }
