@@ -18,8 +18,9 @@ namespace ZENTANOR.Tests
             Assert.Equal(0, ProgramRunner.Run("ZENTANOR.DesktopMenuAdd.PSeeScan.exe", "", reg));
             foreach (string parent in new[] { "*", "directory" })
             {
-                string values = File.ReadAllText(Path.Combine(ShellKey(reg, parent), "command", "values.xml"));
-                Assert.Contains("ZENTANOR.PSeeScan.exe %1", values);
+                string command = System.Xml.Linq.XElement.Load(Path.Combine(ShellKey(reg, parent), "command", "values.xml")).Element("value").Value;
+                Assert.StartsWith("\"", command);
+                Assert.EndsWith("ZENTANOR.PSeeScan.exe\" \"%1\"", command);
                 Assert.Contains("logo.ico", File.ReadAllText(Path.Combine(ShellKey(reg, parent), "values.xml")));
                 Assert.True(File.Exists(System.Xml.Linq.XElement.Load(Path.Combine(ShellKey(reg, parent), "values.xml")).Element("value").Value));
             }

@@ -14,7 +14,7 @@ namespace ZENTANOR.DesktopMenuAdd.PSeeScan
 
         static void Main(string[] args)
         {
-            m_exeFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENTANOR.PSeeScan.exe %1");
+            m_exeFullPath = "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENTANOR.PSeeScan.exe") + "\" \"%1\"";
             m_icoFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logo.ico");
 
             AddFileContextMenuItem(m_FileContextMenuItem,   m_exeFullPath);
