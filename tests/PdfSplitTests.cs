@@ -101,6 +101,13 @@ namespace ZENTANOR.Tests
                 var grid = C<DataGridView>(form, "grdPdfList");
                 Assert.Equal("plain_3.pdf", grid.Rows[2].Cells[0].Value);
                 Assert.Equal("page-3", grid.Rows[2].Cells[1].Value);
+                // 错误输入：不是 PDF 的文件，报出错误，不能分割
+                string bad = Path.Combine(dir, "bad.pdf");
+                File.WriteAllText(bad, "not a pdf");
+                Open(ui, form, bad);
+                Assert.Single(ui.Messages);
+                Assert.Equal("0", C<TextBox>(form, "txtCount").Text);
+                Assert.False(C<Button>(form, "btnSplit").Enabled);
             }
         }
 

@@ -476,8 +476,16 @@ namespace ZENTANOR.PDFSplit
 
         private void DivideRule()
         {
-            pdfSplt = PdfSharp.Pdf.IO.CompatiblePdfReader.Open(txtFilename.Tag.ToString(), PdfDocumentOpenMode.Import);
-            txtCount.Text = pdfSplt.PageCount.ToString();
+            try
+            {
+                pdfSplt = PdfSharp.Pdf.IO.CompatiblePdfReader.Open(txtFilename.Tag.ToString(), PdfDocumentOpenMode.Import);
+            }
+            catch (Exception ex)
+            {
+                pdfSplt = null;
+                MessageBox.Show(ex.Message);
+            }
+            txtCount.Text = (pdfSplt?.PageCount ?? 0).ToString();
             lblError.ForeColor = System.Drawing.Color.Black;
 
             if (pdfSplt == null || pdfSplt.PageCount <= 1)
