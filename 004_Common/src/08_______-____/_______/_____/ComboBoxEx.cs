@@ -125,6 +125,30 @@ namespace ZENTANOR.Common.WinForms
             // 自动保存记录
             this.AddHistoryItem();
         }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+
+            if (!this.historyLoaded && this.FindForm() != null)
+            {
+                this.ownerForm = this.FindForm();
+                this.LoadHistory();
+                this.historyLoaded = true;
+            }
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            if (!this.RecreatingHandle && this.historyLoaded && !this.historySaved)
+            {
+                this.AddHistoryItem();
+                this.SaveHistory();
+                this.historySaved = true;
+            }
+
+            base.OnHandleDestroyed(e);
+        }
         #endregion
 
         #region 历史记录
