@@ -451,17 +451,29 @@ namespace ZENTANOR.Common.WinForms
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (itemsLoaded)
+            try
             {
-                string fullfilename = dataDirectory + ZentanorItemsFileSaveName;
-                string directoryname = Directory.GetParent(fullfilename).FullName;
-                if (!Directory.Exists(directoryname))
+                if (itemsLoaded)
                 {
-                    Directory.CreateDirectory(directoryname);
+                    string fullfilename = dataDirectory + ZentanorItemsFileSaveName;
+                    string directoryname = Directory.GetParent(fullfilename).FullName;
+                    if (!Directory.Exists(directoryname))
+                    {
+                        Directory.CreateDirectory(directoryname);
+                    }
+                    SaveItems(fullfilename);
                 }
-                SaveItems(fullfilename);
             }
-            base.Dispose(disposing);
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
         }
         #endregion
     }
