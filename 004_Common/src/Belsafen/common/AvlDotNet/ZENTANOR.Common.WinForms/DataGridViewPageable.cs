@@ -526,11 +526,14 @@ namespace ZENTANOR.Common.WinForms
                             OnDataBinding(_Es);
                             _row.Values = _Info.Values;
                         }
+                        object[] _rowValues = _row.Values;
                         if (this.AutoDataOrderColumn)
                         {
-                            _row.AddFirst(_order++);
+                            List<Object> _withOrder = new List<Object>(_row.Values ?? new object[0]);
+                            _withOrder.Insert(0, _order++);
+                            _rowValues = _withOrder.ToArray();
                         }
-                        index = GridView.Rows.Add(_row.Values);
+                        index = GridView.Rows.Add(_rowValues);
                         
                         if (_row.Tag != null) GridView.Rows[index].Tag = _row.Tag;
                     }
