@@ -114,7 +114,7 @@ namespace DotNETViewerComponent
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OkBtnClick(object a, EventArgs b)
         {
-            if (!string.IsNullOrEmpty(this.tbFirstPoint.Text) && !string.IsNullOrEmpty(this.tbSecondPoint.Text))
+            if ((this.firstPoint != new System.Drawing.Point(0, 0)) && (this.secondPoint != new System.Drawing.Point(0, 0)))
             {
                 AppSetting.Setting.UpDateFixedProportion(this.proportion, this.cbHorizontal.SelectedItem.ToString());
                 this.documentView.RemoveFixedProportion();
