@@ -99,7 +99,7 @@ namespace ZENTANOR.Common.TypeExtends
             Regex reg = new Regex(@"-?\d+");
             if (reg.IsMatch(str))
             {
-                return int.Parse(reg.Match(str).Value);
+                return reg.Match(str).Value.ToInt();
             }
             return 0;
         }
