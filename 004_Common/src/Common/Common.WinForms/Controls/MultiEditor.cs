@@ -108,10 +108,10 @@ namespace ZENTANOR.Common.WinForms
         {
             if (intStartIndex > 0 && intStartIndex < Items.Count)
             {
-                for (int i = this.Controls.Count - 1 - 1; i >= 0; i -= 2)
+                for (int i = this.Controls.Count - 1 - 1; i >= intStartIndex * 2; i -= 2)
                 {
-                    var intCtrlCount = i * 2;
-                    var intLableIndex = i * 2 + 1;
+                    var intCtrlCount = i;
+                    var intLableIndex = i + 1;
                     this.Controls.RemoveAt(intLableIndex);
                     this.Controls.RemoveAt(intCtrlCount);
                 }
@@ -284,6 +284,10 @@ namespace ZENTANOR.Common.WinForms
             {
                 var item = items[i];
                 Control c = item.Control;
+                if (this.Controls.Contains(c))
+                {
+                    continue;
+                }
                 intY2 = intY2 + c.Height + intLabelSifterMargin;
                 if (item.IsWrapLabel)
                 {
@@ -298,6 +302,10 @@ namespace ZENTANOR.Common.WinForms
             for (int i = 0; i < items.Length; i++)
             {
                 var mtd = items[i];
+                if (this.Controls.Contains(mtd.Control))
+                {
+                    continue;
+                }
                 LabelControl lc = mtd.LabelControl;
                 lc.AutoSize = false;
                 lc.Width = lableWidth;
