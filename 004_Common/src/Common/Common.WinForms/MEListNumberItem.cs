@@ -131,7 +131,7 @@ namespace ZENTANOR.Common.WinForms
                     else
                     {
                         this.Value = 0;
-                        return 0;
+                        return 0d;
                     }
                 }
             }

@@ -95,7 +95,7 @@ namespace ZENTANOR.Common.WinForms
                 }
 
                 this.Value = 0;
-                return 0;
+                return 0d;
             }
             set
             {
