@@ -44,7 +44,14 @@ namespace ZENTANOR.Common.Configration
         /// </summary>
         private bool FlushItems()
         {
-            return ThreadPool.QueueUserWorkItem(delegate(object obj)
+            return ThreadPool.QueueUserWorkItem(SaveItems);
+        }
+
+        /// <summary>
+        /// Saves the items to the file.
+        /// </summary>
+        private void SaveItems(object obj)
+        {
                                                     {
                                                         try
                                                         {
@@ -52,7 +59,7 @@ namespace ZENTANOR.Common.Configration
                                                             {
                                                                 String strFileName = m_strFileName;
                                                                 String strDirName = Path.GetDirectoryName(strFileName);
-                                                                if (!Directory.Exists(strDirName))
+                                                                if (!String.IsNullOrEmpty(strDirName) && !Directory.Exists(strDirName))
                                                                 {
                                                                     Directory.CreateDirectory(strDirName);
                                                                 }
@@ -97,7 +104,7 @@ namespace ZENTANOR.Common.Configration
                                                         {
                                                             PubMethod.WriteOpearte(e.ToString());
                                                         }
-                                                    });
+                                                    }
         }
 
 
@@ -296,7 +303,7 @@ namespace ZENTANOR.Common.Configration
         /// </summary>
         public void Dispose()
         {
-            Flush();
+            SaveItems(null);
         }
 
         #endregion
