@@ -367,6 +367,18 @@ namespace ZENTANOR.Common.WinForms
 
         private void init()
         {
+            for (int i = this.Controls.Count - 1; i >= 0; i--)
+            {
+                Control c = this.Controls[i];
+                PictureBox p = c as PictureBox;
+                if (p != null && p.Image != null)
+                {
+                    Image img = p.Image;
+                    p.Image = null;
+                    img.Dispose();
+                }
+                c.Dispose();
+            }
             this.Controls.Clear();
             if (!this.AutoScroll)
                 this.AutoScroll = true;
