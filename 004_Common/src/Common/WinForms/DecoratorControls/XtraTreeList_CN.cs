@@ -23,8 +23,8 @@ namespace ZENTANOR.Common.WinForms
                 case TreeListStringId.CustomizationFormBands: return "栏";
                 case TreeListStringId.CustomizationFormAllBands: return "所有 栏";
                 case TreeListStringId.CustomizationFormHint: return "从此处拖动 列头即可隐藏";
-                case TreeListStringId.FilterIsNotOperator: return "为Null";
-                case TreeListStringId.FilterIsOperator: return "不为Null";
+                case TreeListStringId.FilterIsNotOperator: return "不为Null";
+                case TreeListStringId.FilterIsOperator: return "为Null";
                 case TreeListStringId.FilterDoesNotContainOperator: return "不包含";
                 case TreeListStringId.FilterDoesNotEndWithOperator: return "不以...结尾";
                 case TreeListStringId.FilterDoesNotStartWithOperator: return "不以...开始";
