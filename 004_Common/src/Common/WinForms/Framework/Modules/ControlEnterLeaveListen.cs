@@ -143,6 +143,7 @@ namespace ZENTANOR.Common.WinForms
             }
             catch (Exception EX)
             {
+                this.RemoveControlMouseTmoer();
                 MessageBox.Show(EX.Message);
             }
         }
