@@ -1,7 +1,9 @@
 namespace ZENTANOR.Common.WinForms.RUtility
 {
+    using System;
     using System.Runtime.CompilerServices;
 
+    [Flags]
     public enum Discipline
     {
         Any = 0,

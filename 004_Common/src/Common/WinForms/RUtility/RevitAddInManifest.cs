@@ -184,7 +184,7 @@ namespace ZENTANOR.Common.WinForms.RUtility
                     continue;
                 }
                 bool isFirstElem = variable == 0;
-                string[] splittedVariable = allVariables[variable].Replace("ADD_TO_REVIT", "").Split('|');
+                string[] splittedVariable = allVariables[variable].Replace("ADD_TO_REVIT", "").Split(',');
                 foreach (string varPart in splittedVariable)
                 {
                     XmlElement variableEl;
@@ -192,7 +192,7 @@ namespace ZENTANOR.Common.WinForms.RUtility
                         variableEl = _document.CreateElement("VisibilityMode");
                     else
                         variableEl = _document.CreateElement("Discipline");
-                    variableEl.InnerText = varPart;
+                    variableEl.InnerText = varPart.Trim();
                     element.AppendChild(variableEl);
                 }
             }
@@ -458,7 +458,7 @@ namespace ZENTANOR.Common.WinForms.RUtility
                 }
                 if (childNode.Name == "LongDescription" && !string.IsNullOrEmpty(childNode.InnerText))
                 {
-                    revitAddInManifestCommand.LongDescription = childNode.InnerXml;
+                    revitAddInManifestCommand.LongDescription = childNode.InnerText;
                 }
                 if (childNode.Name == "ToolTipImage" && !string.IsNullOrEmpty(childNode.InnerText))
                 {
