@@ -118,7 +118,7 @@ namespace ZENTANOR.Common.WinForms
                 Dictionary<string, double> dic = new Dictionary<string, double>();
                 foreach (DataGridViewRow row in grid.Rows)
                 {
-                    dic.Add(row.Cells["ColumnLable"].Value.ToString(), row.Cells["ColumnValue"].Value.ToString().ToDouble());
+                    dic.Add(row.Cells["ColumnLable"].Value.ToString(), Convert.ToString(row.Cells["ColumnValue"].Value).ToDouble());
                 }
                 return dic;
             }
@@ -136,7 +136,7 @@ namespace ZENTANOR.Common.WinForms
                 foreach (DataGridViewRow row in grid.Rows)
                 {
                     KeyTag key = new KeyTag(row.Cells["ColumnLable"].Value.ToString(), row.Tag);
-                    dic.Add(key, row.Cells["ColumnValue"].Value.ToString().ToDouble());
+                    dic.Add(key, Convert.ToString(row.Cells["ColumnValue"].Value).ToDouble());
                 }
                 return dic;
             }
@@ -154,7 +154,7 @@ namespace ZENTANOR.Common.WinForms
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 foreach (DataGridViewRow row in grid.Rows)
                 {
-                    dic.Add(row.Cells["ColumnLable"].Value.ToString(), row.Cells["ColumnValue"].Value.ToString());
+                    dic.Add(row.Cells["ColumnLable"].Value.ToString(), Convert.ToString(row.Cells["ColumnValue"].Value));
                 }
                 return dic;
             }
@@ -172,7 +172,7 @@ namespace ZENTANOR.Common.WinForms
                 foreach (DataGridViewRow row in grid.Rows)
                 {
                     KeyTag key = new KeyTag(row.Cells["ColumnLable"].Value.ToString(), row.Tag);
-                    dic.Add(key, row.Cells["ColumnValue"].Value.ToString());
+                    dic.Add(key, Convert.ToString(row.Cells["ColumnValue"].Value));
                 }
                 return dic;
             }
