@@ -21,6 +21,8 @@ namespace ZENTANOR.Common.WinForms
 
         private Image _orginalImage;
 
+        private Image _markedImage;
+
         private int _allowMaxInsert;
         /// <summary>
         /// 获取或设置可插入的最大点数
@@ -115,8 +117,12 @@ namespace ZENTANOR.Common.WinForms
         {
             if (null != Image )
             {
-                if (null == _orginalImage)
+                if (null == _orginalImage || Image != _markedImage)
                 {
+                    if (null != _orginalImage)
+                    {
+                        _orginalImage.Dispose();
+                    }
                     _orginalImage = Image.Clone() as Image;
                 }
             }
@@ -143,7 +149,7 @@ namespace ZENTANOR.Common.WinForms
             }
             _insertIndex = intIndex;
             Image image = _orginalImage.Clone() as Image;
-            if (Image != null)
+            if (Image != null && Image == _markedImage)
             {
                 Image.Dispose();
             }
@@ -176,6 +182,7 @@ namespace ZENTANOR.Common.WinForms
                 p.Dispose();
             }
             Image = image; 
+            _markedImage = image;
         }
 
         /// <summary>
