@@ -135,7 +135,7 @@ namespace ZENTANOR.Common.AutoCAD
 		{
 			try
 			{
-				return (bool)typeCAD.InvokeMember("visable", BindingFlags.GetProperty, null, objCAD, null);
+				return (bool)typeCAD.InvokeMember("Visible", BindingFlags.GetProperty, null, objCAD, null);
 			}
 			catch (Exception ex)
 			{
@@ -146,7 +146,7 @@ namespace ZENTANOR.Common.AutoCAD
 
 		public void ShowAutoCAD(Type typeCAD, object objCAD, bool blnVisible)
 		{
-			typeCAD.InvokeMember("visable", BindingFlags.SetProperty, null, objCAD, new object[]
+			typeCAD.InvokeMember("Visible", BindingFlags.SetProperty, null, objCAD, new object[]
 			{
 				blnVisible
 			});
@@ -211,8 +211,16 @@ namespace ZENTANOR.Common.AutoCAD
 			this.CheckAcadRunning();
 			if (Process.GetProcessesByName("acad").Length != 0)
 			{
-				objCAD = Marshal.GetActiveObject(strCadProgId);
-				typeCAD = objCAD.GetType();
+				try
+				{
+					objCAD = Marshal.GetActiveObject(strCadProgId);
+					typeCAD = objCAD.GetType();
+				}
+				catch (Exception ex)
+				{
+					PubMethod.WriteOpearte(ex.ToString());
+					objCAD = null;
+				}
 			}
 			else
 			{
@@ -336,7 +344,7 @@ namespace ZENTANOR.Common.AutoCAD
                             break;
                         }
                     }
-                    if (this.RunResult || (iCount == (slTimeMsg.Count * 0x1388)))
+                    if (this.RunResult || (iCount >= (slTimeMsg.Count * 0x1388)))
                     {
                         break;
                     }
@@ -368,6 +376,7 @@ namespace ZENTANOR.Common.AutoCAD
                 string strCadProgID;
                 if (!this.GetAutoCAD(ref strStartVer, blnShow, out typeCAD, out objCAD, out strCadProgID, strArg))
                 {
+                    this.RunResult = true;
                     return false;
                 }
                 this.InvokeMethod(typeCAD, objCAD, strCmd);
@@ -382,6 +391,7 @@ namespace ZENTANOR.Common.AutoCAD
             }
             catch (Exception ex)
             {
+                this.RunResult = true;
                 throw ex;
             }
         }
