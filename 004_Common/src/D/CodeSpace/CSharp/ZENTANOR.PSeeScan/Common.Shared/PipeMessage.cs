@@ -140,6 +140,13 @@ namespace ZENTANOR.Common.Shared
                     return;
                 }
 
+                args.Offset += remoteRead;
+                if (args.Offset < args.Buffer.Length)
+                {
+                    stream.BeginRead(args.Buffer, args.Offset, args.Buffer.Length - args.Offset, new AsyncCallback(ReadHeaderCallback), args);
+                    return;
+                }
+
                 if (!args.IsGetMessage)
                 {
                     byte[] intBytes = args.Buffer;
@@ -262,6 +269,7 @@ namespace ZENTANOR.Common.Shared
             public byte[] Buffer { get; set; }
             public bool IsGetMessage { get; set; }
             public TcpClient TcpClient1 { get; set; }
+            public int Offset { get; set; }
         }
     }
 
@@ -392,6 +400,13 @@ namespace ZENTANOR.Common.Shared
                     return;
                 }
 
+                args.Offset += remoteRead;
+                if (args.Offset < args.Buffer.Length)
+                {
+                    stream.BeginRead(args.Buffer, args.Offset, args.Buffer.Length - args.Offset, new AsyncCallback(ReadHeaderCallback), args);
+                    return;
+                }
+
                 if (!args.IsGetMessage)
                 {
                     byte[] intBytes = args.Buffer;
@@ -496,6 +511,7 @@ namespace ZENTANOR.Common.Shared
             public byte[] Buffer { get; set; }
             public bool IsGetMessage { get; set; }
             public TcpClient TcpClient1 { get; set; }
+            public int Offset { get; set; }
         }
     }
 }
