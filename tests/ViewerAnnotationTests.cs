@@ -151,6 +151,19 @@ namespace ZENTANOR.Tests
                 Assert.Equal(1, view.Document.GetPage(0).NumAnnotations);
                 view.Redo();
                 Assert.Equal(0, view.Document.GetPage(0).NumAnnotations);
+                // 不是最后一个的批注：移动后删去，撤销两次回到原处原位，另一个不动
+                viewer.MyViewer.AddRectAnnotation();
+                Drag(view, Client(view, 100, 300), Client(view, 200, 200));
+                viewer.MyViewer.AddRectAnnotation();
+                Drag(view, Client(view, 250, 300), Client(view, 350, 200));
+                view.SelectAnnotation(0, 0, false);
+                view.TransformAnnotation(new Datalogics.PDFL.Matrix().Translate(0, 50));
+                view.EditCheckPoint();
+                view.DeleteAnnotation();
+                view.Undo();
+                view.Undo();
+                Datalogics.PDFL.Page page = view.Document.GetPage(0);
+                Assert.Equal(new[] { 100.0, 200, 250, 200 }, new[] { page.GetAnnotation(0).Rect.LLx, page.GetAnnotation(0).Rect.LLy, page.GetAnnotation(1).Rect.LLx, page.GetAnnotation(1).Rect.LLy }.Select(x => Math.Round(x)));
             }
             finally
             {

@@ -79,6 +79,15 @@ namespace Datalogics.PDFL
             _doc.Touch();
         }
 
+        /// <summary>把批注放到页面注释列表的 index 处（已在列表中的先取出）</summary>
+        public void AddAnnotation(int index, Annotation annot)
+        {
+            PdfArray annots = Annots(true);
+            annots.Elements.Remove(annot.Dict.Reference);
+            annots.Elements.Insert(Math.Max(0, Math.Min(index, annots.Elements.Count)), annot.Dict.Reference);
+            _doc.Touch();
+        }
+
         internal PdfArray Annots(bool create)
         {
             PdfArray annots = PDFObject.From(PdfPage.Elements["/Annots"], _doc)?.Item as PdfArray;

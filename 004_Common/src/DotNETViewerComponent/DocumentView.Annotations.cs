@@ -134,7 +134,7 @@ namespace DotNETViewerComponent
         }
 
         /// <summary>
-        /// 删去选中的批注（撤销即按原属性重建在原位置之后）
+        /// 删去选中的批注（撤销即按原属性重建在原位置）
         /// </summary>
         public void DeleteAnnotation()
         {
@@ -154,8 +154,7 @@ namespace DotNETViewerComponent
             }, () =>
             {
                 PDFL.Page page = Document.GetPage(pageNum);
-                AnnotationFactory.CreateAnnotation(Document, page, page.NumAnnotations, props);
-                index = page.NumAnnotations - 1;
+                page.AddAnnotation(index, AnnotationFactory.CreateAnnotation(Document, page, index, props));
                 AnnotationsChanged();
             });
             AnnotationDeleted?.Invoke(editor, EventArgs.Empty);
