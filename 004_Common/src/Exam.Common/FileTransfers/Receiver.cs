@@ -234,6 +234,10 @@ namespace ZENTANOR.Common.FileTransfers
                     if (fileData.Size == -1)
                     {
                         string directoryPath = PubMethod.Combine(strSavePath, fileData.FileName);
+                        if (!IsUnderSavePath(directoryPath))
+                        {
+                            throw new IOException("接收路径无效。");
+                        }
 
                         if (!Directory.Exists(directoryPath))
                         {
@@ -246,6 +250,10 @@ namespace ZENTANOR.Common.FileTransfers
                     OnFileChanged(new FileChangedEventArgs(fileData.FileName, fileData.Size));
 
                     string strFullName = strSavePath.TrimEnd(new char[] { '\\' }) + "\\" + fileData.FileName.TrimStart(new char[] { '\\' });
+                    if (!IsUnderSavePath(strFullName))
+                    {
+                        throw new IOException("接收路径无效。");
+                    }
 
                     string strDirectory = Path.GetDirectoryName(strFullName);
                     if (!Directory.Exists(strDirectory))
@@ -389,6 +397,14 @@ namespace ZENTANOR.Common.FileTransfers
             }
 
             OnReceiveCompleted(new OperateCompletedEventArgs(CompletedReasonType.End, null));
+        }
+
+        private bool IsUnderSavePath(string path)
+        {
+            string root = Path.GetFullPath(strSavePath).TrimEnd(new char[] { '\\' });
+            string full = Path.GetFullPath(path).TrimEnd(new char[] { '\\' });
+            return string.Equals(full, root, StringComparison.OrdinalIgnoreCase)
+                || full.StartsWith(root + "\\", StringComparison.OrdinalIgnoreCase);
         }
 
         private int ReadData(byte[] readBytes, Socket dataSocket, int totalLen)
