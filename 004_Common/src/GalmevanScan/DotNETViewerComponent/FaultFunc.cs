@@ -101,7 +101,7 @@ namespace DotNETViewerComponent
                         iLGenerator.Emit(OpCodes.Ldarg, i); //参数值进栈         
                         break;
                     case ModelPass.ByRef:
-                        iLGenerator.Emit(OpCodes.Ldarg, i); //参数地址进栈
+                        iLGenerator.Emit(OpCodes.Ldarga, (short)i); //参数地址进栈
                         break;
                     default:
                         {
