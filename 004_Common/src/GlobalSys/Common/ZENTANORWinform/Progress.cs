@@ -25,7 +25,10 @@ namespace ZENTANOR.Common.WinForms
 
         public void ProgressStatu(int intMaxValue, string strText)
         {
-            this.InitializeComponent();
+            if (this.progressBar == null)
+            {
+                this.InitializeComponent();
+            }
             this.Text = strText;
             this._strText = strText;
 

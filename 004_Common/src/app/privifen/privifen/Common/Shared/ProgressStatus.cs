@@ -70,7 +70,10 @@ namespace ZENTANOR.Common.Shared
         public void ProgressStatu(int intMaxValue, string strText)
         {
            
-            InitializeComponent();
+            if (pbStatus == null)
+            {
+                InitializeComponent();
+            }
 
             this.Text = strText;
             title = strText;
