@@ -293,7 +293,21 @@ namespace ZENTANOR.PDFSplit
 
         private void OpenPdf()
         {
-            pdfDocument = PdfReader.Open(txtFileName.Tag.ToString(), PdfDocumentOpenMode.Import);
+            try
+            {
+                pdfDocument = PdfReader.Open(txtFileName.Tag.ToString(), PdfDocumentOpenMode.Import);
+            }
+            catch (Exception ex)
+            {
+                pdfDocument = null;
+                dgvPages.Rows.Clear();
+                txtPageCount.Text = "0";
+                btnSplit.Enabled = false;
+                lblStatus.ForeColor = Color.Red;
+                lblStatus.Text = "出现错误";
+                MessageBox.Show(ex.Message);
+                return;
+            }
             txtPageCount.Text = pdfDocument.PageCount.ToString();
             lblStatus.ForeColor = Color.Black;
             if (pdfDocument == null || !(pdfDocument.PageCount > 1))
