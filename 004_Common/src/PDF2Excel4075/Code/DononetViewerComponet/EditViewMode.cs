@@ -424,7 +424,8 @@ namespace DotNETViewerComponent
                     #region Hyperlink Targeting
                     if ((docView.ActiveAnnotation != null) || (activeIndex != -1))     // In any case
                     {
-                        BaseAnnotationEditor annoteditor = docView.EditAnnotations[activeIndex];
+                        BaseAnnotationEditor annoteditor = null;
+                        docView.EditAnnotations?.TryGetValue(activeIndex, out annoteditor);
                         if (annoteditor is LinkAnnotationEditor)
                         {
                             LinkAnnotation link = annoteditor.Annotation as LinkAnnotation;
