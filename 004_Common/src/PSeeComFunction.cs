@@ -30,10 +30,14 @@ namespace ZENTANOR.Common.PSee
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public static Image LoadImage(String strFileName)
         {
-            FileStream fs = new FileStream(AppBaseInfo.AppInstallPath.Combine(strFileName), FileMode.Open, FileAccess.Read);
-            Image image = Image.FromStream(fs);
-            fs.Close();
-            fs.Dispose();
+            Image image;
+            using (FileStream fs = new FileStream(AppBaseInfo.AppInstallPath.Combine(strFileName), FileMode.Open, FileAccess.Read))
+            {
+                MemoryStream ms = new MemoryStream();
+                fs.CopyTo(ms);
+                ms.Position = 0;
+                image = Image.FromStream(ms);
+            }
             return image;
         }
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
