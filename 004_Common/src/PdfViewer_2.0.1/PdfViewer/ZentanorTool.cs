@@ -313,17 +313,36 @@ namespace DotNETViewerComponent
                 }
                 else if (element is Container)
                 {
-                    ZentanorRemoveLastOneSign((element as Container).Content, isStop);
+                    isStop = RemoveLastOneSignIn((element as Container).Content);
                 }
                 else if (element is Group)
                 {
-                    ZentanorRemoveLastOneSign((element as Group).Content, isStop);
+                    isStop = RemoveLastOneSignIn((element as Group).Content);
                 }
                 else if (element is Datalogics.PDFL.Form)
                 {
-                    ZentanorRemoveLastOneSign((element as Datalogics.PDFL.Form).Content, isStop);
+                    isStop = RemoveLastOneSignIn((element as Datalogics.PDFL.Form).Content);
                 }
             }
+        }
+        private static bool RemoveLastOneSignIn(Content content)
+        {
+            for (int i = content.NumElements - 1; i >= 0; i--)
+            {
+                Element element = content.GetElement(i);
+                if (element is Datalogics.PDFL.Image)
+                {
+                    content.RemoveElement(i);
+                    return true;
+                }
+                if ((element is Container && RemoveLastOneSignIn((element as Container).Content))
+                    || (element is Group && RemoveLastOneSignIn((element as Group).Content))
+                    || (element is Datalogics.PDFL.Form && RemoveLastOneSignIn((element as Datalogics.PDFL.Form).Content)))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
         /// <summary>
         /// 序列化复制
