@@ -346,7 +346,7 @@ namespace ZENTANOR.Common.WinForms.RUtility
            
             string revitKeyPath = @"SOFTWARE\Autodesk\Revit";
             RegistryKey revitKeys = Registry.LocalMachine.OpenSubKey(revitKeyPath);
-            RegistryKey key = revitKeys.OpenSubKey(GUID);
+            RegistryKey key = revitKeys == null ? null : revitKeys.OpenSubKey(GUID);
 
             if (key == null)
             {
@@ -430,7 +430,7 @@ namespace ZENTANOR.Common.WinForms.RUtility
         /// <returns>Return Revit Product</returns>
         private static RevitProduct CreateProduct(string p)
         {
-            Regex regex = new Regex(@"^{([0-3])(0[1-4]|10)([0-9]{2})-([12])([0-9]{3})-0(10)1-1000-0[0-1]{2}ff1ce}$");
+            Regex regex = new Regex(@"^{([0-3])(0[1-4]|10)([0-9]{2})-([12])([0-9]{3})-0(10)1-1000-0[0-1]{2}ff1ce}$", RegexOptions.IgnoreCase);
             Match m = regex.Match(p);
 
             if (!m.Success)
@@ -502,7 +502,7 @@ namespace ZENTANOR.Common.WinForms.RUtility
             int nameSize = 260;
             int installSize = 260;
             UnSafeMethod.MsiGetProductInfo(p, ProductPropertiesNames.INSTALLPROPERTY_PRODUCTNAME, name, ref nameSize);
-            UnSafeMethod.MsiGetProductInfo(p, "InstallationLocation", install, ref installSize);
+            UnSafeMethod.MsiGetProductInfo(p, "InstallLocation", install, ref installSize);
 
             name = name.Substring(0, nameSize);
             install = install.Substring(0, installSize);
