@@ -54,6 +54,12 @@ namespace ZENTANOR.Tests
                 Assert.Equal(2, table.Rows.Count);
                 Assert.Equal("乙", table.Rows[1]["Name"]);
                 Assert.Equal(2L, Convert.ToInt64(da.GetSingleValue("SELECT COUNT(*) FROM T")));
+                // 调用者已开了事务：ExecuteSqlInTransaction 开不了自己的事务，返回 -1，不回滚调用者的事务
+                da.BeginTransaction();
+                da.ExecuteSql("INSERT INTO T VALUES (4, '丁')");
+                Assert.Equal(-1, da.ExecuteSqlInTransaction(new List<string> { "INSERT INTO T VALUES (5, '戊')" }));
+                da.CommitTransaction();
+                Assert.Equal(3L, Convert.ToInt64(da.GetSingleValue("SELECT COUNT(*) FROM T")));
                 // 错误输入：没有开始事务就提交
                 Assert.Throws<Exception>(() => da.CommitTransaction());
             }

@@ -292,9 +292,14 @@ namespace ZENTANOR.DataAccess
 
             if (this.cmd.CommandType == CommandType.StoredProcedure)
             {
-                if (paramCacheList.ContainsKey(cmd.CommandText))
+                System.Data.Common.DbParameter[] cachedParams;
+                lock (paramCacheList)
                 {
-                    foreach (System.Data.Common.DbParameter param in paramCacheList[cmd.CommandText])
+                    paramCacheList.TryGetValue(cmd.CommandText, out cachedParams);
+                }
+                if (cachedParams != null)
+                {
+                    foreach (System.Data.Common.DbParameter param in cachedParams)
                     {
                         System.Data.Common.DbParameter p = ((ICloneable)param).Clone() as System.Data.Common.DbParameter;
                         p.Value = null;
@@ -726,16 +731,21 @@ namespace ZENTANOR.DataAccess
                 return -1;
 
             int sum = 1;
+            bool started = false;
             try
             {
                 this.BeginTransaction();
+                started = true;
                 this.PrepareCommand(CommandType.Text, newSqlText, null);
                 sum = this.cmd.ExecuteNonQuery();
                 this.CommitTransaction();
             }
             catch
             {
-                this.RollbackTransaction();
+                if (started)
+                {
+                    this.RollbackTransaction();
+                }
                 return -1;
             }
 
