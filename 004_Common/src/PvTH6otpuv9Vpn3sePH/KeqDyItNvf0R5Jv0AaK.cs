@@ -20,7 +20,7 @@ namespace ZENTANOR.PDFSplit.Runtime
 			{
 				int metadataToken = fieldInfo.MetadataToken + 100663296;
 				MethodInfo method = (MethodInfo)module.ResolveMethod(metadataToken);
-				fieldInfo.SetValue(null, (object)Delegate.CreateDelegate(type, method));
+				fieldInfo.SetValue(null, (object)Delegate.CreateDelegate(fieldInfo.FieldType, method));
 			}
 		}
 
