@@ -13,6 +13,8 @@ namespace ZENTANOR.Common
         static extern bool PostMessage(IntPtr handle, uint Msg, uint wParam, uint lParam);
         [DllImport("User32.dll", EntryPoint = "MapVirtualKey")]
         static extern uint MapVirtualKey(uint uCode, uint uMapType);
+        [DllImport("User32.dll", EntryPoint = "VkKeyScan", CharSet = CharSet.Unicode)]
+        static extern short VkKeyScan(char ch);
         #endregion api
 
         #region 模拟键盘输入（不支持中文）
@@ -24,7 +26,8 @@ namespace ZENTANOR.Common
         public static void KeyPress(IntPtr handle, char letter)
         {
             //获取char在ANSCII码表中对应的 虚拟键的值
-            uint lParam = MapVirtualKey(letter, 0);
+            uint vkCode = (uint)(VkKeyScan(letter) & 0xFF);
+            uint lParam = MapVirtualKey(vkCode, 0);
 
             //keyDown表示键位按下
             uint keyDown = 1 | lParam << 16;
@@ -32,8 +35,8 @@ namespace ZENTANOR.Common
             uint keyUp = 0xC0000001 | lParam << 16;
 
             //这里需要Post两次消息，真正的引发Revit的KeyPress事件需要2次消息
-            PostMessage(handle, 0x100, letter, keyDown);
-            PostMessage(handle, 0x101, letter, keyUp);
+            PostMessage(handle, 0x100, vkCode, keyDown);
+            PostMessage(handle, 0x101, vkCode, keyUp);
         }
 
         /// <summary>
