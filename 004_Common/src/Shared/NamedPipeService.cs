@@ -47,15 +47,33 @@ namespace ZENTANOR.Common.Shared
 
         private void PipeConnectionCallback(IAsyncResult ar)
         {
-            if (this.m_pipeScanner != null)
+            try
             {
-                this.m_pipeScanner.EndWaitForConnection(ar);
-                byte[] resultBuffer = new byte[4];
-                this.m_pipeScanner.BeginRead(resultBuffer, 0, resultBuffer.Length,
-                    new AsyncCallback(PipeReadCallback), new ReadState { Buffer = resultBuffer, IsBuffer = false });
+                if (this.m_pipeScanner != null)
+                {
+                    this.m_pipeScanner.EndWaitForConnection(ar);
+                    byte[] resultBuffer = new byte[4];
+                    this.m_pipeScanner.BeginRead(resultBuffer, 0, resultBuffer.Length,
+                        new AsyncCallback(PipeReadCallback), new ReadState { Buffer = resultBuffer, IsBuffer = false });
+                }
+            }
+            catch (Exception exp)
+            {
+                Logger.SystemLogger.Default.Write(exp);
             }
         }
         private void PipeReadCallback(IAsyncResult ar)
+        {
+            try
+            {
+                this.ReadCallbackCore(ar);
+            }
+            catch (Exception exp)
+            {
+                Logger.SystemLogger.Default.Write(exp);
+            }
+        }
+        private void ReadCallbackCore(IAsyncResult ar)
         {
             ReadState info = ar.AsyncState as ReadState;
             var resultLength = this.m_pipeScanner.EndRead(ar);
@@ -63,7 +81,12 @@ namespace ZENTANOR.Common.Shared
             {
                 n = this.m_pipeScanner.Read(info.Buffer, resultLength, info.Buffer.Length - resultLength);
             }
-            if (resultLength == 0) return;
+            if (resultLength == 0)
+            {
+                this.m_pipeScanner.Disconnect();
+                this.m_pipeScanner.BeginWaitForConnection(new AsyncCallback(PipeConnectionCallback), null);
+                return;
+            }
             if (!info.IsBuffer)
             {
                 byte[] resultBuffer = new byte[BitConverter.ToInt32(info.Buffer, 0)];
@@ -256,8 +279,10 @@ namespace ZENTANOR.Common.Shared
                 {
                     this.Start();
                 }
-                this.m_NPClient.SendMessage(intFlag, strMessage);
-                return true;
+                if (this.m_NPClient.SendMessage(intFlag, strMessage)) return true;
+                this.m_NPClient.Dispose();
+                this.m_NPClient = null;
+                return false;
             }
             catch
             {
@@ -272,8 +297,10 @@ namespace ZENTANOR.Common.Shared
                 {
                     this.Start();
                 }
-                this.m_NPClient.SendMessage(intFlag, buffer);
-                return true;
+                if (this.m_NPClient.SendMessage(intFlag, buffer)) return true;
+                this.m_NPClient.Dispose();
+                this.m_NPClient = null;
+                return false;
             }
             catch
             {
