@@ -300,8 +300,11 @@ namespace ZENTANOR.Common.PSee
         {
             FileStream _out = new FileStream(m_dest_pdf_path, FileMode.Create, FileAccess.Write);
             PdfStamper _Stamper = PdfStamper.CreateSignature(new PdfReader(m_src_pdf_path), _out, '\0', null, true);
-            _Stamper.MoreInfo = m_DocInfo.GetMetaDataTable();
-            _Stamper.XmpMetadata = m_DocInfo.GetXmpMetadata();
+            if (m_DocInfo != null)
+            {
+                _Stamper.MoreInfo = m_DocInfo.GetMetaDataTable();
+                _Stamper.XmpMetadata = m_DocInfo.GetXmpMetadata();
+            }
             PdfSignatureAppearance sap = _Stamper.SignatureAppearance;
             sap.SetCrypto(m_CertificateProperty.PrivateKey, m_CertificateProperty.Chain, null, PdfSignatureAppearance.WincerSigned);
             sap.Reason = _reason;
@@ -368,8 +371,11 @@ namespace ZENTANOR.Common.PSee
 
             FileStream _out = new FileStream(m_dest_pdf_path, FileMode.Create, FileAccess.Write);
             PdfStamper _Stamper = PdfStamper.CreateSignature(_Reader, _out, '\0', null, true);
-            _Stamper.MoreInfo = m_DocInfo.GetMetaDataTable();
-            _Stamper.XmpMetadata = m_DocInfo.GetXmpMetadata();
+            if (m_DocInfo != null)
+            {
+                _Stamper.MoreInfo = m_DocInfo.GetMetaDataTable();
+                _Stamper.XmpMetadata = m_DocInfo.GetXmpMetadata();
+            }
             PdfSignatureAppearance sap = _Stamper.SignatureAppearance;
             sap.SetCrypto(m_CertificateProperty.PrivateKey, m_CertificateProperty.Chain, null, PdfSignatureAppearance.WincerSigned);
             sap.Reason = _reason;
