@@ -253,6 +253,7 @@ namespace ZENTANOR.Common
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            base.OnKeyDown(e);
             if (m_isreadonly)
             {
                 if (e.KeyCode == Keys.Enter)
