@@ -26,9 +26,10 @@ namespace ZENTANOR.Common.WinForms.Shell
             string path = Path.Combine(parent.Path, NewFolderName);
             for (int i = 2; Directory.Exists(path) || File.Exists(path); i++)
                 path = Path.Combine(parent.Path, NewFolderName + " (" + i + ")");
+            var subFolders = parent.SubFolders;
             Directory.CreateDirectory(path);
             ShellItem item = new ShellItem(path, true);
-            parent.SubFolders.Add(item);
+            subFolders.Add(item);
             return item;
         }
     }
