@@ -115,7 +115,7 @@ namespace ZENTANOR.Common.WinForms.Configration
                 return false;
             }
 
-            if (valueObj.Value == this.Value && valueObj.StoreType == this.StoreType)
+            if (object.Equals(valueObj.Value, this.Value) && valueObj.StoreType == this.StoreType)
             {
                 return true;
             }
@@ -149,7 +149,7 @@ namespace ZENTANOR.Common.WinForms.Configration
         /// <returns>配置项实体类对象</returns>
         public static TConfigEntity Parse(string value)
         {
-            if (value == null || value.Length <= 2)
+            if (value == null || value.Length < 2)
             {
                 return null;
             }
