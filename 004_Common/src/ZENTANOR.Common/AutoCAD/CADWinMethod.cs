@@ -19,7 +19,7 @@ namespace ZENTANOR.Common.AutoCAD
             string strReCadVer = string.Empty;//获取DWG版本号A2007
             if (subKeysCAD != null && subKeysCAD.Length > 0)
             {
-                strReCadVer = subKeysCAD[0];
+                strReCadVer = subKeysCAD[0].CompareTo("R17.2") <= 0 ? subKeysCAD[0] : string.Empty;
                 for (int i = 1; i < subKeysCAD.Length; i++)
                 {
                     //过高版本设置不行,最高为2007
