@@ -46,7 +46,7 @@ namespace ZENTANOR.Common.AutoCAD
 
                     string strLastFileName = PubMethod.Combine(strSavePath,
                         Path.GetFileName(strDwgFileName) + ".S" + Guid.NewGuid().ToString() + ".T" + strExt);
-                    image.Save(strLastFileName, image.RawFormat);
+                    image.Save(strLastFileName, strExt == ".wmf" ? image.RawFormat : System.Drawing.Imaging.ImageFormat.Bmp);
 
                     return strLastFileName;
                 }
@@ -67,8 +67,8 @@ namespace ZENTANOR.Common.AutoCAD
         {
             try
             {
-                // 打开文件：FileAccess.ReadWrite 为以读/写操作方式访问
-                using (FileStream fileStream = new FileStream(strDwgFileName, FileMode.Open, FileAccess.ReadWrite))
+                // 打开文件：FileAccess.Read 为以只读方式访问
+                using (FileStream fileStream = new FileStream(strDwgFileName, FileMode.Open, FileAccess.Read))
                 using (BinaryReader binaryReader = new BinaryReader(fileStream))
                 {
                     // AutoCAD文件头13字节后记录了图像在文件中的开始位置.
