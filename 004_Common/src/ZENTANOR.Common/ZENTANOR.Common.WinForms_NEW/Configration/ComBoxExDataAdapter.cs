@@ -42,7 +42,7 @@ namespace ZENTANOR.Common.WinForms.Configration
             ComboBoxEx box = control as ComboBoxEx;
             if (box.DropDownStyle == ComboBoxStyle.DropDownList)
             {
-                return box.SelectedItem.ToString();
+                return (box.SelectedItem == null) ? null : box.SelectedItem.ToString();
             }
             return box.Text.Trim();
         }
@@ -91,7 +91,7 @@ namespace ZENTANOR.Common.WinForms.Configration
             {
                 return false;
             }
-            box.Text = value.ToString();
+            box.Text = (value == null) ? string.Empty : value.ToString();
             return true;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
