@@ -43,7 +43,7 @@ namespace ZENTANOR.Common.WinForms.Configration
             ComboBox box = control as ComboBox;
             if (box.DropDownStyle == ComboBoxStyle.DropDownList)
             {
-                return box.SelectedItem.ToString();
+                return Convert.ToString(box.SelectedItem);
             }
             return box.Text.Trim();
         }
@@ -92,7 +92,7 @@ namespace ZENTANOR.Common.WinForms.Configration
             {
                 return false;
             }
-            box.Text = value.ToString();
+            box.Text = Convert.ToString(value);
             return true;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
