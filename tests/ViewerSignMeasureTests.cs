@@ -173,6 +173,10 @@ namespace ZENTANOR.Tests
                     Assert.Contains("实际距离必须为大于零的数字", dialogs.Messages);
                     Assert.Equal(50, PSeeComVariable.MeasureScale);
                     Assert.Equal(50d, Field<DevExpress.XtraBars.BarEditItem>(dv, "barEditCurrentScale").EditValue);
+                    // 比例尺框里输入带小数的比例尺：取整
+                    Field<DevExpress.XtraBars.BarEditItem>(dv, "barEditCurrentScale").EditValue = "59.6";
+                    Assert.Equal(60, PSeeComVariable.MeasureScale);
+                    Field<DevExpress.XtraBars.BarEditItem>(dv, "barEditCurrentScale").EditValue = 50d;
 
                     // 距离：画一条 50 毫米（141.73 点）的直线 → 50 × 50 = 2500 毫米
                     dv.AddLineAnnotation();

@@ -809,7 +809,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void barEditItem_mScale_EditValueChanged(object sender, EventArgs e)
         {
-            PSeeComVariable.MeasureScale = int.Parse(this.DPZH19yiga.EditValue.ToString());
+            PSeeComVariable.MeasureScale = (int)Math.Round(double.Parse(this.DPZH19yiga.EditValue.ToString()));
             hajH51gXwF.EditValue = ZentanorTools.MeasureDistance(n6wpEcrNdn);
         }
 
@@ -835,7 +835,7 @@ namespace DotNETViewerComponent
                 MessageShow.Information("比例尺必须为大于零的数字");
                 return;
             }
-            PSeeComVariable.MeasureScale = int.Parse(this.DPZH19yiga.EditValue.ToString());
+            PSeeComVariable.MeasureScale = (int)Math.Round(value);
             hajH51gXwF.EditValue = ZentanorTools.MeasureDistance(n6wpEcrNdn);
         }
         #endregion
