@@ -100,7 +100,7 @@ namespace ZENTANOR.Tests
                     // 页面 /Rotate 90、视图不转：签名后文件不再被改写，整个文件都在签名里
                     string turned = MakePdf(Directory.CreateDirectory(Path.Combine(dir, "turned")).FullName, "a.pdf", 1, 400);
                     PSeeComFunction.SetPdfRotate(turned, 90);
-                    viewer.OpenFile(turned);
+                    Assert.True(viewer.OpenFile(turned));
                     viewer.MyViewer.CreateSign();
                     Call(view, "OnMouseMove", Mouse(MouseButtons.None, center));
                     Call(view, "OnMouseDown", Mouse(MouseButtons.Left, center));

@@ -85,7 +85,7 @@ namespace ZENTANOR.PSeeMainUc
 
 			//判断是否缓存此文档的信息
 			if (bLoaded) { MyViewer.SettingToDocumentStation(strFileName); }
-			return false;
+			return bLoaded;
 		}
 
 		private void CreateDotNetViewerControl()
@@ -102,6 +102,7 @@ namespace ZENTANOR.PSeeMainUc
 		{
 			var vfTabPage = this.dockPanelFolder1XtraTabControl.TabPages.SingleOrDefault(tab => tab.Text == IUr4PrtRX3qwZDLWU9Y.ilERFh7RAf(321750));
 			ZENTANOR.Common.WinForms.TreeListEx treeList1;
+			bool isNewPage = vfTabPage == null;
 			if (vfTabPage == null)
 			{
 				vfTabPage = new XtraTabPage();
@@ -123,7 +124,7 @@ namespace ZENTANOR.PSeeMainUc
 			treeList1.Dock = System.Windows.Forms.DockStyle.Fill;
 			treeList1.SetTreeListProperty();
 			treeList1.OptionsView.ShowIndicator = true;
-			treeList1.CustomDrawNodeIndicator += TreeList_CustomDrawNodeIndicator;
+			if (isNewPage) treeList1.CustomDrawNodeIndicator += TreeList_CustomDrawNodeIndicator;
 			vfTabPage.Controls.Add(treeList1);
 			Array.Sort(files, new ZENTANOR.Common.PSee.PSeeComFunction.MyDateSorter());
 			foreach (var file in files)
@@ -142,7 +143,7 @@ namespace ZENTANOR.PSeeMainUc
 				}
 			}
 
-			treeList1.MouseClick += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+			if (isNewPage) treeList1.MouseClick += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
 							{
 								try
 								{
@@ -168,7 +169,7 @@ namespace ZENTANOR.PSeeMainUc
 									MessageShow.ExceptionInfo(ex.Message);
 								}
 							};
-			treeList1.MouseUp += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+			if (isNewPage) treeList1.MouseUp += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
 						{
 							if (e.Button == System.Windows.Forms.MouseButtons.Right)
 							{
