@@ -166,6 +166,7 @@ namespace ZENTANOR.PSeeScan.Dialogs
             PrinterSettings.FromPage = printDlg.nFromPage;
             PrinterSettings.ToPage = printDlg.nToPage;
             PrinterSettings.PrintToFile = (printDlg.Flags & PrintDialogFlags.PD_PRINTTOFILE) != 0;
+            PrinterSettings.PrintRange = (PrintRange)(printDlg.Flags & (PrintDialogFlags.PD_SELECTION | PrintDialogFlags.PD_PAGENUMS));
 
             return retCode;
         }
