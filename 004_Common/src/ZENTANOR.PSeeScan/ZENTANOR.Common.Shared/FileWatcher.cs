@@ -134,7 +134,7 @@ namespace ZENTANOR.Common.Shared
             {
                 
                 case WatcherChangeTypes.Created:
-                    if (File.GetAttributes(e.FullPath) ==FileAttributes.Directory)
+                    if (Directory.Exists(e.FullPath))
                     {
                         changeType = FileChangeType.NewFolder;
                         
@@ -145,7 +145,7 @@ namespace ZENTANOR.Common.Shared
                     }
                     break;
                 case WatcherChangeTypes.Changed:
-                    if (File.GetAttributes(e.FullPath) == FileAttributes.Directory)
+                    if (Directory.Exists(e.FullPath))
                     {
                         return;   
                     }
@@ -280,7 +280,7 @@ namespace ZENTANOR.Common.Shared
                     timer = null;
                 }
                 list.Clear();
-                string[] files = Directory.GetFiles(m_watchFilePath, "*", SearchOption.AllDirectories);
+                string[] files = Directory.GetFiles(m_watchFilePath, string.IsNullOrEmpty(m_watchFileFilter) ? "*" : m_watchFileFilter, m_isIncludeSubdirectories ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
                 if (files != null)
                 {
                     foreach (string file in files)
