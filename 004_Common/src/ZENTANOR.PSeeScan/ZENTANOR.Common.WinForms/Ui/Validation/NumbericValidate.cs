@@ -181,7 +181,7 @@ namespace ZENTANOR.Common.WinForms
                     return;
                 }
 
-                if (strResultText.StartsWith("-") && strResultText.Length > 1 && strResultText[1] != '.')
+                if (strResultText.StartsWith("-") && strResultText.Length > 1 && strResultText[1] == '.')
                 {
                     e.Handled = true;
                     return;
