@@ -172,6 +172,12 @@ namespace ZENTANOR.Tests
             Assert.Equal("E1FAFFB3E614E6C2FBA74296962386B7", attr.MD5);
             Assert.Equal("606EC6E9BD8A8FF2AD14E5FADE3F264471E82251", attr.SHA1);
             Assert.Equal("66A031A7", attr.CRC32);
+            // 单个文件：压缩包里只有它，删源也只删它；解压到还没有的文件夹
+            CompressHelper.CompressFiles(Path.Combine(src, "a.txt"), Path.Combine(dir, "one.zip"), null, true);
+            Assert.False(File.Exists(Path.Combine(src, "a.txt")));
+            Assert.True(File.Exists(Path.Combine(src, "sub", "b.txt")));
+            CompressHelper.DeCompressFiles(Path.Combine(dir, "one.zip"), Path.Combine(dir, "one"));
+            Assert.Equal("AAA", File.ReadAllText(Path.Combine(dir, "one", "a.txt")));
             // 错误输入：空串不是合法压缩数据
             Assert.ThrowsAny<Exception>(() => CompressHelper.DeCompressString("不是base64"));
         }

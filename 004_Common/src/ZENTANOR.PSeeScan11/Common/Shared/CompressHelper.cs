@@ -315,7 +315,6 @@ namespace ZENTANOR.Common.Shared
 			else
 			{
 				//获得文件的前面路径
-				strSource = Path.GetDirectoryName(strSource);
 				pos = strSource.LastIndexOf(Path.DirectorySeparatorChar) + 1;
 			}
 
@@ -330,7 +329,7 @@ namespace ZENTANOR.Common.Shared
 				ProgressStatus progress = null;
 				if (progressMessage != null && progressMessage.Length > 0)
 				{
-					progress = new ProgressStatus(Directory.GetFiles(strSource, "*", SearchOption.AllDirectories).Length, progressMessage);
+					progress = new ProgressStatus(Directory.Exists(strSource) ? Directory.GetFiles(strSource, "*", SearchOption.AllDirectories).Length : 1, progressMessage);
 					progress.Show();
 				}
 
@@ -467,7 +466,7 @@ namespace ZENTANOR.Common.Shared
 						}
 
 						//获得新创建的文件目录
-						string fileDir = Path.GetDirectoryName(strDestinationPath);
+						string fileDir = strDestinationPath;
 						if (!Directory.Exists(fileDir))
 						{
 							Directory.CreateDirectory(fileDir);
@@ -479,6 +478,11 @@ namespace ZENTANOR.Common.Shared
 							//检查条目是否是一个文件夹
 							if (Path.GetFileName(entry.Name).Length > 0)
 							{
+								string destRoot = Path.GetFullPath(strDestinationPath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+								if (!Path.GetFullPath(PubMethod.Combine(strDestinationPath, entry.Name)).StartsWith(destRoot, StringComparison.OrdinalIgnoreCase))
+								{
+									continue;
+								}
 								if (entry.Name.IndexOf(Path.DirectorySeparatorChar) > 0)
 								{
 									fileDir = PubMethod.Combine(strDestinationPath, entry.Name.Substring(0, entry.Name.LastIndexOf(Path.DirectorySeparatorChar)));
