@@ -17,12 +17,12 @@ namespace ZENTANOR.ScanTool
     /// </summary>
     public class AnchorPanel
     {
-        // 静态列表，用于存储面板菜单项
-        static List<PanelMenu> PanelMenus = new List<PanelMenu>();
+        // 列表，用于存储面板菜单项
+        List<PanelMenu> PanelMenus = new List<PanelMenu>();
         // 滚动面板
         Control PanMenu;
-        // 静态变量，用于存储当前选中的锚点标签
-        static Label currentLable;
+        // 变量，用于存储当前选中的锚点标签
+        Label currentLable;
         // 只读字段，用于存储垂直滚动控件
         private readonly XtraScrollableControl XSControl;
         // 当前选中的菜单项
