@@ -83,8 +83,8 @@ namespace DotNETViewerComponent
             {
                 this.areaTextEdit.EditValueChanged -= Area_Edit_EditValueChanged_height;
                 this.aspectRatio = Double.Parse(ratioTextEdit.Text);
-                this.actualWidth = double.Parse(this.width) * double.Parse(ratioTextEdit.Text);
-                this.actualHeight = double.Parse(this.height) * double.Parse(ratioTextEdit.Text);
+                this.actualWidth = double.Parse(this.width, CultureInfo.InvariantCulture) * double.Parse(ratioTextEdit.Text);
+                this.actualHeight = double.Parse(this.height, CultureInfo.InvariantCulture) * double.Parse(ratioTextEdit.Text);
                 this.heightTextEdit.Text = GetFormatedPrecision(this.actualHeight);
                 this.widthTextEdit.Text = GetFormatedPrecision(this.actualWidth);
                 this.areaTextEdit.Text = GetFormatedPrecision(Area);
@@ -97,11 +97,11 @@ namespace DotNETViewerComponent
             {
                 this.ratioTextEdit.EditValueChanged -= Area_Edit_EditValueChanged_case;
                 Area = Double.Parse(this.areaTextEdit.Text);
-                double middle = Double.Parse(this.areaTextEdit.Text) / (Double.Parse(this.height) * Double.Parse(this.width));
+                double middle = Double.Parse(this.areaTextEdit.Text) / (Double.Parse(this.height, CultureInfo.InvariantCulture) * Double.Parse(this.width, CultureInfo.InvariantCulture));
                 this.aspectRatio = Math.Sqrt(middle);
                 this.ratioTextEdit.Text = GetFormatedPrecision(this.aspectRatio);
-                this.actualWidth = Double.Parse(this.width) * this.aspectRatio;
-                this.actualHeight = Double.Parse(this.height) * this.aspectRatio;
+                this.actualWidth = Double.Parse(this.width, CultureInfo.InvariantCulture) * this.aspectRatio;
+                this.actualHeight = Double.Parse(this.height, CultureInfo.InvariantCulture) * this.aspectRatio;
                 this.heightTextEdit.Text = GetFormatedPrecision(this.actualHeight);
                 this.widthTextEdit.Text = GetFormatedPrecision(this.actualWidth);
                 this.ratioTextEdit.EditValueChanged += Area_Edit_EditValueChanged_case;
@@ -130,7 +130,7 @@ namespace DotNETViewerComponent
                 string unit = (Unit as PDFName).Value;
                 if (!string.IsNullOrEmpty(unit))
                 {
-                    aspectRatio =Convert.ToDouble(unit);
+                    aspectRatio =Convert.ToDouble(unit, CultureInfo.InvariantCulture);
                     
                 }
                 else
@@ -152,7 +152,7 @@ namespace DotNETViewerComponent
                 width = (Width as PDFName).Value;
                 if (!string.IsNullOrEmpty(width))
                 {
-                    this.actualWidth = Convert.ToDouble(width) * aspectRatio;
+                    this.actualWidth = Convert.ToDouble(width, CultureInfo.InvariantCulture) * aspectRatio;
                     widthTextEdit.Text = GetFormatedPrecision(this.actualWidth);
                 }
             }
@@ -161,7 +161,7 @@ namespace DotNETViewerComponent
                 height = (Height as PDFName).Value;
                 if (!string.IsNullOrEmpty(height))
                 {
-                    this.actualHeight = Convert.ToDouble(height) * aspectRatio;
+                    this.actualHeight = Convert.ToDouble(height, CultureInfo.InvariantCulture) * aspectRatio;
                     heightTextEdit.Text = GetFormatedPrecision(this.actualHeight);
                 }
             }
