@@ -53,7 +53,7 @@ namespace ZENTANOR.Common.Component
         private void Start()
         {
             this.Stop();
-            this.hostThread = new Timer(this.OnTick, null, 0, 1000);
+            this.hostThread = new Timer(this.OnTick, this, 0, 1000);
         }
         /// <summary>
         /// 停止线程
@@ -88,7 +88,7 @@ namespace ZENTANOR.Common.Component
                 }
                 foreach (DisposeableObject item in items)
                 {
-                    item.TotalSeconds += 1;
+                    if (timer != null) { item.TotalSeconds += 1; }
                     if (item.TotalSeconds >= item.Seconds)
                     {
                         try
