@@ -134,7 +134,7 @@ namespace ZENTANOR.Common.Component
         private void OnTimerComplete(Object state)
         {
             //此时说已经关闭了
-            if (this.cancelPadding) { return; }
+            if (this.cancelPadding) { lock (this.syncObject) { ((MyTaskItem)state).Complete(true); } return; }
             MyTaskItem item = state as MyTaskItem;
             try
             {
