@@ -109,7 +109,7 @@ namespace ZENTANOR.Common.WinForms
         /// <param name="count">每次更新任务数量</param>
         public void UpdateProgressBar(int count = 1)
         {
-            progressBar1.PerformStep();
+            progressBar1.Increment(count <= 0 ? 1 : count);
             if (count <= 0)
             {
                 NowCount++;
@@ -167,7 +167,7 @@ namespace ZENTANOR.Common.WinForms
         /// <param name="e"></param>
         private void frmPF_FormClosing(object sender, CancelEventArgs e)
         {
-            if (progressBar1.Value != progressBar1.Maximum)
+            if (!m_Cancel && progressBar1.Value != progressBar1.Maximum)
             {
                 OnDoFreshParenForm(null);
             }
