@@ -296,6 +296,7 @@ namespace ZENTANOR.Tests
             Assert.Single(ReflectionHelper.GetAttribute<AttachDataAttribute>(typeof(Color3).GetField("Red")));
             Assert.Equal("7", CalculateExpress.Execute2("1+2*3"));
             Assert.Equal("2", CalculateExpress.Execute2("-3+5"));
+            Assert.Equal("9", CalculateExpress.Execute2("(1+2)*3"));
         }
 
         [Fact]

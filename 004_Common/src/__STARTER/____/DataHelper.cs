@@ -20,7 +20,7 @@ namespace ZENTANOR.Common.Shared
         //存储表达式的数组
         OpereateItem[] opereateArray2 = new OpereateItem[22];
         //分隔符集合
-        string spritString = "*-+/)";
+        string spritString = "*-+/()";
         //存储将要计算的语句
         ItemInfo[] stackArray = new ItemInfo[2000];
         #region  类的构造函数
@@ -39,7 +39,7 @@ namespace ZENTANOR.Common.Shared
             opereateArray[4].opereateString = "ACOS";
             opereateArray[4].opereateLevel = 6;
 
-            opereateArray[5].opereateString = "ATAN";
+            opereateArray[5].opereateString = "(";
             opereateArray[5].opereateLevel = 0;
 
             opereateArray[6].opereateString = ")";
@@ -104,7 +104,7 @@ namespace ZENTANOR.Common.Shared
             opereateArray2[4].opereateString = "ACOS";
             opereateArray2[4].opereateLevel = 7;
 
-            opereateArray2[5].opereateString = "ATAN";
+            opereateArray2[5].opereateString = "(";
             opereateArray2[5].opereateLevel = 10;
 
             opereateArray2[6].opereateString = ")";
@@ -463,7 +463,7 @@ namespace ZENTANOR.Common.Shared
 
             expression = expression.Replace("[", "(").Replace("]", ")");
 
-            if (!expression.EndsWith(")"))
+            if (expression.Count(c => c == '(') >= expression.Count(c => c == ')'))
             {
                 expression = expression + ")";
             }
@@ -497,6 +497,7 @@ namespace ZENTANOR.Common.Shared
                         ResultStack[resultIndex].ItemType = infoItems[curIndex].className;
                         if (ResultStack[resultIndex].ItemType == ItemType.Charset)
                         {
+                            flg = false;
                             if (hashtable != null)
                             {
                                 foreach (System.Collections.DictionaryEntry de in hashtable)
@@ -567,7 +568,7 @@ namespace ZENTANOR.Common.Shared
                 }
                 curIndex++;
             }
-            while (curItemString != ")");
+            while (curItemString != ")" || CurrentOpereateIndex > 0);
             return ResultStack[resultIndex].ItemResult;
         }
 
