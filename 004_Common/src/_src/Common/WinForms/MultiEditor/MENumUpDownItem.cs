@@ -53,7 +53,7 @@ namespace ZENTANOR.Common.WinForms
                 decimal d;
                 if (decimal.TryParse(value, out d))
                 {
-                    this.txtValue.Value = d;
+                    this.txtValue.Value = Math.Max(this.txtValue.Minimum, Math.Min(this.txtValue.Maximum, d));
                 }
             }
         }
