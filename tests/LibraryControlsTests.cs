@@ -339,6 +339,14 @@ namespace ZENTANOR.Tests
                     Assert.Equal(Color.Teal.ToArgb(), ((Bitmap)picture2.Image).GetPixel(4, 4).ToArgb());
                     Assert.Equal("b", grid2[0, 1].Value);
                     Assert.Equal("2", grid2[1, 1].Value);
+                    // 表格带新行（默认）：存的行都回来
+                    var rows = new DataGridView();
+                    var rows2 = new DataGridView();
+                    foreach (var g in new[] { rows, rows2 }) { g.Columns.Add("k", "k"); g.Columns.Add("v", "v"); }
+                    rows.Rows.Add("a", "1");
+                    rows.Rows.Add("b", "2");
+                    Assert.True(new DataGridViewDataAdapter().SetCtrlData(rows2, new DataGridViewDataAdapter().GetCtrlData(rows)));
+                    Assert.Equal("b", rows2[0, 1].Value);
                     Assert.False(new ComboBoxDataAdapter().SetCtrlData(combo2, "purple"));   // not in a drop-down list
                     Assert.Throws<InvalidOperationException>(() => new ComboBoxExDataAdapter().GetCtrlData(combo));
                 }, combo2, comboEx2, picture2, grid2);

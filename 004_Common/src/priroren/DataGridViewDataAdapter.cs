@@ -68,9 +68,9 @@ namespace ZENTANOR.Common.WinForms.Configration
             {
                 return false;
             }
-            if (view.Rows.Count == 0)
+            if (view.Rows.Count < objArray.GetLength(0))
             {
-                view.Rows.Add(objArray.GetLength(0));
+                view.Rows.Add(objArray.GetLength(0) - view.Rows.Count);
             }
             for (int i = 0; i < view.Rows.Count; i++)
             {
