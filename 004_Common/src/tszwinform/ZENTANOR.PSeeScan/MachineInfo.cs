@@ -97,13 +97,13 @@ namespace ZENTANOR.Common.PSee
             string str = GetWebStr(address);
             try
             {
-                int start = str.IndexOf("\"cip\": \"") + 1;
+                int start = str.IndexOf("\"cip\": \"") + "\"cip\": \"".Length;
                 int end = str.IndexOf("\", \"cid\":");
                 //return ipAddress
                 strReturn[0] = str.Substring(start, end - start);
 
-                start = end + 2;
-                end = str.IndexOf("\", \"cname\":", start);
+                start = str.IndexOf("\"cname\": \"", end) + "\"cname\": \"".Length;
+                end = str.IndexOf("\"", start);
                 //return address
                 strReturn[1] = str.Substring(start, end - start);
             }
@@ -159,8 +159,11 @@ namespace ZENTANOR.Common.PSee
             {
                 Int64 macinfo = new Int64();
                 Int32 len = 6;
-                SendARP(ldest, 0, ref macinfo, ref len);
-                string mac_src = System.Convert.ToString(macinfo, 16);
+                if (SendARP(ldest, 0, ref macinfo, ref len) != 0)
+                {
+                    return "ffffff";
+                }
+                string mac_src = BitConverter.ToString(BitConverter.GetBytes(macinfo), 0, 6);
                 return mac_src;
             }
             catch (Exception err)
@@ -244,7 +247,10 @@ namespace ZENTANOR.Common.PSee
                 string mNumber = "";
                 foreach (ManagementObject mo in mos.Get())
                 {
-                    mNumber = mo["MacAddress"].ToString().Trim();
+                    if (mo["MacAddress"] != null)
+                    {
+                        mNumber = mo["MacAddress"].ToString().Trim();
+                    }
                 }
                 return mNumber;
             }
