@@ -272,7 +272,7 @@ namespace ZENTANOR.Common.WinForms
                 }
                 else
                 {
-                    if (strnowPath == @"T:\")
+                    if (item.Text == ShellItem.MyComputerName)
                     {
                         GetPathSubShellItem(item.SubFolders, strPath);
                     }
@@ -355,7 +355,7 @@ namespace ZENTANOR.Common.WinForms
                 }
                 else
                 {
-                    if (strnowPath == @"T:\")
+                    if (nodeItem == m_myComputer)
                     {
                         BuildSubNode(nodeItem);
                         GetPathSubTreeNode(nodeItem.Nodes, ShellItem.GetRealPath(item));
@@ -411,7 +411,7 @@ namespace ZENTANOR.Common.WinForms
                 }
                 else
                 {
-                    if (strnowPath == @"T:\")
+                    if (node == m_myComputer)
                     {
                         BuildSubNode(node);
                         GetPathSubTreeNode(node.Nodes, strPath);
