@@ -118,7 +118,7 @@ namespace ZENTANOR.Common.Shared
 		public static string CheckItemNumber( string strData )
 		{
 			//以数字开头
-			Regex regex=new Regex("^(?<start>([a-z]+.|"+PubMethod.GetUnicodeString(9679).ToString()+".|[A-Z]+.|[0-9]+.|[零一二三四五六七八九十百千万亿]+、) )");
+			Regex regex=new Regex("^(?<start>([a-z]+\\.|"+PubMethod.GetUnicodeString(9679).ToString()+".|[A-Z]+\\.|[0-9]+\\.|[零一二三四五六七八九十百千万亿]+、) )");
 			string strRep="${start}";
 			if(regex.IsMatch(strData))
 			{
@@ -378,7 +378,11 @@ namespace ZENTANOR.Common.Shared
 			bool blnTemp=CheckNumericValidity(strValue);
 			if (blnTemp)
 			{
-				int intTemp=Convert.ToInt32(strValue);
+				int intTemp;
+				if (!int.TryParse(strValue, out intTemp))
+				{
+					return false;
+				}
 				if (intTemp<=intMax && intTemp>=intMin)
 				{
 					blnTemp=true;
@@ -511,7 +515,7 @@ namespace ZENTANOR.Common.Shared
 			else
 			{
 				double iSum=0;
-				Regex regClear=new Regex("^\\d{17}(\\d|x)$");
+				Regex regClear=new Regex("^\\d{17}(\\d|x|X)$");
 				if(!regClear.Match(Value).Success)
 				{
 					return false;
