@@ -11,12 +11,12 @@ namespace ZENTANOR.Common.Shared
         /// <returns>单位：Point</returns>
         public static double MMToPoint(double dMM)
         {
-            return dMM * 2.845;
+            return dMM * 72.0 / 25.4;
         }
 
         public static double PointToMM(double dPoint)
         {
-            return dPoint / 2.845;
+            return dPoint * 25.4 / 72.0;
         }
 
         public static double InchToPoint(double dInch)

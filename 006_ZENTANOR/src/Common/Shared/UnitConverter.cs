@@ -12,7 +12,7 @@ namespace ZENTANOR.Common.Shared
 		/// <returns>点</returns>
 		static public double MMToPoint(double dMM)
 		{
-			return dMM * 2.845;
+			return dMM * 72.0 / 25.4;
 		}
 		
 		/// <summary>
@@ -22,7 +22,7 @@ namespace ZENTANOR.Common.Shared
 		/// <returns>毫米</returns>
 		static public double PointToMM(double dPoint)
 		{
-			return dPoint / 2.845;
+			return dPoint * 25.4 / 72.0;
 		}
 		
 		/// <summary>
