@@ -321,9 +321,14 @@ namespace ZENTANOR.DataAccess
 
             if (m_SqlCommand.CommandType == CommandType.StoredProcedure)
             {
-                if (m_ParamCache.ContainsKey(m_SqlCommand.CommandText))
+                DbParameter[] cached = null;
+                lock (m_ParamCache)
                 {
-                    foreach (DbParameter p in m_ParamCache[m_SqlCommand.CommandText])
+                    m_ParamCache.TryGetValue(m_SqlCommand.CommandText, out cached);
+                }
+                if (cached != null)
+                {
+                    foreach (DbParameter p in cached)
                     {
                         DbParameter para = (p as ICloneable).Clone() as DbParameter;
                         para.Value = null;
@@ -584,7 +589,7 @@ namespace ZENTANOR.DataAccess
         {
             this.PrepareCommand(CommandType.StoredProcedure, strSpName, null);
             this.m_SqlCommand.ExecuteNonQuery();
-            for (int i = 1; i < this.m_SqlCommand.Parameters.Count; i++)
+            for (int i = 0; i < this.m_SqlCommand.Parameters.Count; i++)
             {
                 if (this.m_SqlCommand.Parameters[i].Direction != ParameterDirection.Input)
                 {
@@ -616,7 +621,7 @@ namespace ZENTANOR.DataAccess
         {
             this.PrepareCommand(CommandType.StoredProcedure, strSpName, objValues);
             this.m_SqlCommand.ExecuteNonQuery();
-            for (int i = 1; i < this.m_SqlCommand.Parameters.Count; i++)
+            for (int i = 0; i < this.m_SqlCommand.Parameters.Count; i++)
             {
                 if (this.m_SqlCommand.Parameters[i].Direction != ParameterDirection.Input)
                 {
@@ -742,16 +747,30 @@ namespace ZENTANOR.DataAccess
                 return -1;
             }
             int iReturn = 1;
+            bool started = false;
             try
             {
                 this.BeginTransaction();
+                started = true;
                 this.PrepareCommand(CommandType.Text, strSqlText, null);
                 iReturn = this.m_SqlCommand.ExecuteNonQuery();
                 this.CommitTransaction();
             }
-            catch
+            catch (Exception ex)
             {
-                this.RollbackTransaction();
+                SystemLogger.Default.Write(ex);
+                if (started && this.IsStarted)
+                {
+                    try
+                    {
+                        this.RollbackTransaction();
+                    }
+                    catch (Exception ex2)
+                    {
+                        SystemLogger.Default.Write(ex2);
+                        m_SqlTransaction = null;
+                    }
+                }
                 return -1;
             }
 
