@@ -239,7 +239,7 @@ namespace ZENTANOR.Common.FileTransfers
 
 
                             //创建目录
-                            string strTemp = PubMethod.Combine(this.m_SavePath,fd.FileName);
+                            string strTemp = this.GetPathInSaveFolder(PubMethod.Combine(this.m_SavePath,fd.FileName));
 
                             if (!Directory.Exists(strTemp))
                             {
@@ -254,7 +254,7 @@ namespace ZENTANOR.Common.FileTransfers
                             this.OnFileChanged(new FileChangedEventArgs(fd.FileName, fd.Size));
 
                             //文件保存路径
-                            string strPath = Path.Combine(this.m_SavePath, fd.FileName.TrimStart('\\', '/'));
+                            string strPath = this.GetPathInSaveFolder(Path.Combine(this.m_SavePath, fd.FileName.TrimStart('\\', '/')));
 
                             string dir = Path.GetDirectoryName(strPath);
 
@@ -403,6 +403,22 @@ namespace ZENTANOR.Common.FileTransfers
 
             //触发发送完成事件
             this.OnReceiveCompleted(new OperateCompletedEventArgs(CompletedReasonType.End, null));
+        }
+
+        /// <summary>
+        /// 取得位于保存目录内的完整路径
+        /// </summary>
+        /// <param name="strPath">路径</param>
+        /// <returns>完整路径</returns>
+        private string GetPathInSaveFolder(string strPath)
+        {
+            string strRoot = Path.GetFullPath(this.m_SavePath).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
+            string strFull = Path.GetFullPath(strPath);
+            if (!strFull.StartsWith(strRoot, StringComparison.OrdinalIgnoreCase))
+            {
+                throw new IOException("路径不在保存目录内：" + strPath);
+            }
+            return strFull;
         }
 
         /// <summary>
