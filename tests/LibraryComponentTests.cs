@@ -508,6 +508,9 @@ namespace ZENTANOR.Tests
             current.Add("page", "state");
             Assert.Equal("state", current.GetData("page"));
             Assert.True(new FileBackingStore(dir2).Contains("page"));
+            // 崩溃留下的空缓存文件当作没有，其余照常读出
+            File.WriteAllBytes(Path.Combine(dir2, "bad.cache"), new byte[0]);
+            Assert.True(new FileBackingStore(dir2).Load().ContainsKey("page"));
 
             // Mono：Cache 第一次写入时读 web 配置，在手造的 HttpContext 下读取抛 NullReferenceException，先在无上下文时写一次
             HttpRuntime.Cache.Insert("prime", 0);

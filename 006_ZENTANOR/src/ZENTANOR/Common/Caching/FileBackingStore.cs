@@ -122,9 +122,16 @@ namespace ZENTANOR.Common.Caching
                 {
                     return null;
                 }
-                using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                try
                 {
-                    data = (object[])new BinaryFormatter().Deserialize(stream);
+                    using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                    {
+                        data = (object[])new BinaryFormatter().Deserialize(stream);
+                    }
+                }
+                catch (System.Runtime.Serialization.SerializationException)
+                {
+                    return null;
                 }
                 lastAccessedTime = File.GetLastWriteTime(fileName);
             }
