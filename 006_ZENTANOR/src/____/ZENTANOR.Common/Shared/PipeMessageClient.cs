@@ -158,7 +158,14 @@ namespace ZENTANOR.Common.Shared
                 }
                 if (!state.IsMessageContext)//length
                 {
-                    byte[] content = new byte[BitConverter.ToInt32(state.Buffer, 0)];
+                    int contentLength = BitConverter.ToInt32(state.Buffer, 0);
+                    if (contentLength < 4)
+                    {
+                        LastErrorMessage = "消息长度无效";
+                        tcpClient.Close();
+                        return;
+                    }
+                    byte[] content = new byte[contentLength];
                     stream.BeginRead(content, 0, content.Length, new AsyncCallback(ReadDataCallback), new ObjectState()
                     {
                         Buffer = content,

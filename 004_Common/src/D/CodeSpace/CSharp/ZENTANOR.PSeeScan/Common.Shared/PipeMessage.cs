@@ -150,7 +150,14 @@ namespace ZENTANOR.Common.Shared
                 if (!args.IsGetMessage)
                 {
                     byte[] intBytes = args.Buffer;
-                    byte[] msg_buffer = new byte[BitConverter.ToInt32(intBytes, 0)];
+                    int msgLength = BitConverter.ToInt32(intBytes, 0);
+                    if (msgLength < 4)
+                    {
+                        LastErrorMessage = "消息长度无效";
+                        args.TcpClient1.Close();
+                        return;
+                    }
+                    byte[] msg_buffer = new byte[msgLength];
                     stream.BeginRead(msg_buffer, 0, msg_buffer.Length, new AsyncCallback(ReadHeaderCallback), new TcpClientAndBuffer
                     {
                         Buffer = msg_buffer,
@@ -410,7 +417,14 @@ namespace ZENTANOR.Common.Shared
                 if (!args.IsGetMessage)
                 {
                     byte[] intBytes = args.Buffer;
-                    byte[] msg_buffer = new byte[BitConverter.ToInt32(intBytes, 0)];
+                    int msgLength = BitConverter.ToInt32(intBytes, 0);
+                    if (msgLength < 4)
+                    {
+                        LastErrorMessage = "消息长度无效";
+                        args.TcpClient1.Close();
+                        return;
+                    }
+                    byte[] msg_buffer = new byte[msgLength];
                    
                     stream.BeginRead(msg_buffer, 0, msg_buffer.Length, new AsyncCallback(ReadHeaderCallback), new TcpClientAndBuffer
                     {
