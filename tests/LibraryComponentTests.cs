@@ -283,6 +283,13 @@ namespace ZENTANOR.Tests
             Assert.Contains(keep, ObjectManager.Default.Objects);
             Assert.Equal(0, keep.DisposeCount);
             keep.Disposable = true;
+            // 待释放的多于 100 个时再加：先加的不因此提前释放
+            ObjectDisposeManager many = ObjectDisposeManager.Create();
+            Probe[] first = Enumerable.Range(0, 101).Select(i => new Probe()).ToArray();
+            foreach (Probe p in first) many.Add(p, 30);
+            for (int i = 0; i < 40; i++) many.Add(new Probe(), 30);
+            Assert.All(first, p => Assert.Equal(0, p.DisposeCount));
+            many.Dispose();
 
             var set = new AllowDisposableSet<Probe>();
             Probe p1 = new Probe(), p2 = new Probe(), p3 = new Probe();

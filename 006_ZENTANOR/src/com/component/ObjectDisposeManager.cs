@@ -80,7 +80,7 @@ namespace ZENTANOR.Common.Component
 
                 foreach (var item in objectArray)
                 {
-                    if ((++item.TotalSeconds) >= item.Seconds)
+                    if ((state == null ? ++item.TotalSeconds : item.TotalSeconds) >= item.Seconds)
                     {
                         try
                         {
@@ -105,7 +105,7 @@ namespace ZENTANOR.Common.Component
 
             if (this.Count > 100)
             {
-                this.StartScavenge(null);
+                this.StartScavenge(this);
             }
 
             lock (this.SyncObject)
@@ -132,7 +132,7 @@ namespace ZENTANOR.Common.Component
 
             if (this.Count > 100)
             {
-                this.StartScavenge(null);
+                this.StartScavenge(this);
             }
 
             lock (this.SyncObject)
