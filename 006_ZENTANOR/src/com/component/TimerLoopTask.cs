@@ -141,6 +141,10 @@ namespace ZENTANOR.Common.Component
         {
             if (this.m_IsCanceled)
             {
+                lock (this.m_SyncObject)
+                {
+                    ((TimerCallbackState)state).AllowContinue = true;
+                }
                 return;
             }
 
