@@ -150,7 +150,7 @@ namespace ZENTANOR.Common.Shared
             try
             {
                 img = LoadBitmap(BitmapName);
-                img = new Bitmap(img, Height, Width);
+                img = new Bitmap(img, Width, Height);
             }
             catch (System.Exception ex)
             {

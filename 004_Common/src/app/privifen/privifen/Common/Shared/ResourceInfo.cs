@@ -228,7 +228,7 @@ namespace ZENTANOR.Common.Shared
             try
             {
                 bitmap = LoadBitmap(BitmapName);
-                bitmap = new Bitmap(bitmap, Height, Width);
+                bitmap = new Bitmap(bitmap, Width, Height);
             }
             catch (Exception e)
             {
