@@ -9,7 +9,7 @@ using ZENTANOR.Common.PSee;
 namespace DotNETViewerComponent
 {
     /// <summary>
-    /// DotNETViewer 的第四部分：构造函数、文档视图与控制器、混淆字段（指向同一控件的普通名称）
+    /// DotNETViewer 的构造函数、文档视图与控制器
     /// 以及 DotNETViewer.Designer.cs 接上而各部分都没有的事件处理
     /// </summary>
     public partial class DotNETViewer
@@ -32,26 +32,6 @@ namespace DotNETViewerComponent
         /// 文档视图
         /// </summary>
         public DocumentView DocView { get; private set; }
-
-        #region 混淆名 → 普通名
-        private DocumentView H6FpHNPXih => DocView;
-        private Control nkcHn7OPNU => DocView;
-        private MenuStrip jMZpyV9VAi => menuStrip1;
-        private LayoutControlItem D3IHpnKUWT => layoutControlItem2;
-        private EmptySpaceItem CDSHdmV5QS => emptySpaceItem2;
-        private EmptySpaceItem waHHHtLdy4 => emptySpaceItem1;
-        private ToolStripItem cQKdFPnKol => NoteBtn;
-        private ToolStripItem rBPd9KCSGN => AddTextBtn;
-        private ToolStripItem ipVpuupitc => OpenToolStripButton;
-        private ToolStripItem ccgpQiDj3A => SaveToolStripButton;
-        private ToolStripTextBox C9odBfLNaR => toolStripTextBoxSearch;
-        private ToolStripComboBox b6bd4vyJqc => toolStripZoom;
-        private ToolStripButton YH3dtALhmr => TransparentBtn;
-        private ToolStripItem bQFHAG0QYK => undoToolStripMenuItem;
-        private ToolStripItem CaPH9rLAI1 => redoToolStripMenuItem;
-        private BarEditItem DPZH19yiga => barEditCurrentScale;
-        private IDisposable YVwpLea2Ia => components;
-        #endregion
 
         /// <summary>
         /// 构造：canDuplicate 表示可以在多个窗口中各开一个
@@ -79,8 +59,8 @@ namespace DotNETViewerComponent
             t4sHXhcoxD.Click += (s, e) => barButtonDistance_ItemClick(s, null);
             DocView.OnDistanceSelected = DistanceSelected;
             DocView.OnLineSelected = LineSelected;
-            DPZH19yiga.EditValueChanged += barEditItem_mScale_EditValueChanged;
-            DPZH19yiga.ItemDoubleClick += barEditItem_mScale_ItemDoubleClick;
+            barEditCurrentScale.EditValueChanged += barEditItem_mScale_EditValueChanged;
+            barEditCurrentScale.ItemDoubleClick += barEditItem_mScale_ItemDoubleClick;
             toolStrip1.Items.AddRange(new ToolStripItem[] { Sa9dgiDEvl, fHvd1kuUQv, t4sHXhcoxD });
             toolStripZoom.Items.AddRange(h9dpdEHgwQ._zoomManager.zoomArray);
 
@@ -122,7 +102,7 @@ namespace DotNETViewerComponent
         /// </summary>
         private void VAaFWaAsIL(string subtype)
         {
-            H6FpHNPXih.SetCreateAnnotationMode(subtype);
+            DocView.SetCreateAnnotationMode(subtype);
         }
 
         /// <summary>

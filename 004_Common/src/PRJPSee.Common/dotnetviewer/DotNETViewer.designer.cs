@@ -10,63 +10,63 @@ namespace DotNETViewerComponent
         private void rKV2sPNun4(object sender, System.EventArgs e)
         {
             Sa9dgiDEvl.Image = global::DotNETViewerComponent.Properties.Resources.T0ZjnYQiLY();
-            H6FpHNPXih.LinePattern((bool)(true), 0);
+            DocView.LinePattern((bool)(true), 0);
         }
         private void lOp2gdh7Cd(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.LinePattern((bool)(true), 1);
+            DocView.LinePattern((bool)(true), 1);
         }
         private void qlx2XsoFyt(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.LinePattern((bool)(true), 2);
+            DocView.LinePattern((bool)(true), 2);
         }
         private void kCa2xyijnQ(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.LinePattern((bool)(true), 3);
+            DocView.LinePattern((bool)(true), 3);
         }
         private void ffa20MZXn5(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.LinePattern((bool)(true), 4);
+            DocView.LinePattern((bool)(true), 4);
         }
         private void VIN2vfx4s4(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.LineWidth((bool)(true), 1);
+            DocView.LineWidth((bool)(true), 1);
         }
         private void sqZ2TP0H3k(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.LineWidth((bool)(true), 2);
+            DocView.LineWidth((bool)(true), 2);
         }
         private void rI321kCH1H(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.LineWidth((bool)(true), 3);
+            DocView.LineWidth((bool)(true), 3);
         }
         private void caF2Ujc5VV(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.LineWidth((bool)(true), 5);
+            DocView.LineWidth((bool)(true), 5);
         }
         private void uiV2GCfiQZ(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.LineWidth((bool)(true), -1);
+            DocView.LineWidth((bool)(true), -1);
         }
         private void Q4Q2jMLFrQ(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.ChooseColor((bool)(true));
-            YH3dtALhmr.Invalidate();
+            DocView.ChooseColor((bool)(true));
+            TransparentBtn.Invalidate();
         }
         private void LfP2rMmD0x(object sender, System.EventArgs e)
         {
-            if( C9odBfLNaR.Text != null )
+            if( toolStripTextBoxSearch.Text != null )
             {
-                h9dpdEHgwQ.search(C9odBfLNaR.Text);
+                h9dpdEHgwQ.search(toolStripTextBoxSearch.Text);
             }
         }
 
         private void AMC25Qx12c(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            C9odBfLNaR.Focus();
+            toolStripTextBoxSearch.Focus();
             if( e.KeyCode == System.Windows.Forms.Keys.Return )
             {
-                h9dpdEHgwQ.search(C9odBfLNaR.Text);
+                h9dpdEHgwQ.search(toolStripTextBoxSearch.Text);
             }
         }
 
@@ -85,7 +85,7 @@ namespace DotNETViewerComponent
 
         private void tM82yJyVsL(object sender, System.Windows.Forms.PaintEventArgs e)
         {
-            if (YH3dtALhmr.Enabled)
+            if (TransparentBtn.Enabled)
             {
                 System.Drawing.Graphics graphics = (System.Drawing.Graphics)e.Graphics;
 
@@ -93,9 +93,9 @@ namespace DotNETViewerComponent
                 System.Drawing.SolidBrush foreBrush = new System.Drawing.SolidBrush(System.Drawing.Color.LightGray);
 
 
-                if (H6FpHNPXih.ActiveProps.HasFill)
+                if (DocView.ActiveProps.HasFill)
                 {
-                    fillBrush.Color = (System.Drawing.Color)H6FpHNPXih.ActiveProps.InteriorColor;
+                    fillBrush.Color = (System.Drawing.Color)DocView.ActiveProps.InteriorColor;
                 }
                 else
                 {
@@ -107,7 +107,7 @@ namespace DotNETViewerComponent
                 graphics.FillRectangle(fillBrush, fillRect);
 
 
-                if (!H6FpHNPXih.ActiveProps.HasFill)
+                if (!DocView.ActiveProps.HasFill)
                 {
                     System.Drawing.Point lineStart = new System.Drawing.Point(20, 4);
                     System.Drawing.Point lineEnd = new System.Drawing.Point(4, 20);
@@ -120,13 +120,13 @@ namespace DotNETViewerComponent
                 graphics.DrawRectangle(blackPen, fillRect);
 
 
-                if (H6FpHNPXih.ActiveAnnotation is FreeTextAnnotationEditor)
+                if (DocView.ActiveAnnotation is FreeTextAnnotationEditor)
                 {
-                    foreBrush.Color = (System.Drawing.Color)H6FpHNPXih.ActiveProps.TextColor;
+                    foreBrush.Color = (System.Drawing.Color)DocView.ActiveProps.TextColor;
                 }
                 else
                 {
-                    foreBrush.Color = (System.Drawing.Color)H6FpHNPXih.ActiveProps.ForeColor;
+                    foreBrush.Color = (System.Drawing.Color)DocView.ActiveProps.ForeColor;
                 }
 
 
@@ -138,10 +138,10 @@ namespace DotNETViewerComponent
 
         private void S1Z2hqSr75(object sender, System.EventArgs e)
         {
-            if( C9odBfLNaR.Text.Length == 0 && H6FpHNPXih.IsSerchRectDraw )
+            if( toolStripTextBoxSearch.Text.Length == 0 && DocView.IsSerchRectDraw )
             {
-                H6FpHNPXih.IsSerchRectDraw = false;
-                H6FpHNPXih.Invalidate();
+                DocView.IsSerchRectDraw = false;
+                DocView.Invalidate();
             }
         }
         private void yiF2YdIvu0(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -155,10 +155,10 @@ namespace DotNETViewerComponent
                     '\t'
                 };
 
-                string zoomText = b6bd4vyJqc.Text.TrimEnd(trimChars);
+                string zoomText = toolStripZoom.Text.TrimEnd(trimChars);
                 if (zoomText.Length == 0)
                 {
-                    H6FpHNPXih.setZoom(FitModes.FitNone, H6FpHNPXih.Zoom);
+                    DocView.setZoom(FitModes.FitNone, DocView.Zoom);
                 }
                 else
                 {
@@ -175,30 +175,30 @@ namespace DotNETViewerComponent
                             zoom = 0.05;
                         }
 
-                        H6FpHNPXih.setZoom(FitModes.FitNone, zoom);
+                        DocView.setZoom(FitModes.FitNone, zoom);
                     }
                     catch
                     {
-                        H6FpHNPXih.setZoom(FitModes.FitNone, H6FpHNPXih.Zoom);
+                        DocView.setZoom(FitModes.FitNone, DocView.Zoom);
                     }
                 }
 
-                b6bd4vyJqc.Text = (H6FpHNPXih.Zoom * 100) + EAULc2t3lerVAGKI4Jb.IUr4PrtRX3qwZDLWU9Y.ilERFh7RAf(14850);
+                toolStripZoom.Text = (DocView.Zoom * 100) + EAULc2t3lerVAGKI4Jb.IUr4PrtRX3qwZDLWU9Y.ilERFh7RAf(14850);
             }
         }
         private void mqZ2ByedBQ(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.Undo();
+            DocView.Undo();
         }
         private void sNe2ZJdgGI(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.Redo();
+            DocView.Redo();
         }
 
         private void hLM2ChfYe7(EditCommandStack commandStack)
         {
-            bQFHAG0QYK.Enabled = commandStack.CanUndo;
-            CaPH9rLAI1.Enabled = commandStack.CanRedo;
+            undoToolStripMenuItem.Enabled = commandStack.CanUndo;
+            redoToolStripMenuItem.Enabled = commandStack.CanRedo;
 
             if( EV7pvjovUT != null )
             {
@@ -212,12 +212,12 @@ namespace DotNETViewerComponent
         }
         private void M3n2qyC0Dk(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.RunTest(new DocumentView.TestFunction(H6FpHNPXih.TestAnnotations));
+            DocView.RunTest(new DocumentView.TestFunction(DocView.TestAnnotations));
         }
 
         private void MCi2DJqMn5(object sender, System.EventArgs e)
         {
-            H6FpHNPXih.CreateTestDocuments();
+            DocView.CreateTestDocuments();
         }
         public event System.EventHandler EventSaveDocument
         {
@@ -606,49 +606,49 @@ namespace DotNETViewerComponent
 
         public void DocumentStationToSetting()
         {
-            H6FpHNPXih.DocumentStationToSetting();
+            DocView.DocumentStationToSetting();
         }
 
         public void SettingToDocumentStation(string fileFullName)
         {
-            H6FpHNPXih.SettingToDocumentStation(fileFullName);
+            DocView.SettingToDocumentStation(fileFullName);
         }
 
         public void SetPopupMenu(int type)
         {
-            H6FpHNPXih.RightMenuType = (ZENTANOR.Common.PSee.RightMenuType)type;
+            DocView.RightMenuType = (ZENTANOR.Common.PSee.RightMenuType)type;
         }
 
         public bool OpenFile(string fileFullName)
         {
             ShowMainToolStrip(false);
-            return H6FpHNPXih.CloseOldAndOpenNewDocument(fileFullName);
+            return DocView.CloseOldAndOpenNewDocument(fileFullName);
         }
 
         public ZentanorPDFDocument GetPDFDocByPath(string fullFilePath)
         {
-            return H6FpHNPXih.GetPdfDoc(fullFilePath);
+            return DocView.GetPdfDoc(fullFilePath);
         }
 
         public bool OpenFile()
         {
             ShowMainToolStrip(false);
-            return H6FpHNPXih.OpenDocument();
+            return DocView.OpenDocument();
         }
 
         public void CloseFile()
         {
             ShowMainToolStrip(false);
-            H6FpHNPXih.CloseDocument();
+            DocView.CloseDocument();
         }
 
         public void SaveFile()
         {
-            H6FpHNPXih.SaveDocument();
+            DocView.SaveDocument();
         }
         public void SaveFileAs()
         {
-            H6FpHNPXih.SaveDocumentAs();
+            DocView.SaveDocumentAs();
         }
 
         public void Print(System.Drawing.Printing.PrintDocument printDocument, ZentanorPDFDocument document = null)
@@ -658,32 +658,32 @@ namespace DotNETViewerComponent
 
         public bool DocChangeRequest()
         {
-            return H6FpHNPXih.DocChangeRequest();
+            return DocView.DocChangeRequest();
         }
 
         public void SetBackgroudColor(System.Drawing.Color color)
         {
-            H6FpHNPXih.TileManager.BackgroundColor = color;
+            DocView.TileManager.BackgroundColor = color;
         }
 
         public void SetProtectEyeModel(bool isOpen)
         {
             ZENTANOR.Common.PSee.PSeeComVariable.IsProtectedEyeMode = isOpen;
-            H6FpHNPXih.TileManager.InvalidateCache();
-            H6FpHNPXih.Invalidate();
+            DocView.TileManager.InvalidateCache();
+            DocView.Invalidate();
         }
 
         public void SetMultiThreadModel(bool isOpen)
         {
             ZENTANOR.Common.PSee.PSeeComVariable.IsMultiThread = isOpen;
-            H6FpHNPXih.TileManager.InvalidateCache();
-            H6FpHNPXih.Invalidate();
+            DocView.TileManager.InvalidateCache();
+            DocView.Invalidate();
         }
 
         public void SetAnnotationFontSize(int pageNum, int annoIndex, int fontSize)
         {
-            H6FpHNPXih.SelectAnnotation(pageNum, annoIndex, false);
-            H6FpHNPXih.ActiveProps.FontSize = fontSize;
+            DocView.SelectAnnotation(pageNum, annoIndex, false);
+            DocView.ActiveProps.FontSize = fontSize;
         }
     }
 }

@@ -101,8 +101,8 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InvokeMouseWheel(MouseEventArgs e)
         {
-            this.H6FpHNPXih.Focus();
-            this.H6FpHNPXih.InvokeMouseWheel(e);
+            this.DocView.Focus();
+            this.DocView.InvokeMouseWheel(e);
         }
 
         /// <summary>
@@ -112,8 +112,8 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InvokeMouseDown(MouseEventArgs e)
         {
-            this.H6FpHNPXih.Focus();
-            this.H6FpHNPXih.InvokeMouseDown(e);
+            this.DocView.Focus();
+            this.DocView.InvokeMouseDown(e);
         }
 
         /// <summary>
@@ -123,8 +123,8 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InvokeMouseUp(MouseEventArgs e)
         {
-            this.H6FpHNPXih.Focus();
-            this.H6FpHNPXih.InvokeMouseUp(e);
+            this.DocView.Focus();
+            this.DocView.InvokeMouseUp(e);
         }
 
         /// <summary>
@@ -134,8 +134,8 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InvokeOnKeyDown(KeyEventArgs e)
         {
-            this.H6FpHNPXih.Focus();
-            this.H6FpHNPXih.InvokeOnKeyDown(e);
+            this.DocView.Focus();
+            this.DocView.InvokeOnKeyDown(e);
         }
 
         /// <summary>
@@ -145,10 +145,10 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InvokeMouseMiddleDoubleClick(MouseEventArgs e)
         {
-            this.H6FpHNPXih.Focus();
+            this.DocView.Focus();
             if (e.Button == System.Windows.Forms.MouseButtons.Middle)
             {
-                this.H6FpHNPXih.RequestZoom(new ZoomEventArgs(0, FitModes.FitPage));
+                this.DocView.RequestZoom(new ZoomEventArgs(0, FitModes.FitPage));
             }
         }
 
@@ -255,7 +255,7 @@ namespace DotNETViewerComponent
         public void ChangeZoomLevel(int level)
         {
             this.h9dpdEHgwQ.changeZoomLevel(level);
-            this.nkcHn7OPNU.Focus();
+            this.DocView.Focus();
         }
 
         /// <summary>
@@ -265,7 +265,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ShowToolStripButtonOfAnnotation(bool isShow)
         {
-            this.cQKdFPnKol.Visible = isShow;
+            this.NoteBtn.Visible = isShow;
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ShowToolStripButtonOfFreeText(bool isShow)
         {
-            this.rBPd9KCSGN.Visible = isShow;
+            this.AddTextBtn.Visible = isShow;
         }
 
         /// <summary>
@@ -305,7 +305,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ShowToolStripButtonOfOpen(bool isShow)
         {
-            this.ipVpuupitc.Visible = isShow;
+            this.OpenToolStripButton.Visible = isShow;
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ShowToolStripButtonOfSave(bool isShow)
         {
-            this.ccgpQiDj3A.Visible = isShow;
+            this.SaveToolStripButton.Visible = isShow;
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ShowMainMenuStrip(bool isShow)
         {
-            this.jMZpyV9VAi.Visible = isShow;
+            this.menuStrip1.Visible = isShow;
         }
 
         /// <summary>
@@ -337,15 +337,15 @@ namespace DotNETViewerComponent
         {
             if (isShow)
             {
-                this.D3IHpnKUWT.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                this.CDSHdmV5QS.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                this.waHHHtLdy4.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.layoutControlItem2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.emptySpaceItem2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.emptySpaceItem1.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             }
             else
             {
-                this.D3IHpnKUWT.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                this.CDSHdmV5QS.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                this.waHHHtLdy4.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.layoutControlItem2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.emptySpaceItem2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.emptySpaceItem1.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             }
         }
 
@@ -355,7 +355,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void FitPage()
         {
-            H6FpHNPXih.RequestZoom(new ZoomEventArgs(0, FitModes.FitPage));
+            DocView.RequestZoom(new ZoomEventArgs(0, FitModes.FitPage));
         }
 
         /// <summary>
@@ -364,7 +364,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Clockwise()
         {
-            H6FpHNPXih.Clockwise();
+            DocView.Clockwise();
         }
 
         /// <summary>
@@ -373,7 +373,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AntiClockwise()
         {
-            H6FpHNPXih.AntiClockwise();
+            DocView.AntiClockwise();
         }
 
         /// <summary>
@@ -382,11 +382,11 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ZoomIn()
         {
-            if (H6FpHNPXih.Document == null)
+            if (DocView.Document == null)
             {
                 return;
             }
-            this.h9dpdEHgwQ._zoomManager.setCustomZoom(H6FpHNPXih.Zoom);
+            this.h9dpdEHgwQ._zoomManager.setCustomZoom(DocView.Zoom);
             this.h9dpdEHgwQ._zoomManager.increaseZoom();
         }
 
@@ -396,11 +396,11 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ZoomOut()
         {
-            if (H6FpHNPXih.Document == null)
+            if (DocView.Document == null)
             {
                 return;
             }
-            this.h9dpdEHgwQ._zoomManager.setCustomZoom(H6FpHNPXih.Zoom);
+            this.h9dpdEHgwQ._zoomManager.setCustomZoom(DocView.Zoom);
             this.h9dpdEHgwQ._zoomManager.decreaseZoom();
         }
 
@@ -410,7 +410,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ZoomFitPage()
         {
-            H6FpHNPXih.RequestZoom(new ZoomEventArgs(0, FitModes.FitPage));
+            DocView.RequestZoom(new ZoomEventArgs(0, FitModes.FitPage));
         }
 
         /// <summary>
@@ -420,7 +420,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void RequestZoom(double zoom)
         {
-            H6FpHNPXih.RequestZoom(new ZoomEventArgs(Math.Max(Math.Min(zoom, 64d), 0.05f), FitModes.FitNone));
+            DocView.RequestZoom(new ZoomEventArgs(Math.Max(Math.Min(zoom, 64d), 0.05f), FitModes.FitNone));
         }
 
         /// <summary>
@@ -429,7 +429,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AddCircleAnnotation()
         {
-            this.H6FpHNPXih.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Circle);
+            this.DocView.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Circle);
         }
 
         /// <summary>
@@ -438,7 +438,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AddLineAnnotation()
         {
-            this.H6FpHNPXih.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Line);
+            this.DocView.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Line);
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AddRectAnnotation()
         {
-            this.H6FpHNPXih.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Rect);
+            this.DocView.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Rect);
         }
 
         /// <summary>
@@ -456,9 +456,9 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void CreateSign()
         {
-            this.H6FpHNPXih.OnCreateSign = null; //注销事件
-            this.H6FpHNPXih.OnCreateSign += new DocumentView.DelegateCreateSign(DocumentView_CreateSign); //注册事件
-            this.H6FpHNPXih.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Sign);
+            this.DocView.OnCreateSign = null; //注销事件
+            this.DocView.OnCreateSign += new DocumentView.DelegateCreateSign(DocumentView_CreateSign); //注册事件
+            this.DocView.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Sign);
         }
 
         /// <summary>
@@ -467,21 +467,21 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void RemoveSign()
         {
-            Datalogics.PDFL.Page page = this.H6FpHNPXih.GetEditPage();
+            Datalogics.PDFL.Page page = this.DocView.GetEditPage();
             for (int i = page.NumAnnotations - 1; i >= 0; i--)
             {
                 if (page.GetAnnotation(i).Subtype == ZentanorAnnotWidgetTypeNames.Sign)
                 {
                     page.RemoveAnnotation(i);
-                    FileStream stream = File.OpenRead(this.H6FpHNPXih.Document.FullFileName);
+                    FileStream stream = File.OpenRead(this.DocView.Document.FullFileName);
                     using (ZentanorPDFDocument doc = new ZentanorPDFDocument(stream))
                     {
-                        doc.GetPage(this.H6FpHNPXih.EditPage).RemoveAnnotation(i);
+                        doc.GetPage(this.DocView.EditPage).RemoveAnnotation(i);
                         doc.Save(Datalogics.PDFL.SaveFlags.Full, doc.FullFileName);
                         stream.Close();
                     }
-                    this.H6FpHNPXih.TileManager.InvalidateCache();//清空之前的缓存
-                    this.H6FpHNPXih.Invalidate();
+                    this.DocView.TileManager.InvalidateCache();//清空之前的缓存
+                    this.DocView.Invalidate();
                     break;
                 }
             }
@@ -496,7 +496,7 @@ namespace DotNETViewerComponent
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.H6FpHNPXih.Document!=null;
+                return this.DocView.Document!=null;
             }
         }
 
@@ -512,7 +512,7 @@ namespace DotNETViewerComponent
                 {
                     return null;
                 }
-                return this.H6FpHNPXih.DocFileName();
+                return this.DocView.DocFileName();
             }
         }
 
@@ -530,7 +530,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnFitAll_Click(object sender, EventArgs e)
         {
-            this.H6FpHNPXih.RequestZoom(new ZoomEventArgs(0, FitModes.FitPage));
+            this.DocView.RequestZoom(new ZoomEventArgs(0, FitModes.FitPage));
         }
 
         /// <summary>
@@ -541,7 +541,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnClockwise_Click(object sender, EventArgs e)
         {
-            this.H6FpHNPXih.Clockwise();
+            this.DocView.Clockwise();
         }
 
         /// <summary>
@@ -552,7 +552,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void subBtnAnnot_Click(object sender, EventArgs e)
         {
-            this.H6FpHNPXih.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Drawing);
+            this.DocView.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Drawing);
         }
 
         /// <summary>
@@ -629,7 +629,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnRedo_Click(object sender, EventArgs e)
         {
-            this.H6FpHNPXih.Redo();
+            this.DocView.Redo();
         }
 
         /// <summary>
@@ -640,7 +640,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnUndo_Click(object sender, EventArgs e)
         {
-            this.H6FpHNPXih.Undo();
+            this.DocView.Undo();
         }
 
         /// <summary>
@@ -706,7 +706,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.H6FpHNPXih.SaveDocumentAs();
+            this.DocView.SaveDocumentAs();
         }
 
         /// <summary>
@@ -717,7 +717,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.H6FpHNPXih.SaveDocument();
+            this.DocView.SaveDocument();
         }
 
         /// <summary>
@@ -728,7 +728,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void closeFileToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.H6FpHNPXih.CloseDocument();
+            this.DocView.CloseDocument();
         }
 
         /// <summary>
@@ -739,7 +739,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnOpenFile_Click(object sender, EventArgs e)
         {
-            this.H6FpHNPXih.OpenDocument();
+            this.DocView.OpenDocument();
         }
 
         /// <summary>
@@ -778,7 +778,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void barButtonDistance_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.H6FpHNPXih.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Distance);
+            this.DocView.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Distance);
         }
 
         /// <summary>
@@ -796,9 +796,9 @@ namespace DotNETViewerComponent
             if (inputScale.ShowDialog() == System.Windows.Forms.DialogResult.OK && !string.IsNullOrEmpty(inputScale.InputDistance))
             {
                 double finaldistance = Double.Parse(inputScale.InputDistance);
-                this.DPZH19yiga.EditValue = Math.Round((finaldistance / width));
+                this.barEditCurrentScale.EditValue = Math.Round((finaldistance / width));
             }
-            this.H6FpHNPXih.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Distance);
+            this.DocView.SetCreateAnnotationMode(ZentanorAnnotWidgetTypeNames.Distance);
         }
 
         /// <summary>
@@ -809,7 +809,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void barEditItem_mScale_EditValueChanged(object sender, EventArgs e)
         {
-            PSeeComVariable.MeasureScale = (int)Math.Round(double.Parse(this.DPZH19yiga.EditValue.ToString()));
+            PSeeComVariable.MeasureScale = (int)Math.Round(double.Parse(this.barEditCurrentScale.EditValue.ToString()));
             hajH51gXwF.EditValue = ZentanorTools.MeasureDistance(n6wpEcrNdn);
         }
 
@@ -821,7 +821,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void barEditItem_mScale_ItemDoubleClick(object sender, EventArgs e)
         {
-            string item = this.DPZH19yiga.EditValue.ToString();
+            string item = this.barEditCurrentScale.EditValue.ToString();
             if (String.IsNullOrEmpty(item.Trim()))
             {
                 MessageShow.Information("比例尺不能为空");
@@ -846,11 +846,11 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (YVwpLea2Ia != null))
+            if (disposing && (components != null))
             {
                 this.SaveUndoDataToPDF();
                 this.h9dpdEHgwQ.Dipose();
-                YVwpLea2Ia.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
