@@ -165,7 +165,7 @@ namespace ZENTANOR.Tests
                     Assert.Null(view.m_fixedProportionForm);
 
                     // 比例尺：测距按钮，画 100 毫米（283.46 点）的一段，输入实际距离 5000 → 比例 1:50
-                    ((ToolStripButton)FormDriver.Field(dv, "t4sHXhcoxD")).PerformClick();
+                    ((ToolStripButton)FormDriver.Field(dv, "distanceButton")).PerformClick();
                     Drag(view, Client(view, 50, 200), Client(view, 333.46, 200));
                     Pump(600);
                     Assert.Equal(2, typed.Count);
@@ -181,7 +181,7 @@ namespace ZENTANOR.Tests
                     // 距离：画一条 50 毫米（141.73 点）的直线 → 50 × 50 = 2500 毫米
                     dv.AddLineAnnotation();
                     Drag(view, Client(view, 50, 100), Client(view, 191.73, 100));
-                    Assert.InRange((double)Field<DevExpress.XtraBars.BarEditItem>(dv, "hajH51gXwF").EditValue, 2470, 2530);
+                    Assert.InRange((double)Field<DevExpress.XtraBars.BarEditItem>(dv, "barEditDistance").EditValue, 2470, 2530);
 
                     // 直线批注的长度（编辑方式双击直线时所开的窗口）：外框对角线 × 标定比例
                     BaseAnnotationEditor line = view.ActiveAnnotation;

@@ -20,12 +20,12 @@ namespace DotNETViewerComponent
         public event DisableControls DelegateDisableControls;
         public event EnableControls DelegateEnableControls;
 
-        private readonly DotNETController h9dpdEHgwQ;
-        private readonly ToolStripDropDownButton Sa9dgiDEvl = new ToolStripDropDownButton("线型");
-        private readonly ToolStripDropDownButton fHvd1kuUQv = new ToolStripDropDownButton("线宽");
-        private readonly ToolStripButton t4sHXhcoxD = new ToolStripButton("测距");
-        private readonly BarEditItem hajH51gXwF = new BarEditItem();
-        private IList<Datalogics.PDFL.Point> n6wpEcrNdn;
+        private readonly DotNETController controller;
+        private readonly ToolStripDropDownButton linePatternButton = new ToolStripDropDownButton("线型");
+        private readonly ToolStripDropDownButton lineWidthButton = new ToolStripDropDownButton("线宽");
+        private readonly ToolStripButton distanceButton = new ToolStripButton("测距");
+        private readonly BarEditItem barEditDistance = new BarEditItem();
+        private IList<Datalogics.PDFL.Point> distancePoints;
         private EventHandler x3cpXHhw9g, RjApxPVsGh, Mrhp0E2CgH, EV7pvjovUT, xVJpTNncoc, eDop1hmPme, LT1pU2M5iY, A1EpG4sPpu, KeqpjySy8N, lG3prhX2I6, hoep5NeoPu, xWhptLSftM;
 
         /// <summary>
@@ -42,35 +42,35 @@ namespace DotNETViewerComponent
             DocView = new DocumentView { Dock = DockStyle.Fill };
             pnlPDFView.Controls.Add(DocView);
             pnlPDFView.Visible = true;
-            h9dpdEHgwQ = DocView.Controller;
+            controller = DocView.Controller;
 
             string[] patterns = { "实线", "虚线 1", "虚线 2", "虚线 3", "虚线 4" };
             EventHandler[] patternHandlers = { rKV2sPNun4, lOp2gdh7Cd, qlx2XsoFyt, kCa2xyijnQ, ffa20MZXn5 };
             for (int i = 0; i < patterns.Length; i++)
             {
-                Sa9dgiDEvl.DropDownItems.Add(patterns[i], null, patternHandlers[i]);
+                linePatternButton.DropDownItems.Add(patterns[i], null, patternHandlers[i]);
             }
             string[] widths = { "1", "2", "3", "5", "无" };
             EventHandler[] widthHandlers = { VIN2vfx4s4, sqZ2TP0H3k, rI321kCH1H, caF2Ujc5VV, uiV2GCfiQZ };
             for (int i = 0; i < widths.Length; i++)
             {
-                fHvd1kuUQv.DropDownItems.Add(widths[i], null, widthHandlers[i]);
+                lineWidthButton.DropDownItems.Add(widths[i], null, widthHandlers[i]);
             }
-            t4sHXhcoxD.Click += (s, e) => barButtonDistance_ItemClick(s, null);
+            distanceButton.Click += (s, e) => barButtonDistance_ItemClick(s, null);
             DocView.OnDistanceSelected = DistanceSelected;
             DocView.OnLineSelected = LineSelected;
             barEditCurrentScale.EditValueChanged += barEditItem_mScale_EditValueChanged;
             barEditCurrentScale.ItemDoubleClick += barEditItem_mScale_ItemDoubleClick;
-            toolStrip1.Items.AddRange(new ToolStripItem[] { Sa9dgiDEvl, fHvd1kuUQv, t4sHXhcoxD });
-            toolStripZoom.Items.AddRange(h9dpdEHgwQ._zoomManager.zoomArray);
+            toolStrip1.Items.AddRange(new ToolStripItem[] { linePatternButton, lineWidthButton, distanceButton });
+            toolStripZoom.Items.AddRange(controller._zoomManager.zoomArray);
 
             DocView.DocumentOpened += (s, e) =>
             {
                 pageLabel.Text = "/" + TotalPagesString();
                 pageTextBox1.Text = GetCurPageString();
-                DelegateEnableControls?.Invoke(h9dpdEHgwQ);
+                DelegateEnableControls?.Invoke(controller);
             };
-            DocView.DocumentClosed += (s, e) => DelegateDisableControls?.Invoke(h9dpdEHgwQ);
+            DocView.DocumentClosed += (s, e) => DelegateDisableControls?.Invoke(controller);
             DocView.PageChanged += (s, e) => pageTextBox1.Text = GetCurPageString();
             DocView.ZoomChanged += (s, e) => toolStripZoom.Text = Math.Round(DocView.Zoom * 100, 2) + "%";
             DocView.MouseWheel += (s, e) => LT1pU2M5iY?.Invoke(e, EventArgs.Empty);

@@ -9,7 +9,7 @@ namespace DotNETViewerComponent
 
         private void rKV2sPNun4(object sender, System.EventArgs e)
         {
-            Sa9dgiDEvl.Image = global::DotNETViewerComponent.Properties.Resources.T0ZjnYQiLY();
+            linePatternButton.Image = global::DotNETViewerComponent.Properties.Resources.T0ZjnYQiLY();
             DocView.LinePattern((bool)(true), 0);
         }
         private void lOp2gdh7Cd(object sender, System.EventArgs e)
@@ -57,7 +57,7 @@ namespace DotNETViewerComponent
         {
             if( toolStripTextBoxSearch.Text != null )
             {
-                h9dpdEHgwQ.search(toolStripTextBoxSearch.Text);
+                controller.search(toolStripTextBoxSearch.Text);
             }
         }
 
@@ -66,21 +66,21 @@ namespace DotNETViewerComponent
             toolStripTextBoxSearch.Focus();
             if( e.KeyCode == System.Windows.Forms.Keys.Return )
             {
-                h9dpdEHgwQ.search(toolStripTextBoxSearch.Text);
+                controller.search(toolStripTextBoxSearch.Text);
             }
         }
 
         private void i4c2tTMr0H(object sender, System.EventArgs e)
         {
-            h9dpdEHgwQ.changeDotNETViewerApplicationMode(ApplicationFunctionMode.AnnotationEditMode);
+            controller.changeDotNETViewerApplicationMode(ApplicationFunctionMode.AnnotationEditMode);
         }
         private void eAh2EdThal(object sender, System.EventArgs e)
         {
-            h9dpdEHgwQ.changeDotNETViewerApplicationMode(ApplicationFunctionMode.ZoomMode);
+            controller.changeDotNETViewerApplicationMode(ApplicationFunctionMode.ZoomMode);
         }
         private void a8s2LlfAa5(object sender, System.EventArgs e)
         {
-            h9dpdEHgwQ.changeDotNETViewerApplicationMode(ApplicationFunctionMode.MarqueeZoomMode);
+            controller.changeDotNETViewerApplicationMode(ApplicationFunctionMode.MarqueeZoomMode);
         }
 
         private void tM82yJyVsL(object sender, System.Windows.Forms.PaintEventArgs e)
@@ -653,7 +653,7 @@ namespace DotNETViewerComponent
 
         public void Print(System.Drawing.Printing.PrintDocument printDocument, ZentanorPDFDocument document = null)
         {
-            h9dpdEHgwQ.printDocument(printDocument, document);
+            controller.printDocument(printDocument, document);
         }
 
         public bool DocChangeRequest()

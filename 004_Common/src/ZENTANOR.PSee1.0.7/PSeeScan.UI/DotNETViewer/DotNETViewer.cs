@@ -178,7 +178,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetCurPageString()
         {
-            return h9dpdEHgwQ.DisplayablePageNumber;
+            return controller.DisplayablePageNumber;
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string TotalPagesString()
         {
-            return h9dpdEHgwQ.DisplayableNumberOfPages;
+            return controller.DisplayableNumberOfPages;
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int TotalPages()
         {
-            return h9dpdEHgwQ.NumberOfPages;
+            return controller.NumberOfPages;
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void FirstPage()
         {
-            h9dpdEHgwQ.firstPage();
+            controller.firstPage();
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void PreviousPage()
         {
-            h9dpdEHgwQ.previousPage();
+            controller.previousPage();
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void NextPage()
         {
-            h9dpdEHgwQ.nextPage();
+            controller.nextPage();
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void LastPage()
         {
-            h9dpdEHgwQ.lastPage();
+            controller.lastPage();
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GotoPage(int pageNum)
         {
-            this.h9dpdEHgwQ.goToPage(pageNum);
+            this.controller.goToPage(pageNum);
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ChangeZoomLevel(int level)
         {
-            this.h9dpdEHgwQ.changeZoomLevel(level);
+            this.controller.changeZoomLevel(level);
             this.DocView.Focus();
         }
 
@@ -275,7 +275,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ShowToolStripButtonOfLineType(bool isShow)
         {
-            this.Sa9dgiDEvl.Visible = isShow;
+            this.linePatternButton.Visible = isShow;
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ShowToolStripButtonOfLineWidth(bool isShow)
         {
-            this.fHvd1kuUQv.Visible = isShow;
+            this.lineWidthButton.Visible = isShow;
         }
 
         /// <summary>
@@ -386,8 +386,8 @@ namespace DotNETViewerComponent
             {
                 return;
             }
-            this.h9dpdEHgwQ._zoomManager.setCustomZoom(DocView.Zoom);
-            this.h9dpdEHgwQ._zoomManager.increaseZoom();
+            this.controller._zoomManager.setCustomZoom(DocView.Zoom);
+            this.controller._zoomManager.increaseZoom();
         }
 
         /// <summary>
@@ -400,8 +400,8 @@ namespace DotNETViewerComponent
             {
                 return;
             }
-            this.h9dpdEHgwQ._zoomManager.setCustomZoom(DocView.Zoom);
-            this.h9dpdEHgwQ._zoomManager.decreaseZoom();
+            this.controller._zoomManager.setCustomZoom(DocView.Zoom);
+            this.controller._zoomManager.decreaseZoom();
         }
 
         /// <summary>
@@ -684,7 +684,7 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnPrintFile_Click(object sender, EventArgs e)
         {
-            this.h9dpdEHgwQ.printDocument(null,null);
+            this.controller.printDocument(null,null);
         }
 
         /// <summary>
@@ -749,8 +749,8 @@ namespace DotNETViewerComponent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void LineSelected(IList<Datalogics.PDFL.Point> lstPoint)
         {
-            n6wpEcrNdn = lstPoint;
-            hajH51gXwF.EditValue = ZentanorTools.MeasureDistance(n6wpEcrNdn);
+            distancePoints = lstPoint;
+            barEditDistance.EditValue = ZentanorTools.MeasureDistance(distancePoints);
         }
 
         /// <summary>
@@ -762,11 +762,11 @@ namespace DotNETViewerComponent
         {
             if (isVisible)
             {
-                t4sHXhcoxD.Visible = true;
+                distanceButton.Visible = true;
             }
             else
             {
-                t4sHXhcoxD.Visible = false;
+                distanceButton.Visible = false;
             }
         }
 
@@ -810,7 +810,7 @@ namespace DotNETViewerComponent
         private void barEditItem_mScale_EditValueChanged(object sender, EventArgs e)
         {
             PSeeComVariable.MeasureScale = (int)Math.Round(double.Parse(this.barEditCurrentScale.EditValue.ToString()));
-            hajH51gXwF.EditValue = ZentanorTools.MeasureDistance(n6wpEcrNdn);
+            barEditDistance.EditValue = ZentanorTools.MeasureDistance(distancePoints);
         }
 
         /// <summary>
@@ -836,7 +836,7 @@ namespace DotNETViewerComponent
                 return;
             }
             PSeeComVariable.MeasureScale = (int)Math.Round(value);
-            hajH51gXwF.EditValue = ZentanorTools.MeasureDistance(n6wpEcrNdn);
+            barEditDistance.EditValue = ZentanorTools.MeasureDistance(distancePoints);
         }
         #endregion
         /// <summary>
@@ -849,7 +849,7 @@ namespace DotNETViewerComponent
             if (disposing && (components != null))
             {
                 this.SaveUndoDataToPDF();
-                this.h9dpdEHgwQ.Dipose();
+                this.controller.Dipose();
                 components.Dispose();
             }
             base.Dispose(disposing);
