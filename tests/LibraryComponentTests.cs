@@ -58,7 +58,7 @@ namespace ZENTANOR.Tests
             public void Dispose() { Interlocked.Increment(ref DisposeCount); }
         }
 
-        // 1 TCP 消息管道：双向收发，MessageArrived 触发
+        // TCP 消息管道：双向收发，MessageArrived 触发
         [Fact]
         public void PipeMessage_ServerAndClientExchangeBothWays()
         {
@@ -105,7 +105,7 @@ namespace ZENTANOR.Tests
             }
         }
 
-        // 2 命名管道服务：两个服务互为服务端/客户端交换消息
+        // 命名管道服务：两个服务互为服务端/客户端交换消息
         [Fact]
         public void NamedPipeService_TwoServicesExchangeMessages()
         {
@@ -142,7 +142,7 @@ namespace ZENTANOR.Tests
             GC.KeepAlive(two);
         }
 
-        // 3 文件传输：文件夹完整到达，进度/完成事件，已存在文件触发 FileExistsed，取消中止
+        // 文件传输：文件夹完整到达，进度/完成事件，已存在文件触发 FileExistsed，取消中止
         [Fact]
         public void FileTransfer_SendFolderOverLoopback()
         {
@@ -213,7 +213,7 @@ namespace ZENTANOR.Tests
             Assert.True(new FileInfo(Path.Combine(dest3, "b.bin")).Length < big.Length);
         }
 
-        // 4 文件监视：创建、修改、改名、删除
+        // 文件监视：创建、修改、改名、删除
         [Fact]
         public void FileWatcherManager_ReportsCreatedChangedRenamedDeleted()
         {
@@ -264,7 +264,7 @@ namespace ZENTANOR.Tests
             }
         }
 
-        // 5 对象生命周期
+        // 对象生命周期
         [Fact]
         public void ObjectLifetime_ManagersDisposeAndCollectionsNotify()
         {
@@ -313,7 +313,7 @@ namespace ZENTANOR.Tests
             Assert.Equal(new[] { "Add:a", "Add:b", "override:b>c", "Remove:a", "clear:c" }, log);
         }
 
-        // 6 定时循环任务；延时回调只触发一次
+        // 定时循环任务；延时回调只触发一次
         [Fact]
         public void TimerLoopTask_RunsUntilStopped_TimeoutCallbackFiresOnce()
         {
@@ -342,7 +342,7 @@ namespace ZENTANOR.Tests
             Assert.Equal("msg", got[0]);
         }
 
-        // 7 异步工作：运行、报告进度、完成、取消
+        // 异步工作：运行、报告进度、完成、取消
         [Fact]
         public void WorkerAsync_RunsReportsCompletesAndCancels()
         {
@@ -383,7 +383,7 @@ namespace ZENTANOR.Tests
             worker.Dispose();
         }
 
-        // 8 树：建树，按路径和层级找节点
+        // 树：建树，按路径和层级找节点
         [Fact]
         public void ZentanorTree_BuildsAndFindsByPathAndLevel()
         {
@@ -421,7 +421,7 @@ namespace ZENTANOR.Tests
             Assert.Null(d.Parent);
         }
 
-        // 9 撤消/重做顺序；多管理器按键登记切换
+        // 撤消/重做顺序；多管理器按键登记切换
         [Fact]
         public void UndoRedo_OrderAndMultipleManagers()
         {
@@ -473,7 +473,7 @@ namespace ZENTANOR.Tests
             public void Notify(string removedKey, object expiredValue, CacheItemRemovedReason removalReason) { Reasons[removedKey] = removalReason; }
         }
 
-        // 11 缓存：视图状态缓存加入/取出/过期/清理，HttpCache 加入/取出/移除
+        // 缓存：视图状态缓存加入/取出/过期/清理，HttpCache 加入/取出/移除
         [Fact]
         public void Caches_ViewStateAndHttp()
         {

@@ -27,7 +27,7 @@ namespace ZENTANOR.Tests
 
         static void Click(object dotNetViewer, string item) => ((ToolStripMenuItem)FormDriver.Field(dotNetViewer, item)).PerformClick();
 
-        // 1 形状批注：公开调用与批注按钮进入创建方式，拖动画出矩形、圆、直线、自由线；保存后在 PDF 里
+        // 形状批注：公开调用与批注按钮进入创建方式，拖动画出矩形、圆、直线、自由线；保存后在 PDF 里
         [Fact]
         public void Shapes_DrawnWithViewerCallsAndButtons_SavedInPdf()
         {
@@ -75,7 +75,7 @@ namespace ZENTANOR.Tests
             Assert.True(((PdfArray)dicts[3].Elements.GetArray("/InkList").Elements[0]).Elements.Count >= 8);
         }
 
-        // 2 文字批注：文字批注方式下单击页面建批注，改它的文字（编辑框改 ActiveProps.Contents），保存后在 PDF 里
+        // 文字批注：文字批注方式下单击页面建批注，改它的文字（编辑框改 ActiveProps.Contents），保存后在 PDF 里
         [Fact]
         public void TextNote_AddedAndTextEdited_SavedInPdf()
         {
@@ -106,7 +106,7 @@ namespace ZENTANOR.Tests
             Assert.InRange(note.Elements.GetRectangle("/Rect").X1, 97, 101);
         }
 
-        // 3 编辑批注：选中、平移、拉控制点缩放、线型、线宽、颜色、删除；撤销与重做
+        // 编辑批注：选中、平移、拉控制点缩放、线型、线宽、颜色、删除；撤销与重做
         [Fact]
         public void Annotation_EditedThenUndoneAndRedone()
         {
@@ -171,7 +171,7 @@ namespace ZENTANOR.Tests
             }
         }
 
-        // 3b 建、删批注与文字批注编辑框离开：查看器把事件交给像 PseeObjectManager.ConnectEvent 那样订阅的调用者，各一次
+        // 建、删批注与文字批注编辑框离开：查看器把事件交给像 PseeObjectManager.ConnectEvent 那样订阅的调用者，各一次
         [Fact]
         public void AnnotationEvents_AddDeleteAndLoseFocus_ReachTheCaller()
         {
@@ -214,7 +214,7 @@ namespace ZENTANOR.Tests
             Pump(300);
         }
 
-        // 4 链接：编辑方式下按住 Ctrl 单击——跳到本文档的目标页；网址与另一 PDF 交给系统打开（这里没有打开程序：Process.Start 报找不到文件）
+        // 链接：编辑方式下按住 Ctrl 单击——跳到本文档的目标页；网址与另一 PDF 交给系统打开（这里没有打开程序：Process.Start 报找不到文件）
         [Fact]
         public void Links_CtrlClickFollowsGoToUriAndOtherPdf()
         {
@@ -272,7 +272,7 @@ namespace ZENTANOR.Tests
             + "bottom height left lLx lLy right roundedHeight roundedWidth top uRx uRy width startPoint_H startPoint_V endPoint_H endPoint_V pvertices_X pvertices_Y scribbles "
             + "foreColor_A foreColor_R foreColor_G foreColor_B interiorColor_A interiorColor_R interiorColor_G interiorColor_B textColor_A textColor_R textColor_G textColor_B hasFill fontFace fontSize").Split(' ');
 
-        // 6 批注库：宿主接口 PseeObjectManager 把批注库（Annotation 表）里的批注写进 PDF，并列出程序批注库的内容；AnnotationService 增、读、改、删
+        // 批注库：宿主接口 PseeObjectManager 把批注库（Annotation 表）里的批注写进 PDF，并列出程序批注库的内容；AnnotationService 增、读、改、删
         [Fact]
         public void StoredAnnotations_WrittenByHostApi_AndListed()
         {
@@ -333,7 +333,7 @@ namespace ZENTANOR.Tests
             Assert.Empty(data.SerializeAnnotationDataList);
         }
 
-        // 7 知识库条文、规范与批注标题：增、读、改、删；已锁定的条文不能重复添加
+        // 知识库条文、规范与批注标题：增、读、改、删；已锁定的条文不能重复添加
         [Fact]
         public void KnowledgeLibrary_AndCommentTitles_AddReadUpdateDelete()
         {

@@ -17,7 +17,7 @@ using static ZENTANOR.Tests.FormDriver;
 namespace ZENTANOR.Tests
 {
     /// <summary>
-    /// PSeeScan 查看器的服务功能（issue 13）：检查更新、使用信息上报、远程技术支持、产品手册、授权管理（索要发票）。
+    /// PSeeScan 查看器的服务功能：检查更新、使用信息上报、远程技术支持、产品手册、授权管理（索要发票）。
     /// 服务器是本机的 stubs/UpdateServer（空闲回环端口，环境变量 PSEESCAN_SERVER 指向它），外部程序是 stubs/StartRecorder 的副本。
     /// </summary>
     public class ViewerServicesTests

@@ -16,7 +16,7 @@ using static ZENTANOR.Tests.ViewerDriver;
 namespace ZENTANOR.Tests
 {
     /// <summary>
-    /// PSeeScan 查看器的工具（issue 12）：文本搜索、书签、文档属性……在授权检查之后像 PseeObjectManager 那样建 PDFViewer(false, 文件)，
+    /// PSeeScan 查看器的工具：文本搜索、书签、文档属性……在授权检查之后像 PseeObjectManager 那样建 PDFViewer(false, 文件)，
     /// 经 DotNETViewer 设计器接上的处理方法操作（查看器自己的菜单在 PSeeScan 中隐藏）
     /// </summary>
     public class ViewerToolsTests
