@@ -7,7 +7,7 @@ using ZENTANOR.Common.PSee;
 
 namespace ZENTANOR.Tests
 {
-    public class LibraryPart1SettingsDbTests
+    public class LibrarySettingsDbTests
     {
         [Fact]
         public void SQLiteDataAccess_CreatesSettingsDbOnFirstUse_ReadsAndUpdatesSettingsKnowledgeAndAnnotations()

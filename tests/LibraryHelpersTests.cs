@@ -18,7 +18,7 @@ using ZENTANOR.DataAccess;
 
 namespace ZENTANOR.Tests
 {
-    public class LibraryPart1Tests
+    public class LibraryHelpersTests
     {
         static string NewDir(string name)
         {
