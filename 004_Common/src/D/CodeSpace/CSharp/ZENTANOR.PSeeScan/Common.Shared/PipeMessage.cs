@@ -140,10 +140,24 @@ namespace ZENTANOR.Common.Shared
                     return;
                 }
 
+                args.Offset += remoteRead;
+                if (args.Offset < args.Buffer.Length)
+                {
+                    stream.BeginRead(args.Buffer, args.Offset, args.Buffer.Length - args.Offset, new AsyncCallback(ReadHeaderCallback), args);
+                    return;
+                }
+
                 if (!args.IsGetMessage)
                 {
                     byte[] intBytes = args.Buffer;
-                    byte[] msg_buffer = new byte[BitConverter.ToInt32(intBytes, 0)];
+                    int msgLength = BitConverter.ToInt32(intBytes, 0);
+                    if (msgLength < 4)
+                    {
+                        LastErrorMessage = "消息长度无效";
+                        args.TcpClient1.Close();
+                        return;
+                    }
+                    byte[] msg_buffer = new byte[msgLength];
                     stream.BeginRead(msg_buffer, 0, msg_buffer.Length, new AsyncCallback(ReadHeaderCallback), new TcpClientAndBuffer
                     {
                         Buffer = msg_buffer,
@@ -262,6 +276,7 @@ namespace ZENTANOR.Common.Shared
             public byte[] Buffer { get; set; }
             public bool IsGetMessage { get; set; }
             public TcpClient TcpClient1 { get; set; }
+            public int Offset { get; set; }
         }
     }
 
@@ -392,10 +407,24 @@ namespace ZENTANOR.Common.Shared
                     return;
                 }
 
+                args.Offset += remoteRead;
+                if (args.Offset < args.Buffer.Length)
+                {
+                    stream.BeginRead(args.Buffer, args.Offset, args.Buffer.Length - args.Offset, new AsyncCallback(ReadHeaderCallback), args);
+                    return;
+                }
+
                 if (!args.IsGetMessage)
                 {
                     byte[] intBytes = args.Buffer;
-                    byte[] msg_buffer = new byte[BitConverter.ToInt32(intBytes, 0)];
+                    int msgLength = BitConverter.ToInt32(intBytes, 0);
+                    if (msgLength < 4)
+                    {
+                        LastErrorMessage = "消息长度无效";
+                        args.TcpClient1.Close();
+                        return;
+                    }
+                    byte[] msg_buffer = new byte[msgLength];
                    
                     stream.BeginRead(msg_buffer, 0, msg_buffer.Length, new AsyncCallback(ReadHeaderCallback), new TcpClientAndBuffer
                     {
@@ -496,6 +525,7 @@ namespace ZENTANOR.Common.Shared
             public byte[] Buffer { get; set; }
             public bool IsGetMessage { get; set; }
             public TcpClient TcpClient1 { get; set; }
+            public int Offset { get; set; }
         }
     }
 }

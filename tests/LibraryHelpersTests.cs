@@ -18,7 +18,7 @@ using ZENTANOR.DataAccess;
 
 namespace ZENTANOR.Tests
 {
-    public class LibraryPart1Tests
+    public class LibraryHelpersTests
     {
         static string NewDir(string name)
         {
@@ -54,6 +54,12 @@ namespace ZENTANOR.Tests
                 Assert.Equal(2, table.Rows.Count);
                 Assert.Equal("乙", table.Rows[1]["Name"]);
                 Assert.Equal(2L, Convert.ToInt64(da.GetSingleValue("SELECT COUNT(*) FROM T")));
+                // 调用者已开了事务：ExecuteSqlInTransaction 开不了自己的事务，返回 -1，不回滚调用者的事务
+                da.BeginTransaction();
+                da.ExecuteSql("INSERT INTO T VALUES (4, '丁')");
+                Assert.Equal(-1, da.ExecuteSqlInTransaction(new List<string> { "INSERT INTO T VALUES (5, '戊')" }));
+                da.CommitTransaction();
+                Assert.Equal(3L, Convert.ToInt64(da.GetSingleValue("SELECT COUNT(*) FROM T")));
                 // 错误输入：没有开始事务就提交
                 Assert.Throws<Exception>(() => da.CommitTransaction());
             }
@@ -166,6 +172,12 @@ namespace ZENTANOR.Tests
             Assert.Equal("E1FAFFB3E614E6C2FBA74296962386B7", attr.MD5);
             Assert.Equal("606EC6E9BD8A8FF2AD14E5FADE3F264471E82251", attr.SHA1);
             Assert.Equal("66A031A7", attr.CRC32);
+            // 单个文件：压缩包里只有它，删源也只删它；解压到还没有的文件夹
+            CompressHelper.CompressFiles(Path.Combine(src, "a.txt"), Path.Combine(dir, "one.zip"), null, true);
+            Assert.False(File.Exists(Path.Combine(src, "a.txt")));
+            Assert.True(File.Exists(Path.Combine(src, "sub", "b.txt")));
+            CompressHelper.DeCompressFiles(Path.Combine(dir, "one.zip"), Path.Combine(dir, "one"));
+            Assert.Equal("AAA", File.ReadAllText(Path.Combine(dir, "one", "a.txt")));
             // 错误输入：空串不是合法压缩数据
             Assert.ThrowsAny<Exception>(() => CompressHelper.DeCompressString("不是base64"));
         }
@@ -284,6 +296,7 @@ namespace ZENTANOR.Tests
             Assert.Single(ReflectionHelper.GetAttribute<AttachDataAttribute>(typeof(Color3).GetField("Red")));
             Assert.Equal("7", CalculateExpress.Execute2("1+2*3"));
             Assert.Equal("2", CalculateExpress.Execute2("-3+5"));
+            Assert.Equal("9", CalculateExpress.Execute2("(1+2)*3"));
         }
 
         [Fact]
