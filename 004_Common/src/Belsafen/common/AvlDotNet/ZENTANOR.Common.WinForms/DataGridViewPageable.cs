@@ -529,9 +529,9 @@ namespace ZENTANOR.Common.WinForms
                         object[] _rowValues = _row.Values;
                         if (this.AutoDataOrderColumn)
                         {
-                            List<Object> _withOrder = new List<Object>(_row.Values ?? new object[0]);
-                            _withOrder.Insert(0, _order++);
-                            _rowValues = _withOrder.ToArray();
+                            DataBindRow _ordered = (DataBindRow)_row.Clone();
+                            _ordered.AddFirst(_order++);
+                            _rowValues = _ordered.Values;
                         }
                         index = GridView.Rows.Add(_rowValues);
                         
