@@ -233,6 +233,9 @@ namespace ZENTANOR.Tests
                 expect(i => i.ChangeType == FileChangeType.NewFile && i.NewFullPath == a);
                 File.AppendAllText(a, "2");
                 expect(i => i.ChangeType == FileChangeType.Change && i.NewFullPath == a);
+                // 打开时文件夹是空的：之后新建的文件，内容修改也由轮询报告
+                File.SetLastWriteTime(a, DateTime.Now.AddMinutes(1));
+                expect(i => i.ChangeType == FileChangeType.FileContentModify && i.NewFullPath == a);
                 File.Move(a, b);
                 // Mono 6.8 的 inotify 监视把改名报成新名的创建加旧名的删除（Windows 上是 Rename）
                 expect(i => (i.ChangeType == FileChangeType.Rename && i.OldFullPath == a && i.NewFullPath == b)

@@ -77,6 +77,20 @@ namespace ZENTANOR.Tests
                 WaitFor(() => File.Exists(file) && new FileInfo(file).Length > 0 && new ConfigFile(format, file).GetObject("name") != null);
                 Assert.Equal("值1", new ConfigFile(format, file).GetObject("name").ToString());
             }
+            // 已有的配置文件读不出来（被锁住）时，之后的保存不覆盖其中的设置
+            string locked = Path.Combine(dir, "locked.config");
+            using (ConfigFile first = new ConfigFile(locked))
+            {
+                first.Items["a"] = "1";
+            }
+            using (ConfigFile second = new ConfigFile(locked))
+            {
+                using (new FileStream(locked, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    second.Items["b"] = "2";
+                }
+            }
+            Assert.Equal("1", new ConfigFile(locked).GetObject("a"));
             ConfigSupport.Default["k"] = "v";
             Assert.Equal("v", ConfigSupport.Default["k"]);
             WaitFor(() => File.Exists(Path.Combine(AppBaseInfo.AppBasicConfigFilePath, "Support.config")));

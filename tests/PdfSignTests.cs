@@ -107,6 +107,12 @@ namespace ZENTANOR.Tests
             byte[] before = File.ReadAllBytes(third);
             Assert.ThrowsAny<IOException>(() => PSeeComFunction.Sign(third, 1, 50, 50, new MemoryStream(png.ToArray()), userPfx, StringOperate.Encrypt("wrong")));
             Assert.Equal(before, File.ReadAllBytes(third));
+
+            // 没有设置证书：签名前拒绝，文件不被清空
+            object noCert = New("PSeeSignatureProvider", third, third);
+            var refused = Assert.Throws<TargetInvocationException>(() => noCert.GetType().GetMethod("SignAtPosition").Invoke(noCert, new object[] { "", "", "wrong.pdf", 1, 50f, 50f, Image.FromStream(new MemoryStream(png.ToArray())), -1 }));
+            Assert.IsType<InvalidOperationException>(refused.InnerException);
+            Assert.Equal(before, File.ReadAllBytes(third));
         }
 
         [Fact]

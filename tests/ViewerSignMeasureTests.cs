@@ -197,7 +197,7 @@ namespace ZENTANOR.Tests
                         Assert.InRange(diagonal * 0.5, 71, 73);
                     }
 
-                    // 矩形批注的面积（双击矩形时所开的窗口）：宽、高 × 比例，面积取整
+                    // 矩形批注的面积（双击矩形时所开的窗口）：宽、高 × 比例，保留两位小数（比例小于 1 也不显示为 0）
                     dv.AddRectAnnotation();
                     Drag(view, Client(view, 100, 100), Client(view, 300, 200));
                     BaseAnnotationEditor rect = view.ActiveAnnotation;
@@ -209,7 +209,8 @@ namespace ZENTANOR.Tests
                         Pump();
                         Shot("measure-area");
                         double ratio = AppSetting.Setting.FixedProportion;
-                        Assert.Equal(Math.Floor(box.Width * ratio * box.Height * ratio), double.Parse(Field<DevExpress.XtraEditors.TextEdit>(areaForm, "areaTextEdit").Text));
+                        Assert.Equal(Math.Round(box.Width * ratio * box.Height * ratio, 2), double.Parse(Field<DevExpress.XtraEditors.TextEdit>(areaForm, "areaTextEdit").Text));
+                        Assert.Equal(Math.Round(ratio, 2), double.Parse(Field<DevExpress.XtraEditors.TextEdit>(areaForm, "ratioTextEdit").Text));
                         Assert.InRange(double.Parse(Field<DevExpress.XtraEditors.TextEdit>(areaForm, "areaTextEdit").Text), 4900, 5100);
                     }
                 }

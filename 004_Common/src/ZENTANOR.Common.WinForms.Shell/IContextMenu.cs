@@ -8,8 +8,8 @@ namespace ZENTANOR.Common.WinForms.Shell
     public interface IContextMenu
     {
         [PreserveSig]
-        int InvokeCommand(ref ShellAPI.CMINVOKECOMMANDINFOEX info);
-        [PreserveSig]
         int QueryContextMenu(IntPtr hmenu, uint iMenu, uint idCmdFirst, uint idCmdLast, ShellAPI.CMF uFlags);
+        [PreserveSig]
+        int InvokeCommand(ref ShellAPI.CMINVOKECOMMANDINFOEX info);
     }
 }

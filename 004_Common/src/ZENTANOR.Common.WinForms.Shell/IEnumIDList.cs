@@ -8,12 +8,12 @@ namespace ZENTANOR.Common.WinForms.Shell
     public interface IEnumIDList
     {
         [PreserveSig]
-        int Clone(out ZENTANOR.Common.WinForms.Shell.IEnumIDList ppenum);
-        [PreserveSig]
         int Next(int celt, out System.IntPtr rgelt, out int pceltFetched);
+        [PreserveSig]
+        int Skip(int celt);
         [PreserveSig]
         int Reset();
         [PreserveSig]
-        int Skip(int celt);
+        int Clone(out ZENTANOR.Common.WinForms.Shell.IEnumIDList ppenum);
     }
 }

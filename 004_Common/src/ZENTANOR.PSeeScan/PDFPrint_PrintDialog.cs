@@ -46,6 +46,9 @@ namespace ZENTANOR.PSeeScan.Dialogs
         static extern bool PrintDlg(ref PRINTDLG pd);
 
         [DllImport("comdlg32.dll", CharSet = CharSet.Auto)]
+        static extern bool PrintDlg(ref PRINTDLG64 pd);
+
+        [DllImport("comdlg32.dll", CharSet = CharSet.Auto)]
         static extern int CommDlgExtendedError();
 
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
@@ -141,7 +144,7 @@ namespace ZENTANOR.PSeeScan.Dialogs
 
             try
             {
-                retCode = PrintDlg(ref this.printDlg);
+                retCode = IntPtr.Size == 8 ? PrintDlg64() : PrintDlg(ref this.printDlg);
             }
             catch (Exception ex)
             {
@@ -168,6 +171,33 @@ namespace ZENTANOR.PSeeScan.Dialogs
             PrinterSettings.PrintToFile = (printDlg.Flags & PrintDialogFlags.PD_PRINTTOFILE) != 0;
             PrinterSettings.PrintRange = (PrintRange)(printDlg.Flags & (PrintDialogFlags.PD_SELECTION | PrintDialogFlags.PD_PAGENUMS));
 
+            return retCode;
+        }
+
+        /// <summary>
+        /// 64 位进程：PRINTDLG 按自然对齐（只有 32 位的 commdlg.h 按 1 字节对齐），经 PRINTDLG64 调用，结果写回 printDlg
+        /// </summary>
+        private bool PrintDlg64()
+        {
+            PRINTDLG64 pd = new PRINTDLG64();
+            pd.lStructSize = Marshal.SizeOf(pd);
+            pd.hwndOwner = printDlg.hwndOwner;
+            pd.hDevMode = printDlg.hDevMode;
+            pd.hDevNames = printDlg.hDevNames;
+            pd.Flags = printDlg.Flags;
+            pd.nFromPage = printDlg.nFromPage;
+            pd.nToPage = printDlg.nToPage;
+            pd.nMinPage = printDlg.nMinPage;
+            pd.nMaxPage = printDlg.nMaxPage;
+            pd.lpfnPrintHook = printDlg.lpfnPrintHook;
+            bool retCode = PrintDlg(ref pd);
+            printDlg.hDevMode = pd.hDevMode;
+            printDlg.hDevNames = pd.hDevNames;
+            printDlg.hDC = pd.hDC;
+            printDlg.Flags = pd.Flags;
+            printDlg.nFromPage = pd.nFromPage;
+            printDlg.nToPage = pd.nToPage;
+            printDlg.nCopies = pd.nCopies;
             return retCode;
         }
 
@@ -272,6 +302,31 @@ namespace ZENTANOR.PSeeScan.Dialogs
             public UInt16 nCopies;
             public IntPtr hInstance;
             public int lCustData;
+            public PrintDialogHookProcedure lpfnPrintHook;
+            public IntPtr lpfnSetupHook;
+            public string lpPrintTemplateName;
+            public string lpSetupTemplateName;
+            public IntPtr hPrintTemplate;
+            public IntPtr hSetupTemplate;
+        }
+
+        // 64 位的 PRINTDLG：自然对齐，lCustData 是 LPARAM（指针大小）
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+        private struct PRINTDLG64
+        {
+            public int lStructSize;
+            public IntPtr hwndOwner;
+            public IntPtr hDevMode;
+            public IntPtr hDevNames;
+            public IntPtr hDC;
+            public PrintDialogFlags Flags;
+            public UInt16 nFromPage;
+            public UInt16 nToPage;
+            public UInt16 nMinPage;
+            public UInt16 nMaxPage;
+            public UInt16 nCopies;
+            public IntPtr hInstance;
+            public IntPtr lCustData;
             public PrintDialogHookProcedure lpfnPrintHook;
             public IntPtr lpfnSetupHook;
             public string lpPrintTemplateName;

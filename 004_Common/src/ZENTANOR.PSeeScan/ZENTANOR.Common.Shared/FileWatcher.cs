@@ -142,6 +142,15 @@ namespace ZENTANOR.Common.Shared
                     else
                     {
                         changeType = FileChangeType.NewFile;
+                        // 新文件也纳入内容修改的轮询；打开时文件夹为空则此时才开始轮询
+                        lock (list)
+                        {
+                            list[e.FullPath] = new FileInfo(e.FullPath).LastWriteTime.ToBinary();
+                            if (timer == null && m_isWatch)
+                            {
+                                timer = new Timer(loopRegeditFileChange, null, 1000, 2000);
+                            }
+                        }
                     }
                     break;
                 case WatcherChangeTypes.Changed:

@@ -18,6 +18,10 @@ namespace ZENTANOR.Common.Configration
         private Dictionary<string, object> m_dictionary;
         private object m_syncObj;
         /// <summary>
+        /// 已有的配置文件读不出来时为 true：不再写入，以免覆盖其中的设置
+        /// </summary>
+        private bool m_loadFailed;
+        /// <summary>
         /// Initializes a new instance of the <see cref="ConfigFile"/> class.
         /// </summary>
         /// <param name="strFileName">Name of the STR file.</param>
@@ -65,6 +69,10 @@ namespace ZENTANOR.Common.Configration
                                                                 }
 
                                                                 Dictionary<String, Object> dictionary = this.Items;
+                                                                if (m_loadFailed)
+                                                                {
+                                                                    return;
+                                                                }
                                                                 switch (m_strFileFormat)
                                                                 {
                                                                     case ConfigFileFormats.Xml:
@@ -154,6 +162,7 @@ namespace ZENTANOR.Common.Configration
                     }
                     catch (Exception e)
                     {
+                        m_loadFailed = true;
                         PubMethod.WriteOpearte(e.ToString());
                     }
                 }

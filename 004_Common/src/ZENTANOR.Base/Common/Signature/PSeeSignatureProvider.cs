@@ -298,6 +298,10 @@ namespace ZENTANOR.Common.PSee
 
         public void SignWithImage(string _reason, string _contact, string _location, bool _visible, string _img_path)
         {
+            if (m_CertificateProperty == null)
+            {
+                throw new System.InvalidOperationException("数字签名需要设置证书");
+            }
             FileStream _out = new FileStream(m_dest_pdf_path, FileMode.Create, FileAccess.Write);
             PdfStamper _Stamper = PdfStamper.CreateSignature(new PdfReader(m_src_pdf_path), _out, '\0', null, true);
             if (m_DocInfo != null)
@@ -327,6 +331,10 @@ namespace ZENTANOR.Common.PSee
 
         public void SignAtPosition(string _reason, string _contact, string _location, int _pageIndex, float left, float top, System.Drawing.Image img, int _rotate)
         {
+            if (m_CertificateProperty == null)
+            {
+                throw new System.InvalidOperationException("数字签名需要设置证书");
+            }
             PdfReader _Reader = PSeeComFunction.CreatPdfReader(System.IO.File.OpenRead(m_src_pdf_path));
             PdfNumber _pageRotation = null;
             bool _isOldSet = false;

@@ -223,13 +223,7 @@ namespace DotNETViewerComponent
 
         private string GetFormatedPrecision(double d)
         {
-            int i = d.ToString().IndexOf('.');
-            if (i > 0)
-            {
-                return d.ToString().Substring(0,i);
-            }
-            else
-                return d.ToString();
+            return Math.Round(d, 2).ToString();
         }
 
         private double Area
